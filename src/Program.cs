@@ -134,7 +134,7 @@ namespace TorleLix.GUI
                 GlobalSettings.Settings.Language = frmLanguage.Language;
                 IniFile.Instance.RequestSave();
             }
-            else if (!Utilities.Platform.RecentPlatform) {
+            else if (!TorleLix.Utilities.Platform.RecentPlatform) {
                  LoggerExtensionsWithOptionalParameters.writeLog(Log.GeneralLog, Resources.UnsupportedOS_Old, LogWeight.Disaster, LogSource.Program);
             }
 
@@ -241,7 +241,7 @@ namespace TorleLix.GUI
                     // The reply is sent before the command runs, so the launching process does not
                     // wait for the command.
                     sw.WriteLine("scs");
-                    if (pipe.IsConnected) { sw.Flush(); pipe.WaitForPipeDrain(); }
+                    if (pipe.IsConnected) { sw.Flush(); if (!TorleLix.Utilities.Platform.RunningOnMono) pipe.WaitForPipeDrain(); }
                 }
                 catch (OperationCanceledException)
                 {
@@ -256,7 +256,8 @@ namespace TorleLix.GUI
                 {
                     if (pipe.IsConnected)
                     {
-                        pipe.WaitForPipeDrain();
+                        // Mono has no WaitForPipeDrain (PlatformNotSupportedException); its pipe keeps the flushed reply.
+                        if (!TorleLix.Utilities.Platform.RunningOnMono) pipe.WaitForPipeDrain();
                         pipe.Disconnect();
                     }
                     // Runs on every path, after the client is disconnected. cmd stays empty, or

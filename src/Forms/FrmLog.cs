@@ -9,8 +9,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using BrightIdeasSoftware;
-using Extensions = TorleLix.GUI.Utilities.Extensions;
+using Extensions = TorleLix.GUI.Misc.Extensions;
 using Platform = TorleLix.Utilities.Platform;
+using Settings = TorleLix.GUI.Properties.Settings;
 using LogWeight = TorleLix.Common.LogWeight;
 using LogSource = TorleLix.Common.LogSource;
 

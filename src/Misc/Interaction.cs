@@ -16,7 +16,7 @@ public class Interaction
     public static DialogResult InputBox(string title, string promptText, ref decimal value, int timeoutMs = 0, decimal maxValue = 100) =>
         InputBox(title, promptText, ref value, maxValue, SystemColors.Control, timeoutMs);
 
-    public static DialogResult InputBox(string title, string promptText, ref string value, Color textboxColor, int timeoutMs)
+    public static DialogResult InputBox(string title, string promptText, ref string value, Color textboxColor, int timeoutMs = 0)
     {
 
         TextBox textBox = new();

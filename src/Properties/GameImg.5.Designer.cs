@@ -8,7 +8,7 @@ namespace TorleLix.GUI.Properties {
     // with the /str option, or rebuild your VS project.
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "17.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public class GameImg {
+    public partial class GameImg {
         
         private static global::System.Resources.ResourceManager resourceMan;
         

@@ -1614,5 +1614,54 @@ namespace TorleLix.GUI.Properties {
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
+
+        public static System.Drawing.Bitmap en_flag {
+            get {
+                object obj = ResourceManager.GetObject("en_flag", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        public static System.Drawing.Bitmap es_flag {
+            get {
+                object obj = ResourceManager.GetObject("es_flag", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        public static System.Drawing.Bitmap fr_flag {
+            get {
+                object obj = ResourceManager.GetObject("fr_flag", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        public static System.Drawing.Bitmap btn_guild_attack_check {
+            get {
+                object obj = ResourceManager.GetObject("btn_guild_attack_check", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        public static System.Drawing.Bitmap btn_guild_portal {
+            get {
+                object obj = ResourceManager.GetObject("btn_guild_portal", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        public static System.Drawing.Bitmap btn_guild_portal_grey {
+            get {
+                object obj = ResourceManager.GetObject("btn_guild_portal_grey", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        public static System.Drawing.Bitmap btn_guild_raid_check {
+            get {
+                object obj = ResourceManager.GetObject("btn_guild_raid_check", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
     }
 }

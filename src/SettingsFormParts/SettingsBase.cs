@@ -10,6 +10,7 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Reflection;
 using System.Windows.Forms;
+using Settings = TorleLix.Common.Settings;
 
 namespace TorleLix.GUI.SettingsFormParts;
 

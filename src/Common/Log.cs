@@ -1,0 +1,167 @@
+using System.ComponentModel;
+using System.Text;
+
+namespace TorleLix.Common;
+
+/// <summary>How much an entry matters; higher is worse. Values sharing a number are one weight under two names.</summary>
+public enum LogWeight
+{
+    Trace = 0,
+    cool = 1,
+    INFORMATIONAL = 2,
+    Action = 3,
+    High = 4,
+    Sad = 5,
+    Warning = 5,
+    omg = 6,
+    ERROR = 7,
+    Exception = 7,
+    Disaster = 8
+}
+
+/// <summary>Which part of the program wrote an entry.</summary>
+public enum LogSource
+{
+    CORE,
+    GUI,
+    Gui = GUI,
+    Program,
+    ItemSimulation,
+    Shops,
+    Special
+}
+
+public interface ILogger
+{
+    string Name { get; }
+    void writeLog(string message, LogWeight weight, LogSource source, Exception? exception = null, bool notify = true);
+}
+
+public class LogEntry
+{
+    public LogEntry(string name, string entry, LogWeight weight, LogSource source, Exception? exception = null)
+        : this(DateTime.Now, name, entry, weight, source, exception)
+    {
+    }
+
+    private LogEntry(DateTime time, string name, string entry, LogWeight weight, LogSource source, Exception? exception)
+    {
+        Time = time;
+        Name = name;
+        Entry = entry;
+        Weight = weight;
+        Source = source;
+        Exception = exception;
+    }
+
+    public DateTime Time { get; }
+    public string Name { get; }
+    public string Entry { get; }
+    public LogWeight Weight { get; }
+    public LogSource Source { get; }
+    public Exception? Exception { get; }
+    public string WeightString => Weight.ToString();
+    public string SourceString => Source.ToString();
+
+    /// <summary>The entry as one entry per line: the first keeps its weight, the others (a stack trace) are Trace.</summary>
+    public LogEntry[] MultiLines
+    {
+        get
+        {
+            string[] lines = (Exception == null ? Entry : Entry + Environment.NewLine + Exception.StackTrace)
+                .Split(new[] { "\r\n", "\n" }, StringSplitOptions.RemoveEmptyEntries);
+            if (lines.Length <= 1)
+                return new[] { this };
+            return lines.Select((line, i) => i == 0 ? new LogEntry(Time, Name, line, Weight, Source, Exception) : new LogEntry(Time, Name, line, LogWeight.Trace, Source, null)).ToArray();
+        }
+    }
+
+    public override string ToString() => $"{Time:yyyy-MM-dd HH:mm:ss} [{Name}] {WeightString} {SourceString}: {Entry}";
+}
+
+/// <summary>
+/// A named log (the program's general log or an account's): its entries in memory, each also
+/// appended to logs/NAME.log under the program's folder.
+/// </summary>
+public class Log : ILogger
+{
+    private static readonly List<Log> _logObjects = new();
+    private readonly List<LogEntry> _entries = new();
+    private readonly object _lock = new();
+
+    public Log(string name)
+    {
+        Name = name;
+        lock (_logObjects)
+            _logObjects.Add(this);
+    }
+
+    public static Log GeneralLog { get; } = new Log("General");
+
+    public static Log[] LogObjects
+    {
+        get { lock (_logObjects) return _logObjects.ToArray(); }
+    }
+
+    /// <summary>Entries below this weight are not kept.</summary>
+    public static LogWeight Minweight { get; set; } = LogWeight.cool;
+
+    public static event EventHandler<GenericEventArgs<LogEntry>>? OnAnyNewEntry;
+
+    public event EventHandler<GenericEventArgs<LogEntry>>? OnNewEntry;
+
+    public string Name { get; }
+
+    /// <summary>All entries, each split into its lines (LogEntry.MultiLines).</summary>
+    public LogEntry[] MultiLineEntries => GetEntries().SelectMany(e => e.MultiLines).ToArray();
+
+    public LogEntry[] GetEntries()
+    {
+        lock (_lock) return _entries.ToArray();
+    }
+
+    public void writeLog(string message, LogWeight weight, LogSource source, Exception? exception = null, bool notify = true)
+    {
+        if (weight < Minweight)
+            return;
+        var entry = new LogEntry(Name, message, weight, source, exception);
+        lock (_lock)
+            _entries.Add(entry);
+        try
+        {
+            string dir = Path.Combine(BaseProgram.AppRoot, "logs");
+            Directory.CreateDirectory(dir);
+            File.AppendAllText(Path.Combine(dir, SafeFileName(Name) + ".log"), entry + Environment.NewLine, Encoding.UTF8);
+        }
+        catch (IOException)
+        {
+        }
+        if (!notify)
+            return;
+        var args = new GenericEventArgs<LogEntry>(entry);
+        OnNewEntry?.Invoke(this, args);
+        OnAnyNewEntry?.Invoke(this, args);
+    }
+
+    public void writeLog(Exception exception)
+    {
+        writeLog(exception.Message, LogWeight.Exception, LogSource.CORE, exception);
+    }
+
+    public void Debug(string message, LogSource source) => writeLog(message, LogWeight.Trace, source);
+
+    public static void saveLogEntries(IEnumerable<LogEntry> entries, string fileName)
+    {
+        File.WriteAllLines(fileName, entries.Select(e => e.ToString()), Encoding.UTF8);
+    }
+
+    private static string SafeFileName(string name) => string.Concat(name.Select(c => Path.GetInvalidFileNameChars().Contains(c) ? '_' : c));
+}
+
+public static class LoggerExtensionsWithOptionalParameters
+{
+    public static void writeLog(this ILogger logger, string message, LogWeight weight = LogWeight.INFORMATIONAL, LogSource source = LogSource.CORE)
+    {
+        logger.writeLog(message, weight, source, null, true);
+    }
+}

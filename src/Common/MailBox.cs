@@ -1,0 +1,13 @@
+namespace TorleLix.Common;
+
+/// <summary>An account's mails on the game's server.</summary>
+public class MailBox
+{
+    public MailBox(Account account) { Account = account; }
+
+    public Account Account { get; }
+
+    public void DeleteAll(DeleteType type)
+    {
+    }
+}

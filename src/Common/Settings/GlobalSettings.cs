@@ -1,0 +1,21 @@
+namespace TorleLix.Common;
+
+/// <summary>The program-wide settings, in the ini section "Global".</summary>
+public class GlobalSettings : SettingBase
+{
+    private static GlobalSettings? _settings;
+
+    public GlobalSettings() : base("Global") { }
+
+    public static GlobalSettings Settings => _settings ??= new GlobalSettings();
+
+    /// <summary>Two-letter code of the program's language.</summary>
+    public string Language { get => Get("en"); set => Set(value); }
+
+    /// <summary>The dark skin.</summary>
+    public bool GLOBALDSKIN { get => Get(false); set => Set(value); }
+
+    public bool GLOBALDEBUG { get => Get(false); set => Set(value); }
+
+    public bool AdvancedSettings { get => Get(false); set => Set(value); }
+}

@@ -1,0 +1,34 @@
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+
+namespace TorleLix.Common;
+
+/// <summary>An object whose properties tell when they change (PropertyChanged), kept in a value store.</summary>
+public abstract class Trackable : INotifyPropertyChanged
+{
+    private readonly Dictionary<string, object?> _values = new();
+
+    public event PropertyChangedEventHandler? PropertyChanged;
+
+    protected T Get<T>(T defaultValue = default!, [CallerMemberName] string name = "")
+    {
+        lock (_values)
+            return _values.TryGetValue(name, out var value) && value is T typed ? typed : defaultValue;
+    }
+
+    protected void Set<T>(T value, [CallerMemberName] string name = "")
+    {
+        lock (_values)
+        {
+            if (_values.TryGetValue(name, out var old) && Equals(old, value))
+                return;
+            _values[name] = value;
+        }
+        OnPropertyChanged(name);
+    }
+
+    protected void OnPropertyChanged(string name)
+    {
+        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(name));
+    }
+}
