@@ -1,3 +1,6 @@
+using Newtonsoft.Json;
+using TorleLix.SSO;
+
 namespace TorleLix.Common;
 
 public enum TypeOfAccountChange
@@ -19,18 +22,58 @@ public enum DeleteType
     Read
 }
 
-/// <summary>The program's accounts and the actions that act on all of them.</summary>
+/// <summary>
+/// The program's accounts and the actions that act on all of them. The accounts' ini sections are
+/// listed in the section "Bot" (key "Accounts"), so they come back at the next start.
+/// </summary>
 public class Bot
 {
+    private static readonly Lazy<Bot> Current = new(() => new Bot());
     private readonly List<Account> _accounts = new();
 
-    public static Bot CurrentBot { get; } = new Bot();
+    private Bot()
+    {
+        string saved = IniFile.Instance.GetKeyValue("Bot", "Accounts");
+        foreach (string block in saved.Length == 0 ? new string[0] : JsonConvert.DeserializeObject<string[]>(saved)!)
+        {
+            var settings = new Settings(block);
+            if (settings.User.Length == 0 || settings.Address.Length == 0)
+                continue;
+            _accounts.Add(new Account(settings.Address, settings.User, settings.Password, true));
+        }
+        foreach (string uuid in SavedSfAccounts())
+        {
+            var settings = new SfAccountSettings(uuid);
+            if (settings.Credentials.Length > 0)
+                SfAccounts.Add(new SfAccount(SfAccountCredentials.FromJson(settings.Credentials)) { Settings = settings });
+        }
+        foreach (var account in _accounts.Where(a => a.Settings.Autologin))
+            ThreadManager.NewThread(() => account.login(), "Autologin " + account.Settings.Block).Start();
+    }
 
-    public event EventHandler<GenericEventArgs<Account>>? OnAddAccount;
+    public static Bot CurrentBot => Current.Value;
+
+    public event EventHandler<GenericEventArgs<KeyValuePair<Account, bool>>>? OnAddAccount;
     public event EventHandler<GenericEventArgs<Account>>? OnRemoveAccount;
     public event EventHandler<GenericEventArgs<Tuple<Account, TypeOfAccountChange>>>? OnAccountStatusChanged;
 
     public List<Account> Accounts => _accounts;
+
+    /// <summary>The saved sign-in accounts (section "Bot", key "SfAccounts": their uuids).</summary>
+    public List<SfAccount> SfAccounts { get; } = new();
+
+    private static string[] SavedSfAccounts()
+    {
+        string saved = IniFile.Instance.GetKeyValue("Bot", "SfAccounts");
+        return saved.Length == 0 ? new string[0] : JsonConvert.DeserializeObject<string[]>(saved)!;
+    }
+
+    internal static void SaveSfAccount(string uuid)
+    {
+        var uuids = SavedSfAccounts();
+        if (!uuids.Contains(uuid))
+            IniFile.Instance.SetKeyValue("Bot", "SfAccounts", JsonConvert.SerializeObject(uuids.Append(uuid)));
+    }
 
     public Account[] ThreadSafeAccounts
     {
@@ -39,6 +82,54 @@ public class Bot
 
     /// <summary>Until this time started accounts do nothing.</summary>
     public DateTime PausedUntil { get; private set; }
+
+    public Account? findAccount(string block)
+    {
+        return ThreadSafeAccounts.FirstOrDefault(a => string.Equals(a.Settings.Block, block, StringComparison.OrdinalIgnoreCase));
+    }
+
+    /// <summary>
+    /// Logs the account in and, when that works, adds it to the program's accounts. An account
+    /// whose section is already listed is refused unless forced.
+    /// </summary>
+    /// <param name="forceLogin">Log in again even when the account is logged in already.</param>
+    public (bool, Response) addAccount(Account account, bool force = false, bool forceLogin = false)
+    {
+        if (!force && findAccount(account.Settings.Block) != null)
+            return (false, new Response(ErrorType.Duplicate, account.Settings.Block));
+        if (forceLogin || !account.IsLoggedIn)
+        {
+            var (ok, response) = account.login(false);
+            if (!ok)
+                return (false, response);
+        }
+        lock (_accounts)
+        {
+            _accounts.RemoveAll(a => string.Equals(a.Settings.Block, account.Settings.Block, StringComparison.OrdinalIgnoreCase));
+            _accounts.Add(account);
+        }
+        SaveAccountList();
+        account.Log.writeLog("Account added", LogWeight.Action, LogSource.CORE);
+        OnAddAccount?.Invoke(this, new GenericEventArgs<KeyValuePair<Account, bool>>(new KeyValuePair<Account, bool>(account, true)));
+        RaiseStatusChanged(account, TypeOfAccountChange.Login);
+        return (true, new Response(null));
+    }
+
+    public void deleteAccount(Account account)
+    {
+        account.logout();
+        lock (_accounts)
+            _accounts.Remove(account);
+        IniFile.Instance.RemoveSection(account.Settings.Block);
+        SaveAccountList();
+        OnRemoveAccount?.Invoke(this, new GenericEventArgs<Account>(account));
+        RaiseStatusChanged(account, TypeOfAccountChange.Removed);
+    }
+
+    private void SaveAccountList()
+    {
+        IniFile.Instance.SetKeyValue("Bot", "Accounts", JsonConvert.SerializeObject(ThreadSafeAccounts.Select(a => a.Settings.Block)));
+    }
 
     public void startAllAccounts()
     {

@@ -11,7 +11,7 @@ using TorleLix.SSO;
 
 namespace TorleLix.GUI.Forms
 {
-    public class FrmImportSfAccount : BaseForm
+    public partial class FrmImportSfAccount : BaseForm
     {
         private string _currentStatus = "";
 

@@ -1,17 +1,20 @@
 using TorleLix.Common;
-
+using TorleLix.GUI.Forms.FrmMainControls;
 using TorleLix.GUI.Misc;
 using TorleLix.GUI.Properties;
 
 namespace TorleLix.GUI.Forms;
 
 /// <summary>
-/// The main window: its menu opens the windows only it opens, and it hosts the account list.
+/// The main window: it hosts the account list and its menu opens the windows only it opens and
+/// acts on the selected or all accounts.
 /// </summary>
 public class FrmMain : BaseForm
 {
     private readonly MenuStrip _menu = new();
-    private readonly Panel _pnlAccounts = new() { Dock = DockStyle.Fill };
+    private readonly IAccountListViewComponent _accountList;
+    private readonly ToolStripMenuItem[] _selectionActions;
+    private FrmNewAccount? _newAccount;
 
     public FrmMain() : base(nameof(FrmMain), true)
     {
@@ -19,26 +22,79 @@ public class FrmMain : BaseForm
         Icon = this.getAppIcon();
         Size = new Size(1000, 600);
 
+        _accountList = new AccountListViewDGV();
+        var listControl = (Control)_accountList;
+        listControl.Dock = DockStyle.Fill;
+        _accountList.prepareComponents();
+        _accountList.LoadSettings();
+        _accountList.InitializeAccounts();
+        _accountList.InitializeEvents();
+        _accountList.ItemClicked += (_, _) => UpdateSelectionActions();
+        if (Theme.IsDark)
+            _accountList.ApplyApplicationSkin();
+
         var program = new ToolStripMenuItem(Resources.MenuProgram);
         program.DropDownItems.Add(Resources.globalSettingsTitle, null, (_, _) => new FrmSettings().ShowDialog(this));
         program.DropDownItems.Add(Resources.MenuLog, null, (_, _) => new FrmLog().Show());
         program.DropDownItems.Add(new ToolStripSeparator());
         program.DropDownItems.Add(Resources.MenuExit, null, (_, _) => Close());
+
+        var accounts = new ToolStripMenuItem(Resources.MenuAccounts);
+        accounts.DropDownItems.Add(Resources.MenuAddAccount, null, (_, _) => ShowNewAccount());
+        accounts.DropDownItems.Add(Resources.MenuSelectAll, null, (_, _) => _accountList.ToggleAllSelections(_accountList.allItemsSelected));
+        accounts.DropDownItems.Add(new ToolStripSeparator());
+        _selectionActions = new[]
+        {
+            new ToolStripMenuItem(Resources.MenuLogin, null, (_, _) => ForSelected(a => a.login())),
+            new ToolStripMenuItem(Resources.MenuLogout, null, (_, _) => ForSelected(a => a.logout())),
+            new ToolStripMenuItem(Resources.MenuStart, null, (_, _) => ForSelected(a => a.start())),
+            new ToolStripMenuItem(Resources.MenuStop, null, (_, _) => ForSelected(a => a.stop())),
+            new ToolStripMenuItem(Resources.accountSettings, null, (_, _) => new FrmSettings(_accountList.SelectedAccounts).ShowDialog(this))
+        };
+        accounts.DropDownItems.AddRange(_selectionActions);
+        accounts.DropDownItems.Add(new ToolStripSeparator());
+        accounts.DropDownItems.Add(Resources.MenuStartAll, null, (_, _) => ThreadManager.NewThread(Bot.CurrentBot.startAllAccounts, "startAllAccounts").Start());
+        accounts.DropDownItems.Add(Resources.MenuStopAll, null, (_, _) => ThreadManager.NewThread(() => Bot.CurrentBot.stopAllAccounts(null, false), "stopAllAccounts").Start());
+        accounts.DropDownItems.Add(Resources.MenuCancelAll, null, (_, _) => ThreadManager.NewThread(Bot.CurrentBot.CancelAllActions, "cancelallactions").Start());
+
         var help = new ToolStripMenuItem(Resources.Help);
         help.DropDownItems.Add(Resources.Help, null, (_, _) => new FrmHelp("").Show());
         help.DropDownItems.Add(Resources.ChangelogTitle, null, (_, _) => new FrmChangelog().Show());
-        _menu.Items.AddRange(new ToolStripItem[] { program, help });
+        _menu.Items.AddRange(new ToolStripItem[] { program, accounts, help });
 
-        Controls.Add(_pnlAccounts);
+        Controls.Add(listControl);
         Controls.Add(_menu);
         MainMenuStrip = _menu;
+        UpdateSelectionActions();
     }
 
     /// <summary>Deletes the mails of the given kind in each account's mailbox.</summary>
     public void DeleteMails(Account[] accounts, DeleteType type)
     {
         foreach (var account in accounts.Where(a => a.IsLoggedIn))
-            ThreadManager.NewThread(() => account.MailBox.DeleteAll(type), "DeleteMails", true).Start();
+            ThreadManager.NewThread(() => account.Mailbox.DeleteAll(type), "DeleteMails", true).Start();
+    }
+
+    private void ShowNewAccount()
+    {
+        // The window hides on close and is shown again; it lists the accounts it saw when it was made.
+        if (_newAccount == null || _newAccount.IsDisposed)
+            _newAccount = new FrmNewAccount();
+        _newAccount.Show(this);
+        _newAccount.BringToFront();
+    }
+
+    private void ForSelected(Action<Account> action)
+    {
+        foreach (var account in _accountList.SelectedAccounts)
+            ThreadManager.NewThread(() => action(account), "FrmMain " + account.Settings.Block).Start();
+    }
+
+    private void UpdateSelectionActions()
+    {
+        bool any = _accountList.SelectedAccounts.Length > 0;
+        foreach (var item in _selectionActions)
+            item.Enabled = any;
     }
 
     protected override void OnShown(EventArgs e)
@@ -48,5 +104,11 @@ public class FrmMain : BaseForm
         Program.HideSplashScreen();
         Activate();
         Log.GeneralLog.writeLog($"Main window shown ({System.Globalization.CultureInfo.CurrentUICulture.TwoLetterISOLanguageName})", LogWeight.cool, LogSource.Program);
+    }
+
+    protected override void OnFormClosing(FormClosingEventArgs e)
+    {
+        _accountList.SaveSettings();
+        base.OnFormClosing(e);
     }
 }

@@ -109,7 +109,12 @@ public class StartUpScreen : Form
 
     private void timer_anim_Tick(object? sender, EventArgs e)
     {
-        // If not in Dispose process
+        // A disposed splash has no handle to invoke on (Mono then throws), so its timer stops here.
+        if (IsDisposed)
+        {
+            (sender as SystemTimer)?.Stop();
+            return;
+        }
         this.InvokeIfRequired(() => {
             // Checked on the UI thread, since a tick can arrive during or after disposal.
             if (this.IsDisposed || this.Disposing)

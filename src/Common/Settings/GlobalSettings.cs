@@ -18,4 +18,10 @@ public class GlobalSettings : SettingBase
     public bool GLOBALDEBUG { get => Get(false); set => Set(value); }
 
     public bool AdvancedSettings { get => Get(false); set => Set(value); }
+
+    /// <summary>Where the game's server list is fetched (a stand-in on this machine).</summary>
+    /// <summary>Where the game's sign-in service answers (a stand-in on this machine).</summary>
+    public string SsoUrl { get => Get("http://localhost/sso/"); set => Set(value); }
+
+    public string ServerListUrl { get => Get("http://localhost/serverlist"); set => Set(value); }
 }
