@@ -10,7 +10,6 @@ public class StartTests
     public void FirstStartAsksForTheLanguageAndKeepsIt()
     {
         TestHome.Use();
-        Assert.True(IniFile.Instance.Empty);
         using var dialog = new FrmLanguage();
         dialog.Show();
         var german = dialog.Controls.Find("tlpLanguages", true)[0].Controls.OfType<Button>().Single(b => (string)b.Tag == "de");

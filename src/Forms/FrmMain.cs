@@ -27,8 +27,6 @@ public class FrmMain : BaseForm
         listControl.Dock = DockStyle.Fill;
         _accountList.prepareComponents();
         _accountList.LoadSettings();
-        _accountList.InitializeAccounts();
-        _accountList.InitializeEvents();
         _accountList.ItemClicked += (_, _) => UpdateSelectionActions();
         if (Theme.IsDark)
             _accountList.ApplyApplicationSkin();
@@ -65,7 +63,6 @@ public class FrmMain : BaseForm
         Controls.Add(listControl);
         Controls.Add(_menu);
         MainMenuStrip = _menu;
-        UpdateSelectionActions();
     }
 
     /// <summary>Deletes the mails of the given kind in each account's mailbox.</summary>
@@ -95,6 +92,15 @@ public class FrmMain : BaseForm
         bool any = _accountList.SelectedAccounts.Length > 0;
         foreach (var item in _selectionActions)
             item.Enabled = any;
+    }
+
+    protected override void OnLoad(EventArgs e)
+    {
+        base.OnLoad(e);
+        // The lists invoke on their window, so the accounts come in once it has a handle.
+        _accountList.InitializeAccounts();
+        _accountList.InitializeEvents();
+        UpdateSelectionActions();
     }
 
     protected override void OnShown(EventArgs e)

@@ -144,7 +144,7 @@ public partial class FrmNewAccount : BaseForm
             }
         }
 
-        string addr = uri.Host + uri.LocalPath[..^1];
+        string addr = uri.Host + uri.LocalPath.TrimEnd('/');
         if (Bot.CurrentBot.Accounts.Exists(existing => existing.Settings.Block.Equals(NewName + "@" + addr, StringComparison.CurrentCultureIgnoreCase)))
         {
             // Whichever answer is given, the duplicate is not added.
@@ -247,16 +247,13 @@ public partial class FrmNewAccount : BaseForm
             .OrderByDescending(x => x.DisplayName, comparer)
             .ToArray();
 
-        if (InvokeRequired)
+        this.InvokeIfRequired(() =>
         {
-            Invoke(() =>
-            {
-                cbx_server.Text = Properties.Resources.Choose;
-                cbx_server.Items.Clear();
-                cbx_server.DisplayMember = nameof(ServerOption.DisplayName);
-                cbx_server.Items.AddRange(servers);     
-            });
-        }
+            cbx_server.Text = Properties.Resources.Choose;
+            cbx_server.Items.Clear();
+            cbx_server.DisplayMember = nameof(ServerOption.DisplayName);
+            cbx_server.Items.AddRange(servers);     
+        });
 
         gb_add_account.toggleUserControls(false, ["bt_abort", "bt_okay", "btn_saveandclose"]);
     }

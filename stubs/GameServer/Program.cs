@@ -18,7 +18,7 @@ public static class Program
             return 2;
         }
         int port = args.Length > 2 && args[1] == "--port" ? int.Parse(args[2]) : 80;
-        var world = new World(JObject.Parse(File.ReadAllText(args[0])));
+        var world = new World(JObject.Parse(File.ReadAllText(args[0]))) { Port = port };
         var listener = new HttpListener();
         listener.Prefixes.Add($"http://localhost:{port}/");
         listener.Start();

@@ -18,6 +18,9 @@ public partial class World
         _world = world;
     }
 
+    /// <summary>The port this stand-in listens on; "{port}" in a server's url stands for it.</summary>
+    public int Port { get; set; }
+
     public static JObject Error(string type, string message = "") => new() { ["error"] = type, ["message"] = message };
 
     public JArray Servers => (JArray)(_world["servers"] ??= new JArray());
@@ -30,7 +33,7 @@ public partial class World
         {
             string[] parts = path.Trim('/').Split('/');
             if (parts.Length == 1 && parts[0] == "serverlist")
-                return Servers;
+                return JArray.Parse(Servers.ToString().Replace("{port}", Port.ToString()));
             if (parts.Length == 2 && parts[0] == "sso")
                 return SignIn(parts[1], request);
             int api = Array.IndexOf(parts, "api");

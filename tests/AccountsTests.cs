@@ -1,0 +1,132 @@
+using TorleLix.Common;
+using TorleLix.GUI.Forms;
+using TorleLix.GUI.Forms.FrmMainControls;
+
+namespace TorleLix.Tests;
+
+public class AccountsTests
+{
+    private readonly GameServerStandIn _server = GameServerStandIn.Shared;
+
+    private Account Added(string name, string password)
+    {
+        var account = new Account(_server.Server, name, password);
+        var (ok, response) = Bot.CurrentBot.addAccount(account);
+        Assert.True(ok, response.Error);
+        return account;
+    }
+
+    [Fact]
+    public void AddingChecksThePasswordRefusesDuplicatesAndKeepsTheAccount()
+    {
+        var (ok, response) = Bot.CurrentBot.addAccount(new Account(_server.Server, "Alice", "wrong"));
+        Assert.False(ok);
+        Assert.Equal(ErrorType.WrongPassword, response.ErrorType);
+
+        var alice = Added("Alice", "alice");
+        Assert.Equal(12, alice.Level);
+        Assert.Contains(alice, Bot.CurrentBot.ThreadSafeAccounts);
+        Assert.Contains(alice.Settings.Block, IniFile.Instance.GetKeyValue("Bot", "Accounts"));
+
+        (ok, response) = Bot.CurrentBot.addAccount(new Account(_server.Server, "alice", "alice"));
+        Assert.False(ok);
+        Assert.Equal(ErrorType.Duplicate, response.ErrorType);
+
+        (ok, response) = Bot.CurrentBot.addAccount(new Account("localhost:1", "Nobody", "x"));
+        Assert.Equal(ErrorType.ServerNotFound, response.ErrorType);
+    }
+
+    [Fact]
+    public void TheAddWindowAddsACharacterChosenFromTheServerLists()
+    {
+        using var window = new FrmNewAccount();
+        window.Show();
+        var country = (ComboBox)window.Controls.Find("cbx_country", true)[0];
+        var server = (ComboBox)window.Controls.Find("cbx_server", true)[0];
+        country.SelectedIndex = ((IList<(ServerCountry, string)>)country.DataSource).ToList().FindIndex(c => c.Item1 == ServerCountry.DE);
+        Pump(() => server.Items.Count > 0);
+        server.SelectedIndex = 0;
+        window.Controls.Find("tb_name", true)[0].Text = "Bob";
+        window.Controls.Find("tb_pass", true)[0].Text = "bob";
+        ((Button)window.Controls.Find("bt_okay", true)[0]).PerformClick();
+        Pump(() => Bot.CurrentBot.findAccount("Bob@s1.test.de") != null);
+        Assert.Equal(30, Bot.CurrentBot.findAccount("Bob@s1.test.de")!.Level);
+    }
+
+    [Fact]
+    public void TheGridListsTheAccountsAndFollowsTheirState()
+    {
+        var erin = Added("Erin", "erin");
+        using var form = new Form();
+        var grid = new AccountListViewDGV { Dock = DockStyle.Fill };
+        form.Controls.Add(grid);
+        form.Show();
+        grid.prepareComponents();
+        grid.InitializeAccounts();
+        grid.InitializeEvents();
+        var view = (DataGridView)grid.Controls.Find("_dgvAccounts", true)[0];
+        object Cell(string property) => view.Rows.Cast<DataGridViewRow>().Single(r => r.DataBoundItem == erin)
+            .Cells.Cast<DataGridViewCell>().Single(c => c.OwningColumn.DataPropertyName == property).Value;
+        Assert.Equal(4, Cell("Level"));
+
+        erin.StartCityGuard(2);
+        Pump(() => Equals(Cell("CurrentActionString"), "CityGuard"));
+        erin.CancelAction();
+    }
+
+    [Fact]
+    public void AnAccountLogsOutAndInAndAStartedOneKeepsItsStateUntilStopped()
+    {
+        var alice = Bot.CurrentBot.findAccount(Account.getIdentifier(_server.Server, "Alice")) ?? Added("Alice", "alice");
+        alice.logout();
+        Assert.False(alice.IsLoggedIn);
+        alice.start();
+        Pump(() => alice.IsLoggedIn && alice.AverageCyclicTime > 0);
+        alice.stop();
+        Assert.False(alice.IsStarted);
+    }
+
+    [Fact]
+    public void AllAccountActionsReachEveryLoggedInAccount()
+    {
+        var erin = Bot.CurrentBot.findAccount(Account.getIdentifier(_server.Server, "Erin")) ?? Added("Erin", "erin");
+        erin.CancelAction();
+        Bot.CurrentBot.StartCityGuardNow(1);
+        Assert.Equal("CityGuard", erin.CurrentAction);
+        Bot.CurrentBot.CancelAllActions();
+        Assert.Equal("Idle", erin.CurrentAction);
+        Bot.CurrentBot.Pause(10);
+        Assert.True(Bot.CurrentBot.PausedUntil > DateTime.Now.AddMinutes(9));
+        Bot.CurrentBot.Pause(0);
+    }
+
+    [Fact]
+    public void AfterARestartTheAccountsComeBackAndTheIpcCommandsActOnThem()
+    {
+        string home = TestHome.NewFolder();
+        string block = Account.getIdentifier(_server.Server, "Erin");
+        File.WriteAllText(Path.Combine(home, "torlelix.ini"),
+            $"[Global]\nLanguage=en\n[Bot]\nAccounts=[\"{block}\"]\n[{block}]\nUser=Erin\nPassword=erin\nAddress={_server.Server}\n");
+        using var program = TestHome.StartProgram(home);
+        TestHome.WaitFor(() => Directory.Exists(Path.Combine(home, "logs")) && Directory.GetFiles(Path.Combine(home, "logs"), "Erin@*").Any(f => File.ReadAllText(f).Contains("Logged in")), 60, program);
+
+        using (TestHome.StartProgram(home, "cityguard10")) { }
+        var erin = new Account(_server.Server, "Erin", "erin");
+        TestHome.WaitFor(() => erin.login(false).Item1 && erin.CurrentAction == "CityGuard", 30, program);
+        erin.CancelAction();
+        TestHome.StartProgram(home, "exit").WaitForExit(30000);
+        Assert.True(program.WaitForExit(30000));
+    }
+
+    /// <summary>Lets the forms handle their messages until the condition holds.</summary>
+    internal static void Pump(Func<bool> condition, int seconds = 20)
+    {
+        var until = DateTime.Now.AddSeconds(seconds);
+        while (!condition())
+        {
+            Assert.True(DateTime.Now < until, "condition not met in time");
+            Application.DoEvents();
+            Thread.Sleep(50);
+        }
+    }
+}
