@@ -43,7 +43,7 @@ public class GenericEventArgs<T> : EventArgs
 public abstract class BaseProgram
 {
     private readonly AppType _type;
-    private Mutex? _mutex;
+    private FileStream? _lock;
 
     protected BaseProgram(AppType type)
     {
@@ -70,16 +70,24 @@ public abstract class BaseProgram
 
     public void Start(Action run)
     {
-        _mutex = new Mutex(true, "TorleLix-" + _type + "-" + AppRoot.GetHashCode(), out bool created);
-        if (!created)
+        // A lock on a file of the program's folder: unlike a named mutex it holds across processes under Mono too.
+        _lock = new FileStream(Path.Combine(AppRoot, _type + ".lock"), FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.ReadWrite);
+        try
+        {
+            _lock.Lock(0, 1);
+        }
+        catch (IOException)
+        {
+            _lock.Dispose();
             throw new AlreadyRunningException(_type);
+        }
         try
         {
             run();
         }
         finally
         {
-            _mutex.ReleaseMutex();
+            _lock.Dispose();
         }
         if (RestartAfterClose)
         {

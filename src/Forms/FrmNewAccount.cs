@@ -33,6 +33,9 @@ public partial class FrmNewAccount : BaseForm
         // The first ServerCountry value is never offered.
         list.RemoveAt(0);
         cbx_country.DisplayMember = nameof(ValueTuple<ServerCountry, string>.Item1);
+        // Item1 is a field, which list binding does not see; the country is shown by formatting.
+        cbx_country.FormattingEnabled = true;
+        cbx_country.Format += (_, f) => f.Value = f.ListItem is ValueTuple<ServerCountry, string> c ? c.Item1.ToString() : f.Value;
         // SelectedValue is the country code string, while SelectedItem is the whole tuple.
         cbx_country.ValueMember = nameof(ValueTuple<ServerCountry, string>.Item2);
         cbx_country.DataSource = list;
