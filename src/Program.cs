@@ -281,7 +281,7 @@ namespace TorleLix.GUI
                     IniFile.Instance.Close();
                     ForceClose(0);
                     break;
-                case "help": Invoker(() => { new FrmHelp("").Show(); }); break;
+                case "help": Invoker(() => { frmMain!.ShowHelp(); }); break;
                 case "cancelallactions": ThreadManager.NewThread(() => { Bot.CurrentBot.CancelAllActions(); }, "cancelallactions", true)?.Start(); break;
                 case "startallaccounts": ThreadManager.NewThread(Bot.CurrentBot.startAllAccounts, "startAllAccounts", true)?.Start(); break;
                 case "setallaccounts": if (Bot.CurrentBot.ThreadSafeAccounts.Length > 0) Invoker(() => { new FrmSettings(Bot.CurrentBot.ThreadSafeAccounts).ShowDialog(); }); break;
@@ -293,7 +293,7 @@ namespace TorleLix.GUI
                 case "stopallaccounts": ThreadManager.NewThread(() => { Bot.CurrentBot.stopAllAccounts(null, false); }, "stopAllAccounts", true)?.Start(); break;
                 case "cityguard10": ThreadManager.NewThread(() => { Bot.CurrentBot.StartCityGuardNow(10); }, "StartCityGuardNow", false)?.Start(); break;
                 case "deletesfmail": Invoker(() => { frmMain!.DeleteMails(Bot.CurrentBot.ThreadSafeAccounts, DeleteType.DR); }); break;
-                case "log": Invoker(() => { new FrmLog().Show(); }); break;
+                case "log": Invoker(() => { new FrmLog().LoadLog(Log.GeneralLog).Show(); }); break;
             }
         }
         public override void ProcessMessageLoop()

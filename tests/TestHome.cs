@@ -1,6 +1,12 @@
 using System.Diagnostics;
+using System.Net;
+using System.Net.Sockets;
+using System.Runtime.InteropServices;
 using System.Text;
 using TorleLix.Common;
+
+// The started programs share one IPC pipe name and the in-process windows share one display.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace TorleLix.Tests;
 
@@ -23,10 +29,25 @@ public static class TestHome
         return dir;
     }
 
-    public static Process StartProgram(string home, string argument = "")
+    public static Process StartProgram(string home, string argument = "") =>
+        StartMono(typeof(TorleLix.GUI.Program), home, argument);
+
+    /// <summary>Starts the web API stand-in (stubs/WebApi) on a free port and waits until it listens.</summary>
+    public static Process StartWebApi(out string url)
+    {
+        var probe = new TcpListener(IPAddress.Loopback, 0);
+        probe.Start();
+        url = $"http://localhost:{((IPEndPoint)probe.LocalEndpoint).Port}/";
+        probe.Stop();
+        var api = StartMono(typeof(TorleLix.WebApi.Program), NewFolder(), url);
+        WaitFor(() => api.StandardOutputText().Contains("listening"), 20, api);
+        return api;
+    }
+
+    private static Process StartMono(Type program, string home, string argument)
     {
         // CodeBase, not Location: the test runner may run a shadow copy that lies apart from the config and libraries.
-        string exe = new Uri(typeof(TorleLix.GUI.Program).Assembly.CodeBase).LocalPath;
+        string exe = new Uri(program.Assembly.CodeBase).LocalPath;
         var info = new ProcessStartInfo("mono", $"\"{exe}\" {argument}")
         {
             UseShellExecute = false,
@@ -72,6 +93,22 @@ public static class TestHome
         }
     }
 
+    /// <summary>Runs this thread's message loop until the value is there (not null, not false).</summary>
+    public static T Pump<T>(Func<T> value, double seconds)
+    {
+        var until = DateTime.Now.AddSeconds(seconds);
+        while (true)
+        {
+            Application.DoEvents();
+            T result = value();
+            if (result is not null && !(result is bool b && !b))
+                return result;
+            if (DateTime.Now > until)
+                return seconds < 2 ? result : throw new TimeoutException("nothing in " + seconds + " s");
+            Thread.Sleep(20);
+        }
+    }
+
     public static void WaitFor(Func<bool> condition, int seconds, Process? program = null)
     {
         var until = DateTime.Now.AddSeconds(seconds);
@@ -82,4 +119,43 @@ public static class TestHome
             Thread.Sleep(200);
         }
     }
+
+    /// <summary>Names of the top-level windows now shown on this test's X display (any process's).</summary>
+    public static string[] ShownWindows()
+    {
+        IntPtr display = XOpenDisplay(IntPtr.Zero);
+        try
+        {
+            XQueryTree(display, XDefaultRootWindow(display), out _, out _, out IntPtr children, out int count);
+            var names = new List<string>();
+            var attributes = new byte[256];
+            for (int i = 0; i < count; i++)
+            {
+                IntPtr window = Marshal.ReadIntPtr(children, i * IntPtr.Size);
+                // map_state (2: viewable) lies at byte 92 of XWindowAttributes on 64-bit systems.
+                if (XGetWindowAttributes(display, window, attributes) == 0 || BitConverter.ToInt32(attributes, 92) != 2)
+                    continue;
+                if (XFetchName(display, window, out IntPtr name) != 0 && name != IntPtr.Zero)
+                {
+                    names.Add(Marshal.PtrToStringAnsi(name)!);
+                    XFree(name);
+                }
+            }
+            if (children != IntPtr.Zero)
+                XFree(children);
+            return names.ToArray();
+        }
+        finally
+        {
+            XCloseDisplay(display);
+        }
+    }
+
+    [DllImport("libX11")] private static extern IntPtr XOpenDisplay(IntPtr name);
+    [DllImport("libX11")] private static extern int XCloseDisplay(IntPtr display);
+    [DllImport("libX11")] private static extern IntPtr XDefaultRootWindow(IntPtr display);
+    [DllImport("libX11")] private static extern int XQueryTree(IntPtr display, IntPtr window, out IntPtr root, out IntPtr parent, out IntPtr children, out int count);
+    [DllImport("libX11")] private static extern int XGetWindowAttributes(IntPtr display, IntPtr window, byte[] attributes);
+    [DllImport("libX11")] private static extern int XFetchName(IntPtr display, IntPtr window, out IntPtr name);
+    [DllImport("libX11")] private static extern int XFree(IntPtr data);
 }

@@ -1,5 +1,7 @@
 using System.ComponentModel;
+using System.Net;
 using System.Text;
+using Newtonsoft.Json;
 
 namespace TorleLix.Common;
 
@@ -63,6 +65,42 @@ public class LogEntry
     public string WeightString => Weight.ToString();
     public string SourceString => Source.ToString();
 
+    /// <summary>Set once the entry has reached the maker's web API as an error report.</summary>
+    public bool Sent { get; private set; }
+
+    /// <summary>
+    /// Posts the entry as an error report, with the user's comment, to the maker's web API
+    /// (GlobalSettings.ApiUrl + "errorreport"). A failed post is logged below error weight, so it
+    /// raises no report of its own, and leaves Sent unset.
+    /// </summary>
+    public void send(string comment)
+    {
+        var report = new
+        {
+            Time,
+            Name,
+            Entry,
+            Weight = WeightString,
+            Source = SourceString,
+            ExceptionType = Exception?.GetType().FullName,
+            ExceptionMessage = Exception?.Message,
+            StackTrace = Exception?.StackTrace,
+            Comment = comment,
+            Version = BaseProgram.VersionIdentifier
+        };
+        try
+        {
+            using var client = new WebClient { Encoding = Encoding.UTF8 };
+            client.Headers[HttpRequestHeader.ContentType] = "application/json";
+            client.UploadString(new Uri(new Uri(GlobalSettings.Settings.ApiUrl), "errorreport"), JsonConvert.SerializeObject(report));
+            Sent = true;
+        }
+        catch (WebException ex)
+        {
+            Log.GeneralLog.writeLog("Error report not sent: " + ex.Message, LogWeight.Warning, LogSource.CORE);
+        }
+    }
+
     /// <summary>The entry as one entry per line: the first keeps its weight, the others (a stack trace) are Trace.</summary>
     public LogEntry[] MultiLines
     {
@@ -77,6 +115,50 @@ public class LogEntry
     }
 
     public override string ToString() => $"{Time:yyyy-MM-dd HH:mm:ss} [{Name}] {WeightString} {SourceString}: {Entry}";
+}
+
+/// <summary>
+/// One kind of error in the error window (FrmException): the first entry of an exception and its
+/// repeats, folded into one row that shows the latest of them.
+/// </summary>
+public class ExceptionEntry
+{
+    private LogEntry _lastOccurance;
+
+    public ExceptionEntry(LogEntry entry)
+    {
+        _lastOccurance = entry;
+        Count = 1;
+    }
+
+    /// <summary>The newest entry of this kind; setting it counts one more repeat.</summary>
+    public LogEntry LastOccurance
+    {
+        get => _lastOccurance;
+        set
+        {
+            _lastOccurance = value;
+            Count++;
+        }
+    }
+
+    public int Count { get; private set; }
+
+    /// <summary>Set when the user has sent this kind once; later repeats are then sent without asking.</summary>
+    public bool Sent { get; set; }
+
+    public string Entry => _lastOccurance.Entry;
+    public string Source => _lastOccurance.SourceString;
+    public DateTime Time => _lastOccurance.Time;
+    public string ExceptionMessage => _lastOccurance.Exception?.Message ?? "";
+    public string ExceptionSource => _lastOccurance.Exception?.Source ?? "";
+
+    /// <summary>Same text, same exception type and the same stack trace (thrown at the same place).</summary>
+    public bool IsSameException(ExceptionEntry other)
+    {
+        Exception? a = _lastOccurance.Exception, b = other._lastOccurance.Exception;
+        return Entry == other.Entry && a?.GetType() == b?.GetType() && a?.StackTrace == b?.StackTrace;
+    }
 }
 
 /// <summary>

@@ -30,5 +30,11 @@ public partial class FrmHelp : BaseForm
 
     private void FrmHelp_FormClosing(object? sender, FormClosingEventArgs e)
     {
+        // A close by the user only hides the window; its opener shows the same copy again.
+        if (e.CloseReason == CloseReason.UserClosing)
+        {
+            e.Cancel = true;
+            Hide();
+        }
     }
 }

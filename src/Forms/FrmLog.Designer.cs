@@ -269,6 +269,7 @@ namespace TorleLix.GUI.Forms
             this.cb_scroll.Name = "cb_scroll";
             this.toolTip1.SetToolTip(this.cb_scroll, resources.GetString("cb_scroll.ToolTip"));
             this.cb_scroll.UseVisualStyleBackColor = true;
+            this.cb_scroll.CheckedChanged += new System.EventHandler(this.cb_scroll_CheckedChanged);
             // 
             // logEntryBindingSource
             // 

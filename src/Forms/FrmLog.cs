@@ -28,6 +28,7 @@ namespace TorleLix.GUI.Forms
             InitializeComponent();
 
             cb_scroll.Checked = Settings.Default.Log_ScrollDown;
+            cb_hidetrace.Checked = Settings.Default.Log_HideTrace;
 
             //Set custom Datasource for log entries to sort them by datetime
             var logListView = lv_log as VirtualObjectListView;

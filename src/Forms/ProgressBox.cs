@@ -83,7 +83,7 @@ public class ProgressBox : Form
     private void Log_OnAnyNewEntry(object sender, GenericEventArgs<LogEntry> e)
     {
         // Only error-or-worse entries not yet sent close the box.
-        if (e.Value.Weight >= ExceptionWeight.Error && !e.Value.Sent)
+        if (e.Value.Weight >= LogWeight.ERROR && !e.Value.Sent)
         {
             this.InvokeIfRequired(() => {
                 closeWithError(e.Value.Exception);
@@ -153,7 +153,7 @@ public class ProgressBox : Form
 
             // The handle is created on another thread, so calls made before HandleCreated skip the
             // update and only re-subscribe the log handler.
-            Program.ProgramInstance.RunInNewThread(Instance);
+            Program.ProgramInstance.RunInNewThread(Instance, true);
         }
         else if (InstanceHandleCreated) //waiting for thread to create
         {
@@ -319,7 +319,7 @@ public class ProgressBox : Form
         this.InvokeIfRequired(() => {
             // Base disposal runs on the owning thread and waits for it.
             base.Dispose(disposing);            
-        }, useBeginInvoke: false);
+        }, wait: true);
     }
 
     #region Windows Form Designer generated code

@@ -371,6 +371,7 @@ namespace TorleLix.GUI.Legacy
             this.dgrw_log.Name = "dgrw_log";
             this.dgrw_log.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
             this.toolTip1.SetToolTip(this.dgrw_log, resources.GetString("dgrw_log.ToolTip"));
+            this.dgrw_log.RowsAdded += new System.Windows.Forms.DataGridViewRowsAddedEventHandler(this.dgrw_log_RowsAdded);
             // 
             // timeDataGridViewTextBoxColumn
             // 
@@ -456,6 +457,7 @@ namespace TorleLix.GUI.Legacy
             resources.ApplyResources(this.bt_addlogentry, "bt_addlogentry");
             this.bt_addlogentry.Name = "bt_addlogentry";
             this.bt_addlogentry.UseVisualStyleBackColor = true;
+            this.bt_addlogentry.Click += new System.EventHandler(this.bt_addlogentry_Click);
             // 
             // tb_addlogentry
             // 

@@ -184,7 +184,7 @@ namespace TorleLix.GUI.Utilities
                 // Unknown property names leave all entries equal.
                 var retVal = Property switch
                 {
-                    "Time" => itemX.Time.CompareTo(itemY.Time),
+                    "Time" => SortDirection == SortOrder.Descending ? itemY.Time.CompareTo(itemX.Time) : itemX.Time.CompareTo(itemY.Time),
                     "Entry" => Nc.Compare(itemX.Entry, itemY.Entry),
                     "Name" => Nc.Compare(itemX.Name, itemY.Name),
                     "WeightString" => Nc.Compare(itemX.WeightString, itemY.WeightString),

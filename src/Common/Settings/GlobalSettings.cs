@@ -1,5 +1,13 @@
 namespace TorleLix.Common;
 
+/// <summary>What becomes of error entries: never sent, always sent, or asked for in the error window.</summary>
+public enum SendErrorMessage
+{
+    Ask,
+    Never,
+    Always
+}
+
 /// <summary>The program-wide settings, in the ini section "Global".</summary>
 public class GlobalSettings : SettingBase
 {
@@ -18,4 +26,10 @@ public class GlobalSettings : SettingBase
     public bool GLOBALDEBUG { get => Get(false); set => Set(value); }
 
     public bool AdvancedSettings { get => Get(false); set => Set(value); }
+
+    /// <summary>What becomes of error entries (FrmException's Never and Always buttons set it).</summary>
+    public SendErrorMessage SendErrorMessages { get => Get(SendErrorMessage.Ask); set => Set(value); }
+
+    /// <summary>Address of the maker's web API (error reports, update checks); here the stand-in stubs/WebApi.</summary>
+    public string ApiUrl { get => Get("http://localhost:8470/"); set => Set(value); }
 }

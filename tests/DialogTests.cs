@@ -1,0 +1,41 @@
+using TorleLix.Common;
+using TorleLix.GUI;
+using TorleLix.GUI.Forms;
+using TorleLix.GUI.Misc;
+
+namespace TorleLix.Tests;
+
+public class DialogTests
+{
+    [Fact]
+    public void ProgressBoxIsRefusedOffWindowsAndAMessageBoxAnswersAtItsTimeout()
+    {
+        TestHome.Use();
+        typeof(Program).GetProperty(nameof(Program.ProgramInstance))!.SetValue(null, Activator.CreateInstance(typeof(Program), true));
+        var box = ProgressBox.ShowProgress("Loading", "the mailbox", 10);
+        Assert.Equal("the mailbox", box.Controls["lbl_substatus"].Text);
+        Assert.Contains(Log.GeneralLog.GetEntries(), e => e.Entry.Contains("unsupported action on non-windows OS") && e.Weight == LogWeight.omg);
+        ProgressBox.finish();
+
+        var answer = new CustomMessageBox().ShowDialog("Go on?", null, MessageBoxButtons.YesNo, 300, DialogResult.No);
+        Assert.Equal(DialogResult.No, answer);
+    }
+
+    [Fact]
+    public void HelpShowsItsAddressAndOpensOnceHowOftenItIsAskedFor()
+    {
+        TestHome.Use();
+        using (var page = new FrmHelp("http://localhost:1/help"))
+            Assert.Contains("http://localhost:1/help", page.Text);
+
+        using var main = new FrmMain();
+        main.ShowHelp();
+        var help = Application.OpenForms.OfType<FrmHelp>().Single();
+        help.Close();
+        Assert.False(help.Visible);
+        main.ShowHelp();
+        Assert.Same(help, Application.OpenForms.OfType<FrmHelp>().Single());
+        Assert.True(help.Visible);
+        help.Dispose();
+    }
+}
