@@ -3,7 +3,6 @@ using System.Net;
 using System.Net.Sockets;
 using TorleLix.Common;
 
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace TorleLix.Tests;
 

@@ -165,6 +165,17 @@ public class Bot
             account.StartCityGuard(hours);
     }
 
+    /// <summary>Removes the handlers an object (a closed window's list) holds on the bot's events.</summary>
+    public void Unsubscribe(object target)
+    {
+        foreach (var handler in OnAddAccount?.GetInvocationList().Where(h => h.Target == target) ?? new Delegate[0])
+            OnAddAccount -= (EventHandler<GenericEventArgs<KeyValuePair<Account, bool>>>)handler;
+        foreach (var handler in OnRemoveAccount?.GetInvocationList().Where(h => h.Target == target) ?? new Delegate[0])
+            OnRemoveAccount -= (EventHandler<GenericEventArgs<Account>>)handler;
+        foreach (var handler in OnAccountStatusChanged?.GetInvocationList().Where(h => h.Target == target) ?? new Delegate[0])
+            OnAccountStatusChanged -= (EventHandler<GenericEventArgs<Tuple<Account, TypeOfAccountChange>>>)handler;
+    }
+
     internal void RaiseStatusChanged(Account account, TypeOfAccountChange change)
     {
         OnAccountStatusChanged?.Invoke(this, new GenericEventArgs<Tuple<Account, TypeOfAccountChange>>(Tuple.Create(account, change)));

@@ -15,6 +15,7 @@ public class FrmMain : BaseForm
     private readonly IAccountListViewComponent _accountList;
     private readonly ToolStripMenuItem[] _selectionActions;
     private FrmNewAccount? _newAccount;
+    private FrmHelp? _help;
 
     public FrmMain() : base(nameof(FrmMain), true)
     {
@@ -33,7 +34,7 @@ public class FrmMain : BaseForm
 
         var program = new ToolStripMenuItem(Resources.MenuProgram);
         program.DropDownItems.Add(Resources.globalSettingsTitle, null, (_, _) => new FrmSettings().ShowDialog(this));
-        program.DropDownItems.Add(Resources.MenuLog, null, (_, _) => new FrmLog().Show());
+        program.DropDownItems.Add(Resources.MenuLog, null, (_, _) => new FrmLog().LoadLog(Log.GeneralLog).Show());
         program.DropDownItems.Add(new ToolStripSeparator());
         program.DropDownItems.Add(Resources.MenuExit, null, (_, _) => Close());
 
@@ -56,13 +57,39 @@ public class FrmMain : BaseForm
         accounts.DropDownItems.Add(Resources.MenuCancelAll, null, (_, _) => ThreadManager.NewThread(Bot.CurrentBot.CancelAllActions, "cancelallactions").Start());
 
         var help = new ToolStripMenuItem(Resources.Help);
-        help.DropDownItems.Add(Resources.Help, null, (_, _) => new FrmHelp("").Show());
+        help.DropDownItems.Add(Resources.Help, null, (_, _) => ShowHelp());
         help.DropDownItems.Add(Resources.ChangelogTitle, null, (_, _) => new FrmChangelog().Show());
         _menu.Items.AddRange(new ToolStripItem[] { program, accounts, help });
 
         Controls.Add(listControl);
         Controls.Add(_menu);
         MainMenuStrip = _menu;
+        Log.OnAnyNewEntry += Log_OnAnyNewEntry;
+    }
+
+    /// <summary>The help window hides itself when the user closes it, so one copy is kept and shown again.</summary>
+    public void ShowHelp()
+    {
+        if (_help == null || _help.IsDisposed)
+            _help = new FrmHelp("");
+        _help.Show();
+        _help.Activate();
+    }
+
+    /// <summary>Error entries become error reports as GlobalSettings.SendErrorMessages says.</summary>
+    private void Log_OnAnyNewEntry(object? sender, GenericEventArgs<LogEntry> e)
+    {
+        if (e.Value.Weight < LogWeight.ERROR || !IsHandleCreated)
+            return;
+        switch (GlobalSettings.Settings.SendErrorMessages)
+        {
+            case SendErrorMessage.Always:
+                ThreadManager.NewThread(() => e.Value.send(""), "SendErrorMessage", true).Start();
+                break;
+            case SendErrorMessage.Ask:
+                this.InvokeIfRequired(() => FrmException.ShowWindow(e.Value), false);
+                break;
+        }
     }
 
     /// <summary>Deletes the mails of the given kind in each account's mailbox.</summary>
@@ -110,6 +137,16 @@ public class FrmMain : BaseForm
         Program.HideSplashScreen();
         Activate();
         Log.GeneralLog.writeLog($"Main window shown ({System.Globalization.CultureInfo.CurrentUICulture.TwoLetterISOLanguageName})", LogWeight.cool, LogSource.Program);
+    }
+
+    protected override void Dispose(bool disposing)
+    {
+        if (disposing)
+        {
+            Bot.CurrentBot.Unsubscribe(_accountList);
+            Log.OnAnyNewEntry -= Log_OnAnyNewEntry;
+        }
+        base.Dispose(disposing);
     }
 
     protected override void OnFormClosing(FormClosingEventArgs e)

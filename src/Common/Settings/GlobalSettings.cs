@@ -1,5 +1,13 @@
 namespace TorleLix.Common;
 
+/// <summary>What becomes of error entries: never sent, always sent, or asked for in the error window.</summary>
+public enum SendErrorMessage
+{
+    Ask,
+    Never,
+    Always
+}
+
 /// <summary>The program-wide settings, in the ini section "Global".</summary>
 public class GlobalSettings : SettingBase
 {
@@ -19,9 +27,15 @@ public class GlobalSettings : SettingBase
 
     public bool AdvancedSettings { get => Get(false); set => Set(value); }
 
-    /// <summary>Where the game's server list is fetched (a stand-in on this machine).</summary>
     /// <summary>Where the game's sign-in service answers (a stand-in on this machine).</summary>
     public string SsoUrl { get => Get("http://localhost/sso/"); set => Set(value); }
 
+    /// <summary>Where the game's server list is fetched (a stand-in on this machine).</summary>
     public string ServerListUrl { get => Get("http://localhost/serverlist"); set => Set(value); }
+
+    /// <summary>What becomes of error entries (FrmException's Never and Always buttons set it).</summary>
+    public SendErrorMessage SendErrorMessages { get => Get(SendErrorMessage.Ask); set => Set(value); }
+
+    /// <summary>Address of the maker's web API (error reports, update checks); here the stand-in stubs/WebApi.</summary>
+    public string ApiUrl { get => Get("http://localhost:8470/"); set => Set(value); }
 }
