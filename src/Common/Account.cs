@@ -8,7 +8,7 @@ namespace TorleLix.Common;
 /// session with the game's server and the state the server last sent. A started account runs a
 /// loop that keeps the state current until it is stopped.
 /// </summary>
-public class Account : Player
+public partial class Account : Player
 {
     private static readonly JsonSerializer StateReader = JsonSerializer.Create(new JsonSerializerSettings
     {
@@ -314,7 +314,7 @@ public class Account : Player
 }
 
 /// <summary>An account's settings: the ini section named by Block (name@server).</summary>
-public class Settings : SettingBase
+public partial class Settings : SettingBase
 {
     public Settings(string block) : base(block) { }
 

@@ -1,7 +1,7 @@
 namespace TorleLix.Common;
 
 /// <summary>A character of the game: one of this program's accounts or another player.</summary>
-public class Player : Trackable
+public partial class Player : Trackable
 {
     public Player(Server server)
     {

@@ -9,7 +9,7 @@ public enum SendErrorMessage
 }
 
 /// <summary>The program-wide settings, in the ini section "Global".</summary>
-public class GlobalSettings : SettingBase
+public partial class GlobalSettings : SettingBase
 {
     private static GlobalSettings? _settings;
 
