@@ -13,7 +13,8 @@ public enum ErrorType
     SessionExpired,
     Duplicate,
     Busy,
-    Refused
+    Refused,
+    WitchCardItemAlreadyUsed
 }
 
 /// <summary>The server's answer to a request: its result, or the error it gave.</summary>

@@ -4,8 +4,6 @@ using System.Globalization;
 using System.Linq;
 using System.Text;
 using TorleLix.Common;
-using GameArt = TorleLix.GUI.Graphics.Item;
-using RemoteImages = TorleLix.GUI.Graphics.RemoteImage;
 using TorleLix.GUI.Properties;
 using CoreResources = TorleLix.Properties.Resources;
 

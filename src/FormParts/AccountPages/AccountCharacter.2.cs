@@ -606,7 +606,7 @@ namespace TorleLix.GUI.FormParts.AccountPages
                 {
                     // Empty slot: no icon, the plain potion tooltip.
                     slot.Show(null, null);
-                    setControlToolTip("potion", PotionBoxes[i]);
+                    setControlToolTip("potion", PotionBoxes[i], Properties.Resources.Potion);
                 }
             }
         }

@@ -356,6 +356,13 @@ public partial class AccountCharacter : AccountPageBase
         pb_charImage.DragDrop += OnPortraitDragDrop;
     }
 
+    private void OnEquipmentMenuOpening(object? sender, System.ComponentModel.CancelEventArgs e)
+    {
+        // The menu acts on the slot it was opened on; an empty slot or the mannequin view shows none.
+        _menuSlot = _equipmentMenu?.SourceControl is PictureBox { Tag: Item } box && !_showMannequinEquipment ? EquipmentSlotOf(box) : null;
+        e.Cancel = _menuSlot is null;
+    }
+
     private async void OnEnchantMenuItemClick(object? sender, EventArgs e)
     {
         if (_menuSlot is not ItemEquipPos slot || _currentPlayer.Equipment[slot] is not Item item || !TryGetAccountForAction(out Account? acc))

@@ -1,6 +1,6 @@
 using TorleLix.Common;
 using TorleLix.GUI.Misc;
-using TorleLix.GUI.Misc.PortraitIcon;
+using static TorleLix.GUI.Misc.PortraitIcon;
 using TorleLix.GUI.Properties;
 using System;
 using System.Collections.Generic;

@@ -1,0 +1,6 @@
+namespace TorleLix.Common;
+
+public class CharmStore : Shop
+{
+    protected override string Kind => "charm";
+}

@@ -1,0 +1,8 @@
+namespace TorleLix.Common;
+
+public enum CompanionClass
+{
+    Warrior,
+    Mage,
+    Scout
+}

@@ -1,0 +1,84 @@
+using Newtonsoft.Json;
+
+namespace TorleLix.Common;
+
+/// <summary>The character's attributes, equipment, bag, potions and portrait, as the server sends them.</summary>
+public partial class Player : IEquippable, IFightable
+{
+    public string Description { get => Get(""); set => Set(value); }
+    public Portrait? Portrait { get => Get<Portrait?>(null); set => Set(value); }
+    public Potion? Potion1 { get => Get<Potion?>(null); set => Set(value); }
+    public Potion? Potion2 { get => Get<Potion?>(null); set => Set(value); }
+    public Potion? Potion3 { get => Get<Potion?>(null); set => Set(value); }
+    /// <summary>The points bought of each attribute.</summary>
+    [JsonProperty(ObjectCreationHandling = ObjectCreationHandling.Replace)]
+    public SkillValues BaseAttributes { get => Get(new SkillValues()); set => Set(value); }
+    /// <summary>The gold the next point of each attribute costs.</summary>
+    [JsonProperty(ObjectCreationHandling = ObjectCreationHandling.Replace)]
+    public SkillValues AttributePrices { get => Get(new SkillValues()); set => Set(value); }
+    public Equipment Equipment { get => Get(new Equipment()); set => Set(value); }
+
+    /// <summary>The bag: an account's bag sends its commands through the account.</summary>
+    public Bag Bag
+    {
+        get => Get<Bag?>(null) ?? new Bag();
+        set
+        {
+            if (value != null && this is Account account)
+                value.Account = account;
+            Set(value);
+        }
+    }
+
+    [JsonIgnore] public double ExperiencePercentage => ExperienceInPercent;
+
+    /// <summary>The attributes with the worn items' (and their gems') bonus.</summary>
+    [JsonIgnore] public SkillValues BonusAttributes => WithEquipment(BaseAttributes, Equipment, ((IEquippable)this).Class);
+
+    ClassType IEquippable.Class => ClassTypeExtensions.ParseClass(Class);
+    ClassType IFightable.Class => ClassTypeExtensions.ParseClass(Class);
+
+    [JsonIgnore] public int Armor => Equipment.Items.Sum(i => i.Armor);
+    [JsonIgnore] public long Strength => BonusAttributes[Skilltype.Strength];
+    [JsonIgnore] public long Dexterity => BonusAttributes[Skilltype.Dexterity];
+    [JsonIgnore] public long Intelligence => BonusAttributes[Skilltype.Intelligence];
+    [JsonIgnore] public long Constitution => BonusAttributes[Skilltype.Constitution];
+    [JsonIgnore] public long Luck => BonusAttributes[Skilltype.Luck];
+    [JsonIgnore] public long Health => Constitution * (Level + 1) * ClassConfigurationProvider.Config(((IEquippable)this).Class).HealthMultiplier;
+    [JsonIgnore] public RawWeapon? FirstWeapon => (Equipment[ItemEquipPos.Weapon] as Weapon)?.Raw;
+    [JsonIgnore] public RawWeapon? SecondWeapon => null;
+    [JsonIgnore] public int Reaction => 0;
+    [JsonIgnore] public double CritMultiplier => 2;
+    [JsonIgnore] public int LightningResistance => 0;
+    [JsonIgnore] public int FireResistance => 0;
+    [JsonIgnore] public int ColdResistance => 0;
+    [JsonIgnore] public double GuildPortal => 0;
+    [JsonIgnore] public bool IsCompanion => false;
+    [JsonIgnore] public int Gladiator => 0;
+
+    /// <summary>Bought points plus the worn items' attributes and gems (a Choice gem adds to all), times the class's item bonus.</summary>
+    public static SkillValues WithEquipment(SkillValues baseValues, Equipment equipment, ClassType type)
+    {
+        var result = new SkillValues();
+        double multiplier = ClassConfigurationProvider.Config(type).ItemBonusMultiplier;
+        foreach (var skill in new[] { Skilltype.Strength, Skilltype.Dexterity, Skilltype.Intelligence, Skilltype.Constitution, Skilltype.Luck })
+        {
+            long items = 0;
+            foreach (var item in equipment.Items)
+            {
+                items += skill switch
+                {
+                    Skilltype.Strength => item.Strength,
+                    Skilltype.Dexterity => item.Dexterity,
+                    Skilltype.Intelligence => item.Intelligence,
+                    Skilltype.Constitution => item.Constitution,
+                    _ => item.Luck
+                };
+                if (item.Gem is { GemType: not GemType.None } gem && (gem.GemType == GemType.Choice || gem.GemType.ToSkillType() == skill))
+                    items += gem.Value;
+            }
+            result[skill] = baseValues[skill] + (long)Math.Round(items * multiplier, MidpointRounding.AwayFromZero);
+        }
+        return result;
+    }
+}

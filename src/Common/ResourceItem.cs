@@ -1,0 +1,6 @@
+namespace TorleLix.Common;
+
+/// <summary>A bundle of a resource (e.g. metal) kept in the bag.</summary>
+public class ResourceItem : Item
+{
+}

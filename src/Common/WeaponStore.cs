@@ -1,0 +1,6 @@
+namespace TorleLix.Common;
+
+public class WeaponStore : Shop
+{
+    protected override string Kind => "weapon";
+}
