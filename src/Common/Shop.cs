@@ -13,6 +13,7 @@ public abstract class Shop
     [JsonIgnore]
     public Account? Account { get; internal set; }
 
+    [JsonProperty(ObjectCreationHandling = ObjectCreationHandling.Replace)]
     public List<Item?> Offers
     {
         get => _offers;

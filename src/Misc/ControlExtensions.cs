@@ -114,7 +114,31 @@ namespace TorleLix.GUI.Misc
         {
             // formattingEnabled lets the binding convert between the member's type and the
             // property's type.
-            c.DataBindings.Add(new Binding(propertyName, dataSource, dataMember, true));
+            Binding bind = new Binding(propertyName, dataSource, dataMember, true);
+            c.DataBindings.Add(bind);
+            FollowChanges(c, bind, dataSource, dataMember);
+        }
+
+        /// <summary>
+        /// Mono's Binding does not listen to INotifyPropertyChanged, so the control reads the
+        /// member again itself (on its thread) while the binding is in place.
+        /// </summary>
+        private static void FollowChanges(Control c, Binding bind, object dataSource, string dataMember)
+        {
+            if (dataSource is not INotifyPropertyChanged source)
+                return;
+            PropertyChangedEventHandler handler = null;
+            handler = (_, e) =>
+            {
+                if (c.IsDisposed || c.DataBindings[bind.PropertyName] != bind)
+                {
+                    source.PropertyChanged -= handler;
+                    return;
+                }
+                if (e.PropertyName == dataMember || string.IsNullOrEmpty(e.PropertyName))
+                    c.InvokeIfRequired(() => { if (!c.IsDisposed && c.DataBindings[bind.PropertyName] == bind) bind.ReadValue(); }, false);
+            };
+            source.PropertyChanged += handler;
         }
 
         public static void AddCustomBinding(this Control c, string propertyName, object dataSource, string dataMember, ConvertEventHandler act)
@@ -122,6 +146,7 @@ namespace TorleLix.GUI.Misc
             Binding bind = new Binding(propertyName, dataSource, dataMember, true);
             bind.Format += act;
             c.DataBindings.Add(bind);
+            FollowChanges(c, bind, dataSource, dataMember);
         }
 
         /// <summary>

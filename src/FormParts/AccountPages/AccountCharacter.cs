@@ -438,6 +438,8 @@ public partial class AccountCharacter : AccountPageBase
     /// </summary>
     void OnCharacterPropertyChanged(object? sender, PropertyChangedEventArgs e)
     {
+        // The server's answers arrive on the worker thread that sent the command.
+        if (InvokeRequired) { if (IsHandleCreated && !IsDisposed) BeginInvoke(() => OnCharacterPropertyChanged(sender, e)); return; }
         UpdateMannequinButtons();
         RefreshPotions();
         if (TryGetAccount(out var account)
