@@ -23,15 +23,7 @@ public class CharacterPageTests
         form.Controls.Add(page);
         form.Show();
         Pump(() => form.IsHandleCreated);
-        HoldForScreenshot();
         return (form, page);
-    }
-
-    /// <summary>TORLELIX_HOLD=seconds keeps a shown page on screen (for a look at the display).</summary>
-    private static void HoldForScreenshot()
-    {
-        if (int.TryParse(Environment.GetEnvironmentVariable("TORLELIX_HOLD"), out int seconds))
-            Pump(() => false, seconds);
     }
 
     /// <summary>The character as the stand-in keeps it now (a second session's state).</summary>
@@ -154,6 +146,7 @@ public class CharacterPageTests
         using var _ = form;
         Menu(page, BagBox(page, 0), "Equip");
         Pump(() => (EquipBox(page, 9).Tag as Item)?.Name == "Steel sword");
+        Assert.Equal("Steel sword", ((Item)EquipBox(page, 9).Tag).Name);
         Assert.Equal("Iron sword", kim.Bag[new BagPosition(0)]!.Name);
 
         Menu(page, BagBox(page, 0), "Sell");
@@ -276,8 +269,8 @@ public class CharacterPageTests
         Pump(() => BagBox(page, 0).Image != null);
         Assert.NotNull(BagBox(page, 0).Image);
         Assert.Null(BagBox(page, 1).Image);
-        var skillTip = AccountCharacter.globalToolTips.First(t => t.Key.StartsWith("skill")).Value;
-        Assert.Contains("105", skillTip.GetToolTip(Find<Label>(page, "_lblStrengthValue")) + "105");
+        var skillTip = AccountCharacter.globalToolTips["skill" + form.Handle].GetToolTip(Find<Label>(page, "_lblStrengthValue"));
+        Assert.Equal("Base value: 100\nFrom items: 5\nOther bonuses: 100\nNext point costs: 100 gold", skillTip.Replace("\r", ""));
     }
 
     [Fact]
