@@ -195,6 +195,11 @@ public class CharacterPageTests
         Pump(() => EquipBox(page, 1).Tag == null);
         Assert.Null(EquipBox(page, 1).Tag);
         Assert.Equal("Leather cap", Fresh("Jade").Bag[new BagPosition(7)]!.Name);
+
+        Find<Button>(page, "_btnCompanionWarrior").PerformClick();
+        Drop(page, "OnEquipmentDragDrop", EquipBox(page, 6), "InventoryDrag", new BagPosition(6), jade.Bag[new BagPosition(6)]!);
+        Pump(() => (EquipBox(page, 6).Tag as Item)?.Name == "Old boots");
+        Assert.Equal("Old boots", Fresh("Jade").Companions![CompanionClass.Warrior]!.Equipment[ItemEquipPos.Boots]!.Name);
     }
 
     [Fact]
