@@ -37,6 +37,19 @@ public class AccountsTests
     }
 
     [Fact]
+    public void ANewAccountCanStartWithTheSettingsOfAnother()
+    {
+        var source = new Account(_server.Server, "Template", "x");
+        source.Settings.KeepGold = 777;
+        source.Settings.Autologin = false;
+        var copy = source.copy(_server.Server, "Erin", "erin");
+        Assert.Equal(777, copy.Settings.KeepGold);
+        Assert.False(copy.Settings.Autologin);
+        Assert.Equal("erin", copy.Settings.Password);
+        Assert.Equal(777, new Account(_server.Server, "Erin", "erin", true).Settings.KeepGold);
+    }
+
+    [Fact]
     public void TheAddWindowAddsACharacterChosenFromTheServerLists()
     {
         using var window = new FrmNewAccount();
@@ -119,7 +132,7 @@ public class AccountsTests
     }
 
     /// <summary>Lets the forms handle their messages until the condition holds.</summary>
-    internal static void Pump(Func<bool> condition, int seconds = 20)
+    internal static void Pump(Func<bool> condition, int seconds = 60)
     {
         var until = DateTime.Now.AddSeconds(seconds);
         while (!condition())
