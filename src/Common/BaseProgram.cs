@@ -66,7 +66,19 @@ public abstract class BaseProgram
     public static bool RestartAfterClose { get; set; }
 
     /// <summary>Runs an action on the UI thread; set by the program once its main window exists.</summary>
-    public Action<Action> Invoker { get; protected set; } = act => act();
+    public Action<Action> Invoker
+    {
+        get => _invoker;
+        protected set
+        {
+            _invoker = value;
+            // Set on the UI thread once the main window exists: from then on, changes that worker
+            // threads make to accounts reach the bound lists on that thread.
+            Trackable.UiContext = SynchronizationContext.Current;
+        }
+    }
+
+    private Action<Action> _invoker = act => act();
 
     public void Start(Action run)
     {

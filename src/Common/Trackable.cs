@@ -27,8 +27,15 @@ public abstract class Trackable : INotifyPropertyChanged
         OnPropertyChanged(name);
     }
 
+    /// <summary>The UI thread's context; changes made on other threads are posted to it (without waiting, so no lock is held across it).</summary>
+    internal static SynchronizationContext? UiContext { get; set; }
+
     protected void OnPropertyChanged(string name)
     {
-        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(name));
+        var context = UiContext;
+        if (context != null && SynchronizationContext.Current != context)
+            context.Post(_ => PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(name)), null);
+        else
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(name));
     }
 }
