@@ -32,8 +32,9 @@ public class ProgressEventArgs : EventArgs
 
 public class GenericEventArgs<T> : EventArgs
 {
+    public GenericEventArgs() { }
     public GenericEventArgs(T value) { Value = value; }
-    public T Value { get; }
+    public T Value { get; init; }
 }
 
 /// <summary>
