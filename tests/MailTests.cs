@@ -147,6 +147,7 @@ public class MailTests
         Find<Button>(window, "bt_delete_SFMails").PerformClick();
         TestHome.Pump(() => { olga.Mailbox.update(); return olga.Mailbox.AllMails.Count == 1; }, 20);
         Assert.Equal("Keep", olga.Mailbox.AllMails[0].Subject);
+        TestHome.Pump(() => Find<Button>(window, "bt_delete_SFMails").Enabled, 20);
     }
 
     [Fact]
