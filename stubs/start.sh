@@ -8,9 +8,9 @@ set -euo pipefail
 cd "$(dirname "$0")/.."
 world=$(readlink -f "${1:-stubs/GameServer/world.json}")
 dotnet build -v q src/TorleLix.csproj
-dotnet build -v q stubs/GameServer/GameServer.csproj -o stubs/GameServer/bin/run
+dotnet build -v q stubs/GameServer/GameServer.csproj
 dotnet build -v q stubs/WebApi/WebApi.csproj
-dotnet stubs/GameServer/bin/run/GameServer.dll "$world" & server=$!
+dotnet stubs/GameServer/bin/Debug/net10.0/GameServer.dll "$world" & server=$!
 mono stubs/WebApi/bin/Debug/net48/WebApi.exe http://localhost:8470/ & api=$!
 trap 'kill $server $api 2>/dev/null' EXIT
 export TORLELIX_HOME=${TORLELIX_HOME:-$HOME/.torlelix} MONO_IOMAP=all

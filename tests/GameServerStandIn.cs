@@ -22,7 +22,7 @@ public sealed class GameServerStandIn
         Port = ((IPEndPoint)listener.LocalEndpoint).Port;
         listener.Stop();
         string root = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(new Uri(typeof(GameServerStandIn).Assembly.CodeBase).LocalPath)!, "../../../.."));
-        string dll = Directory.GetFiles(Path.Combine(root, "stubs/GameServer/bin"), "GameServer.dll", SearchOption.AllDirectories).First();
+        string dll = Directory.GetFiles(Path.Combine(root, "stubs/GameServer/bin"), "GameServer.dll", SearchOption.AllDirectories).OrderByDescending(File.GetLastWriteTimeUtc).First();
         _process = Process.Start(new ProcessStartInfo("dotnet", $"\"{dll}\" \"{Path.Combine(root, "tests", worldFile)}\" --port {Port}")
         {
             UseShellExecute = false,
