@@ -169,10 +169,12 @@ namespace TorleLix.GUI.Forms
             // list is filled through InvokeIfRequired for that reason.
             void FillCharacterList()
             {
+                lv_characters.Items.Clear();
                 foreach (var character in characters)
                 {
                     var serverInfo = ServerList.GetServerInformation();
-                    var server = serverInfo.IdToUrl[character.ServerId];
+                    if (!serverInfo.IdToUrl.TryGetValue(character.ServerId, out var server))
+                        continue;
                     var item = new ListViewItem(server)
                     {
                         Tag = character
