@@ -113,7 +113,7 @@ public class ImportSfAccountTests
         Assert.Equal(new[] { "s1.test.de Ivy: Added (linked)", "s1.test.de Jon: Added (linked)" }, Rows(window));
 
         string home = TestHome.NewFolder();
-        TestHome.WaitFor(() => File.ReadAllText(IniFile.Instance.Path).Contains("[Jon@s1.test.de]"), 10);
+        IniFile.Instance.Close(); // writes what is pending, as the program does at its exit
         File.Copy(IniFile.Instance.Path, Path.Combine(home, "torlelix.ini"));
         using var program = TestHome.StartProgram(home);
         try
