@@ -4,6 +4,9 @@ public static class Extensions
 {
     public static bool IsEmpty<T>(this IEnumerable<T> items) => !items.Any();
 
+    /// <summary>The number as shown to the user: grouped, at most two decimals (e.g. 12,345.68).</summary>
+    public static string Pretty(this double value) => value.ToString("#,##0.##");
+
     /// <summary>True for a non-empty text of digits only.</summary>
     public static bool IsDigit(this string text) => text.Length > 0 && text.All(char.IsDigit);
 

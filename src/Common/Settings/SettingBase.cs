@@ -7,6 +7,8 @@ namespace TorleLix.Common;
 public class SettingsChangedEventArgs : EventArgs
 {
     public SettingsChangedEventArgs(string propertyName) { PropertyName = propertyName; }
+    /// <summary>A change of the section block's key, from the old to the new value.</summary>
+    public SettingsChangedEventArgs(string block, string propertyName, string oldValue, string newValue) : this(propertyName) { }
     public string PropertyName { get; }
 }
 

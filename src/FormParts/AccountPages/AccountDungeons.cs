@@ -382,6 +382,7 @@ namespace TorleLix.GUI.FormParts.AccountPages
             if (remaining.TotalSeconds > 0)
             {
                 this._btnEnterDungeon.Text = $"Enter Dungeon ({remaining:hh\\:mm\\:ss})";
+                this._dungeonTab_Cooldown_Value.Text = remaining.ToString(@"hh\:mm\:ss");
                 // The icon is assigned only on a transition, not on every one-second tick.
                 if (this._btnEnterDungeon.Image == null)
                 {

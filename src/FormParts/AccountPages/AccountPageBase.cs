@@ -2,7 +2,7 @@ using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 using System.Text.RegularExpressions;
 using TorleLix.Common;
-using TorleLix.Common.Log;
+using static TorleLix.Common.Log;
 using TorleLix.GUI.Interfaces;
 using TorleLix.GUI.Misc;
 using System.Resources;
@@ -125,6 +125,7 @@ namespace TorleLix.GUI.FormParts.AccountPages
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
         public static Dictionary<string, ToolTip> globalToolTips { get; set; } = new Dictionary<string, ToolTip>();
         #endregion
+#if ITEM_MODEL
 
         // owns the per-tab item-thumbnail pool; Dispose() here releases it
         private readonly IconSlots iconSlots = new();
@@ -132,6 +133,7 @@ namespace TorleLix.GUI.FormParts.AccountPages
         // owns the per-tab item tooltips; Dispose() here releases them
         private readonly ItemTooltipHost itemTooltips = new();
 
+#endif
         /// <summary>
         /// Exists only for the designer; at runtime it throws, so the constructor with a player
         /// must be used.
@@ -169,6 +171,7 @@ namespace TorleLix.GUI.FormParts.AccountPages
 
         }
 
+#if ITEM_MODEL // the item model (Item, Potion, Witch, IconSlots, ItemTooltipHost) is not in the build yet
         protected void ShowItem(PictureBox box, Item item, string emptyName = "itm_empty", Func<Image?>? badge = null)
         {
             iconSlots.ShowItem(box, item, emptyName, badge);
@@ -254,6 +257,7 @@ namespace TorleLix.GUI.FormParts.AccountPages
                 ? ItemTooltip.Message(TorleLix.GUI.Properties.Resources.KeinItem)
                 : ItemTooltip.For(pItem, equippable, compare, shopOffer));
         }
+#endif
 
         /// <summary>
         /// One balloon ToolTip per id and top-level window, keyed by id plus window handle. For

@@ -1,0 +1,44 @@
+using Newtonsoft.Json;
+
+namespace TorleLix.Common;
+
+/// <summary>The guild's portal: its monsters, fought by each member once a day (Account.PortalFought).</summary>
+public class GuildPortal : IOpponentCollectionBase
+{
+    /// <summary>Monsters beaten so far.</summary>
+    public int Level { get; set; }
+    public bool isCompleted { get; set; }
+    public Monster? CurrentMonster { get; set; }
+
+    public override string ToString() => TorleLix.Properties.Resources.GuildPortalName;
+
+    /// <summary>Each state brings a new object of the account's one portal: the same while it has not advanced.</summary>
+    public override bool Equals(object? obj) => obj is GuildPortal other && other.Level == Level && other.isCompleted == isCompleted;
+
+    public override int GetHashCode() => Level;
+
+    /// <summary>Fights the portal's current monster; the server's answer says won or lost and brings the next state.</summary>
+    public static void enter(Account account)
+    {
+        var response = account.Send(new Command("guildportal"));
+        if (!response.IsError)
+            account.Log.writeLog($"{TorleLix.Properties.Resources.GuildPortalName}: {((bool?)response.Data?["won"] == true ? "won" : "lost")}", LogWeight.Action, LogSource.CORE);
+    }
+}
+
+/// <summary>The account's guild as far as the portal needs it (issue 10 brings the guild itself).</summary>
+public partial class Guild
+{
+    public string Name { get; set; } = "";
+    public GuildPortal Portal { get; set; } = new();
+}
+
+public partial class Account
+{
+    /// <summary>The portal of the account's guild, from the state.</summary>
+    [JsonProperty(ObjectCreationHandling = ObjectCreationHandling.Replace)]
+    public GuildPortal GuildPortal { get => Get(new GuildPortal()); set => Set(value); }
+
+    /// <summary>Null while the account is in no guild (GuildName empty).</summary>
+    public Guild? Guild => string.IsNullOrEmpty(GuildName) ? null : new Guild { Name = GuildName, Portal = GuildPortal };
+}
