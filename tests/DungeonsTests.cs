@@ -79,6 +79,11 @@ public class DungeonsTests
             Pump(() => enter.Text.StartsWith("Enter Dungeon (00:59:"));
             Assert.StartsWith("00:59:", Text(form, "_dungeonTab_Cooldown_Value"));
             Assert.Equal(0, dora.DungeonCollection.Dungeons[DungeonType.Mine].Level);
+
+            var again = new Command("dungeon", new { type = "Mine" });
+            Assert.False(dora.Send(again).IsError);
+            Assert.Equal(0, dora.Mushrooms);
+            Assert.True(dora.Send(again).IsError);
         }
     }
 

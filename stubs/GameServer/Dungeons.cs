@@ -15,7 +15,7 @@ public partial class World
     /// <summary>Cooldown after a lost dungeon fight.</summary>
     public static readonly TimeSpan DungeonCooldown = TimeSpan.FromHours(1);
 
-    /// <summary>Fights a dungeon's current monster: {"type": "Cellar"}. Won: the dungeon advances; lost: a cooldown (the own portal: once a day).</summary>
+    /// <summary>Fights a dungeon's current monster: {"type": "Cellar"}. Won: the dungeon advances; lost: a cooldown, during which a fight costs a mushroom (the own portal: once a day).</summary>
     public JToken? Cmd_dungeon(JObject character, JObject request)
     {
         var state = State(character);
@@ -23,8 +23,16 @@ public partial class World
         if (state["DungeonCollection"]?["Dungeons"]?[type] is not JObject dungeon || (bool?)dungeon["IsOpen"] != true || dungeon["CurrentMonster"] is not JObject monster)
             return Error("NoDungeon", type);
         bool portal = type == "Portal";
-        if (portal ? (DateTime?)state["LastClassPortalAttackDay"] >= Now.Date : (DateTime?)state["NextFreeDungeon"] > Now)
+        if (portal && (DateTime?)state["LastClassPortalAttackDay"] >= Now.Date)
             return Error("Cooldown", type);
+        if (!portal && (DateTime?)state["NextFreeDungeon"] > Now)
+        {
+            // During the cooldown a fight costs a mushroom.
+            int mushrooms = (int?)state["Mushrooms"] ?? 0;
+            if (mushrooms < 1)
+                return Error("Cooldown", type);
+            state["Mushrooms"] = mushrooms - 1;
+        }
         bool won = Fight(state, monster);
         if (portal)
             state["LastClassPortalAttackDay"] = Now.Date;

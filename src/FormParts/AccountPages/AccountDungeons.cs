@@ -369,7 +369,7 @@ namespace TorleLix.GUI.FormParts.AccountPages
                 }
 
                 // Clears any cooldown icon left over from a previously selected dungeon.
-                this._btnEnterDungeon.ImageIndex = -1;
+                this._btnEnterDungeon.Image = null;
                 this._dungeonTab_Cooldown_Value.Text = "-";
                 return;
             }
