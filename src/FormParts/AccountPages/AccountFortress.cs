@@ -6,6 +6,7 @@ using System.Globalization;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
+using Timer = System.Windows.Forms.Timer;
 using TorleLix.Common;
 using TorleLix.GUI.Misc;
 using TorleLix.GUI.Properties;
@@ -186,7 +187,7 @@ namespace TorleLix.GUI.FormParts.AccountPages
 
             // A running upgrade that cannot be finished yet (and is not Dismantle) shows its times
             // and the abort button and blocks a second upgrade. Otherwise the labels fall back to
-            // their resource texts.
+            // their resource texts, and the button stays only to finish an upgrade whose time has come.
             if (!Fortress.IsUpgradeFinishable() && Fortress.CurrentBuildingUpgrade != FortressBuildingType.Dismantle)
             {
                 lbl_fortress_ExpandBegan.Text = Fortress.UpgradeBegan.ToString();
@@ -199,7 +200,7 @@ namespace TorleLix.GUI.FormParts.AccountPages
                 var reso = new ComponentResourceManager(typeof(AccountFortress));
                 lbl_fortress_ExpandBegan.Text = reso.GetString("lbl_fortress_ExpandBegan.Text");
                 lbl_fortress_ExpandFinish.Text = reso.GetString("lbl_fortress_ExpandFinish.Text");
-                btn_fortress_abortbuild.Visible = false;
+                btn_fortress_abortbuild.Visible = Fortress.IsUpgradeFinishable();
                 RefreshFortressBuildingInfo();
             }
 

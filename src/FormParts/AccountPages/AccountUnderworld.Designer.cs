@@ -99,7 +99,7 @@ namespace TorleLix.GUI.FormParts.AccountPages
             ResourceManager resources = new ResourceManager(typeof(AccountUnderworld));
             lbl_UWExpandBegan.Text = resources.GetString("lbl_UWExpandBegan.Text");
             lbl_UWExpandFinish.Text = resources.GetString("lbl_UWExpandFinish.Text");
-            btn_abortUWBuild.Visible = false;
+            btn_abortUWBuild.Visible = Underworld.IsUpgradeFinishable();
 
             RefreshUnderworldBuildingInfo();
         }
@@ -217,7 +217,8 @@ namespace TorleLix.GUI.FormParts.AccountPages
 
         private (UnderworldBuildingType, UnderworldBuilding)? getSelected()
         {
-            UnderworldBuildingType building = (UnderworldBuildingType)(cb_underworld_select.SelectedIndex + 1);
+            int index = cb_underworld_select.SelectedIndex - (cb_underworld_select.Items.Contains(ChooseText) ? 1 : 0);
+            UnderworldBuildingType building = (UnderworldBuildingType)(index + 1);
             return Enum.IsDefined(building) && building != default ? (building, Underworld.Buildings[building]) : null;
         }
 
