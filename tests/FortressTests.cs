@@ -123,6 +123,26 @@ public class FortressTests
     }
 
     [Fact]
+    public void WhileOneBuildingIsUpgradedNoOtherUpgradeStarts()
+    {
+        var fiona = Fiona();
+        using var form = Host(f => new AccountFortress(fiona, f));
+        var academy = fiona.Fortress.Buildings[FortressBuildingType.Academy];
+        Assert.Equal(BuildingUpgradeRequirements.None, academy.GetMissingUpgradeRequirement(true, true, true, true, true, true));
+        Find<ComboBox>(form, "cb_fortress_select").SelectedIndex = 5;
+        Click(form, "btn_fortress_upgradebuilding");
+
+        var mill = fiona.Fortress.Buildings[FortressBuildingType.LoggingMill];
+        Assert.Equal(BuildingUpgradeRequirements.TooManyUpgrades, mill.GetMissingUpgradeRequirement(true, true, true, true, true, true));
+        Assert.Null(mill.StartUpgrade(true));
+        Assert.Equal(ErrorType.Busy, mill.StartUpgrade(false)!.ErrorType);
+        Find<ComboBox>(form, "cb_fortress_select").SelectedIndex = 2;
+        Assert.False(Find<Button>(form, "btn_fortress_upgradebuilding").Enabled);
+        Click(form, "btn_fortress_abortbuild");
+        Assert.True(Find<Button>(form, "btn_fortress_upgradebuilding").Enabled);
+    }
+
+    [Fact]
     public void TheUnderworldPageShowsItsStateUpgradesGathersAndImprovesUnits()
     {
         var fiona = Fiona();
