@@ -12,6 +12,8 @@ public class DialogTests
     {
         TestHome.Use();
         typeof(Program).GetProperty(nameof(Program.ProgramInstance))!.SetValue(null, Activator.CreateInstance(typeof(Program), true));
+        // Another test's windows may have made the box already; this one starts from none.
+        ProgressBox.Instance = null;
         var box = ProgressBox.ShowProgress("Loading", "the mailbox", 10);
         Assert.Equal("the mailbox", box.Controls["lbl_substatus"].Text);
         Assert.Contains(Log.GeneralLog.GetEntries(), e => e.Entry.Contains("unsupported action on non-windows OS") && e.Weight == LogWeight.omg);

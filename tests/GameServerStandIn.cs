@@ -23,9 +23,10 @@ public sealed class GameServerStandIn
         listener.Stop();
         string root = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(new Uri(typeof(GameServerStandIn).Assembly.CodeBase).LocalPath)!, "../../../.."));
         string dll = Directory.GetFiles(Path.Combine(root, "stubs/GameServer/bin"), "GameServer.dll", SearchOption.AllDirectories).OrderByDescending(File.GetLastWriteTimeUtc).First();
-        _process = Process.Start(new ProcessStartInfo("dotnet", $"\"{dll}\" \"{Path.Combine(root, "tests", worldFile)}\" --port {Port}")
+        _process = Process.Start(new ProcessStartInfo("dotnet", $"\"{dll}\" \"{Path.Combine(root, "tests", worldFile)}\" --port {Port} --until-stdin-closes")
         {
             UseShellExecute = false,
+            RedirectStandardInput = true,
             RedirectStandardOutput = true
         })!;
         _process.StandardOutput.ReadLine();

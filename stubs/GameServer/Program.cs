@@ -1,7 +1,7 @@
 // Stand-in for the game's server, its server list and its sign-in service: a small HTTP program on
 // this machine that keeps a world loaded from a JSON file in memory and answers the program's
 // plain protocol (POST /<server path>/api/<command> with a JSON body, JSON answers).
-// Usage: GameServer <world.json> [--port N]  (default port 80; the program's accounts use port 80)
+// Usage: GameServer <world.json> [--port N] [--until-stdin-closes]  (default port 80; the program's accounts use port 80)
 using System.Net;
 using System.Text;
 using Newtonsoft.Json.Linq;
@@ -18,6 +18,9 @@ public static class Program
             return 2;
         }
         int port = args.Length > 2 && args[1] == "--port" ? int.Parse(args[2]) : 80;
+        // --until-stdin-closes: the starter (a test run) ends it by closing its input, even when killed.
+        if (args.Contains("--until-stdin-closes"))
+            new Thread(() => { Console.In.ReadToEnd(); Environment.Exit(0); }) { IsBackground = true }.Start();
         var world = new World(JObject.Parse(File.ReadAllText(args[0]))) { Port = port };
         var listener = new HttpListener();
         listener.Prefixes.Add($"http://localhost:{port}/");
