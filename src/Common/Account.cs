@@ -8,7 +8,7 @@ namespace TorleLix.Common;
 /// session with the game's server and the state the server last sent. A started account runs a
 /// loop that keeps the state current until it is stopped.
 /// </summary>
-public partial class Account : Player
+public partial class Account : GuildPlayer
 {
     private static readonly JsonSerializer StateReader = JsonSerializer.Create(new JsonSerializerSettings
     {
@@ -58,7 +58,6 @@ public partial class Account : Player
     public int LuckyCoins { get => Get(0); set => Set(value); }
     public int QuickSandGlassAmount { get => Get(0); set => Set(value); }
     public string EventString { get => Get(""); set => Set(value); }
-    public string GuildRank { get => Get(""); set => Set(value); }
     public string DailyQuest { get => Get(""); set => Set(value); }
     public bool HasDoneDemonPortal { get => Get(false); set => Set(value); }
     public bool PortalFought { get => Get(false); set => Set(value); }
@@ -127,7 +126,7 @@ public partial class Account : Player
 
     // ---- shown forms of the state ----
     public string GuildNameComputed => GuildName;
-    public string GuildRankComputed => string.IsNullOrEmpty(GuildName) ? "" : GuildRank;
+    public string GuildRankComputed => string.IsNullOrEmpty(GuildName) ? "" : GuildRank.ToLocalizedString();
     public string CurrentActionString => IsLoggedIn ? CurrentAction : "";
     public string BusyUntilString => BusyUntil?.ToString("g") ?? "";
     /// <summary>Gold left over after what the settings keep aside.</summary>

@@ -23,6 +23,7 @@ namespace TorleLix.GUI.FormParts.GuildParts
             this.lblGoldValue.Text = g.Gold.ToString();
             this.lblHonorValue.Text = g.Honor.ToString();
             this.lblRankValue.Text = g.Rank.ToString();
+            this.lblKnightHallValue.Text = g.KnightHall.ToString();
         }
 
         /// <summary>        

@@ -9,6 +9,7 @@ using System.Threading;
 using System.Windows.Forms;
 using TorleLix.Common;
 using TorleLix.GUI.Misc;
+using TorleLix.GUI.Utilities;
 using TorleLix.GUI.Properties;
 
 
@@ -110,6 +111,9 @@ public sealed partial class FrmGuildChat: BaseForm
 
         Text = $"{Resources.GuildFormTitle} - {g.Name} ({g.Server})";
 
+        // The handlers leave the previous guild; they are attached to this one at the end.
+        if (g != _selectedGuild)
+            SyncMessageHandlers(false);
         _selectedGuild = g;
         Account[] loadedAccounts = g.Member.OfType<Account>().Where(a => a.IsLoaded).ToArray();
 

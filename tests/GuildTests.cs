@@ -1,0 +1,82 @@
+using TorleLix.Common;
+using TorleLix.GUI.FormParts.GuildParts;
+using TorleLix.GUI.Forms.GuildChildren;
+
+namespace TorleLix.Tests;
+
+public class GuildTests
+{
+    private readonly GameServerStandIn _server = GameServerStandIn.Shared;
+
+    private Account Own(string name)
+    {
+        var account = Bot.CurrentBot.findAccount(Account.getIdentifier(_server.Server, name));
+        if (account != null)
+            return account;
+        account = new Account(_server.Server, name, name.ToLowerInvariant());
+        Assert.True(Bot.CurrentBot.addAccount(account).Item1);
+        return account;
+    }
+
+    private static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true)[0];
+
+    /// <summary>A left click on the control, as the mouse gives it.</summary>
+    private static void Click(Control control) =>
+        typeof(Control).GetMethod("OnMouseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)!
+            .Invoke(control, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0) });
+
+    [Fact]
+    public void TheSelectionListsTheAccountsGuildsInTheChosenSizeAndPicksOne()
+    {
+        var tigers = Own("Gwen").Guild!;
+        using var select = new FrmGuildSelect();
+        Guild? picked = null;
+        select.OnGuildSelect += (_, e) => picked = e.Value;
+        select.Show();
+        var list = Find<TableLayoutPanel>(select, "tlpGuildList");
+        Assert.Contains(list.Controls.OfType<GuildSmall>(), c => c.Tag == tigers);
+
+        Find<RadioButton>(select, "rbLarge").Checked = true;
+        var large = list.Controls.OfType<GuildLarge>().Single(c => c.Tag == tigers);
+        Assert.Equal("8", Find<Label>(large, "lblKnightHallValue").Text);
+        Assert.Equal("3", Find<Label>(large, "lblMemberValue").Text);
+
+        Click(Find<Label>(large, "lblNameValue"));
+        Assert.Same(tigers, picked);
+        Assert.Same(tigers, select.SelectedGuild);
+
+        string dump = Path.Combine(TestHome.NewFolder(), "tigers.csv");
+        tigers.SaveGuildDump(dump);
+        Assert.Contains("Gwen,GuildLeader,40,Mage", File.ReadAllText(dump));
+    }
+
+    [Fact]
+    public void TheChatShowsArrivingMessagesSendsOneAndFollowsASwitchOfGuild()
+    {
+        var gwen = Own("Gwen");
+        var kai = Own("Kai");
+        var tigers = gwen.Guild!;
+        var lions = kai.Guild!;
+        using var chat = new FrmGuildChat();
+        chat.Show();
+        chat.UpdateContent(tigers);
+        var grid = Find<DataGridView>(chat, "_dgvGuildChat");
+        string[] Shown() => grid.Rows.Cast<DataGridViewRow>().Select(r => ((GuildMessage)r.DataBoundItem).Message).ToArray();
+        Assert.Contains("hello", Shown());
+        Assert.Same(gwen, chat.SelectedAccount);
+
+        Find<TextBox>(chat, "_txtMessage").Text = "ready?";
+        Find<Button>(chat, "_btnSend").PerformClick();
+        AccountsTests.Pump(() => Shown().Contains("ready?"));
+
+        grid.GetType().GetMethod("OnCellContentClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)!
+            .Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, 0) });
+        Assert.Equal("/w Ivo", Find<TextBox>(chat, "_txtMessage").Text);
+
+        chat.UpdateContent(lions);
+        Assert.Same(kai, chat.SelectedAccount);
+        lions.send(kai, "roar");
+        AccountsTests.Pump(() => Shown().Contains("roar"));
+        Assert.DoesNotContain("ready?", Shown());
+    }
+}
