@@ -39,7 +39,7 @@ public class GuildTests
         Find<RadioButton>(select, "rbLarge").Checked = true;
         var large = list.Controls.OfType<GuildLarge>().Single(c => c.Tag == tigers);
         Assert.Equal("8", Find<Label>(large, "lblKnightHallValue").Text);
-        Assert.Equal("3", Find<Label>(large, "lblMemberValue").Text);
+        Assert.Equal("3100", Find<Label>(large, "lblHonorValue").Text);
 
         Click(Find<Label>(large, "lblNameValue"));
         Assert.Same(tigers, picked);
@@ -78,5 +78,59 @@ public class GuildTests
         lions.send(kai, "roar");
         AccountsTests.Pump(() => Shown().Contains("roar"));
         Assert.DoesNotContain("ready?", Shown());
+    }
+
+    [Fact]
+    public void AnOfficerPromotesKicksAndInvites()
+    {
+        var gwen = Own("Gwen");
+        var tigers = gwen.Guild!;
+        var hank = tigers.Member.Single(m => m.Name == "Hank");
+        var ivo = tigers.Member.Single(m => m.Name == "Ivo");
+
+        Assert.False(Guild.Promote(hank, gwen).IsError);
+        Assert.Equal(GuildRank.GuildSecondLeader, hank.GuildRank);
+        Assert.Equal("HighestRank", Guild.Promote(hank, gwen).Error);
+
+        Assert.False(Guild.Kick(ivo, gwen).IsError);
+        Assert.DoesNotContain(tigers.Member, m => m.Name == "Ivo");
+
+        Assert.False(Guild.InviteGuild(new Player(gwen.Server) { Name = "Jill" }, gwen).IsError);
+        Assert.Contains("Jill", gwen.Send(new Command("guild")).Data!["invited"]!.Values<string>());
+        Assert.StartsWith("NotFound", Guild.InviteGuild(new Player(gwen.Server) { Name = "Nobody" }, gwen).Error);
+    }
+
+    [Fact]
+    public void AGuildFightIsPaidOnceAndARaidNeedsItsGold()
+    {
+        var gwen = Own("Gwen");
+        var tigers = gwen.Guild!;
+        var lions = Own("Kai").Guild!;
+        Assert.True(tigers.OfficerAvailable());
+
+        Assert.Equal(StartFightResult.Success, Guild.StartGuildFight(lions, gwen));
+        Assert.Same(lions, tigers.AttackedGuild);
+        Assert.Equal(300, tigers.Gold);
+        Assert.True(tigers.NextFight > DateTime.Now);
+        lions.UpdateGuild();
+        Assert.Same(tigers, lions.AttackingGuild);
+
+        Assert.Equal(StartFightResult.AlreadyUnderAttack, Guild.StartGuildFight(lions, gwen));
+        Assert.Equal(StartFightResult.Expensive, Guild.StartRaid(gwen));
+    }
+
+    [Fact]
+    public void TheDetailsShowTheGuildsStanding()
+    {
+        var gwen = Own("Gwen");
+        using var details = new FrmGuildDetails();
+        details.Show();
+        details.UpdateContent(gwen.Guild!);
+        details.SelectedAccount = gwen;
+        Assert.Equal("3100", Find<Label>(details, "lblHonorValue").Text);
+        Assert.Equal("8", Find<Label>(details, "lblKnightHallValue").Text);
+        Assert.Equal("2", Find<Label>(details, "lblFortressValue").Text);
+        Assert.Equal("Guild portal (6/50)", Find<Label>(details, "lblPortalValue").Text);
+        Assert.Equal("Gwen: None", Find<Label>(details, "lblAccountValue").Text);
     }
 }
