@@ -89,6 +89,7 @@ public class GuildTests
         var ivo = tigers.Member.Single(m => m.Name == "Ivo");
 
         Assert.False(Guild.Promote(hank, gwen).IsError);
+        hank = tigers.Member.Single(m => m.Name == "Hank");
         Assert.Equal(GuildRank.GuildSecondLeader, hank.GuildRank);
         Assert.Equal("HighestRank", Guild.Promote(hank, gwen).Error);
 

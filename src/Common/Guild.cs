@@ -131,10 +131,11 @@ public class Guild : Trackable
         var now = members.OfType<JObject>().Select(m =>
         {
             string name = (string?)m["name"] ?? "";
-            GuildPlayer player = Bot.CurrentBot.ThreadSafeAccounts.FirstOrDefault(a => a.Server == Server && string.Equals(a.Name, name, StringComparison.OrdinalIgnoreCase))
-                                 ?? old.FirstOrDefault(p => string.Equals(p.Name, name, StringComparison.OrdinalIgnoreCase))
-                                 ?? new GuildPlayer(Server) { Name = name };
             var rank = Enum.TryParse((string?)m["rank"], out GuildRank r) ? r : GuildRank.Member;
+            // A member whose rank changed is a new object, so the member list sees the change.
+            GuildPlayer player = Bot.CurrentBot.ThreadSafeAccounts.FirstOrDefault(a => a.Server == Server && string.Equals(a.Name, name, StringComparison.OrdinalIgnoreCase))
+                                 ?? old.FirstOrDefault(p => string.Equals(p.Name, name, StringComparison.OrdinalIgnoreCase) && p.GuildRank == rank)
+                                 ?? new GuildPlayer(Server) { Name = name };
             ranksChanged |= player.GuildRank != rank;
             player.GuildRank = rank;
             player.Level = (int?)m["level"] ?? 0;

@@ -39,28 +39,26 @@ namespace TorleLix.GUI.Forms
             InitializeComponent();
             FormClosed += (sender, e) => _guild = null;
 
-            // Each child form becomes a non-top-level form docked into its panel.
-            select.MdiParent = this;
+            // Each child form becomes a non-top-level form docked into its panel (not an MDI child:
+            // Mono refuses a form with an MDI parent in a panel).
             select.Dock = DockStyle.Fill;
-            select.Show();
             select.TopLevel = false;
+            select.Show();
             select.OnGuildSelect += Select_OnGuildSelect;
             splitCont_Main.Panel1.Controls.Add(select);
 
-            chat.MdiParent = this;
+            chat.FormBorderStyle = FormBorderStyle.None;
             chat.Dock = DockStyle.Fill;
             chat.TopLevel = false;
             chat.Show();
             chat.OnSelectedAccountChanged += Chat_OnSelectedAccountChanged;
             splitCont_Mid.Panel2.Controls.Add(chat);
 
-            details.MdiParent = this;
             details.Dock = DockStyle.Fill;
             details.TopLevel = false;
             details.Show();
             splitCont_Mid.Panel1.Controls.Add(details);
 
-            member.MdiParent = this;
             member.Dock = DockStyle.Fill;
             member.TopLevel = false;
             member.Show();
@@ -147,7 +145,8 @@ namespace TorleLix.GUI.Forms
 
         private void G_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
-            UpdateContent(_selectedGuild);
+            // The guild changes on the thread that read it from the server.
+            Invoke(() => UpdateContent(_selectedGuild));
         }
 
         private void FrmGuild_VisibleChanged(object sender, EventArgs e)

@@ -253,7 +253,7 @@ public sealed partial class FrmGuildChat: BaseForm
     private void _selectedGuild_PropertyChanged(object sender, PropertyChangedEventArgs e)
     {
         if (_selectedGuild != null)
-            UpdateContent(_selectedGuild);
+            this.InvokeIfRequired(() => UpdateContent(_selectedGuild));
     }
 
     internal void FrmGuildChat_VisibleChanged(object sender, EventArgs e)
