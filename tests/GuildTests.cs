@@ -134,4 +134,18 @@ public class GuildTests
         Assert.Equal("Guild portal (6/50)", Find<Label>(details, "lblPortalValue").Text);
         Assert.Equal("Gwen: None", Find<Label>(details, "lblAccountValue").Text);
     }
+
+    [Fact]
+    public void ThePortalIsFoughtOnceAndMovesOn()
+    {
+        var hank = new Account(_server.Server, "Hank", "hank");
+        Assert.True(hank.login(false).Item1);
+        var tigers = hank.Guild!;
+        int monster = tigers.Portal.CurrentMonster;
+
+        Assert.False(GuildPortal.enter(hank).IsError);
+        Assert.True(hank.HasGuildPortalFought);
+        Assert.Equal(monster + 1, tigers.Portal.CurrentMonster);
+        Assert.StartsWith("AlreadyFought", GuildPortal.enter(hank).Error);
+    }
 }

@@ -171,6 +171,21 @@ public partial class World
         return null;
     }
 
+    /// <summary>The character registers for its guild's next fight (attack first, else defence).</summary>
+    public JToken? Cmd_guildregister(JObject character, JObject request)
+    {
+        var guild = OwnGuild(character);
+        if (guild == null)
+            return Error("NoGuild");
+        if ((DateTime?)guild["nextFight"] > Now)
+            State(character)["AttackStatus"] = "FightRegistered";
+        else if ((DateTime?)guild["nextDefense"] > Now)
+            State(character)["AttackStatus"] = "DefenceRegistered";
+        else
+            return Error("NoFight");
+        return null;
+    }
+
     /// <summary>The character fights its guild's portal monster once: the portal moves on to the next monster.</summary>
     public JToken? Cmd_guildportal(JObject character, JObject request)
     {
