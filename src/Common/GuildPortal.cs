@@ -18,19 +18,16 @@ public class GuildPortal : IOpponentCollectionBase
     public override int GetHashCode() => Level;
 
     /// <summary>Fights the portal's current monster; the server's answer says won or lost and brings the next state.</summary>
-    public static void enter(Account account)
+    public static Response enter(Account account)
     {
         var response = account.Send(new Command("guildportal"));
         if (!response.IsError)
+        {
             account.Log.writeLog($"{TorleLix.Properties.Resources.GuildPortalName}: {((bool?)response.Data?["won"] == true ? "won" : "lost")}", LogWeight.Action, LogSource.CORE);
+            account.Guild?.UpdateGuild(account);
+        }
+        return response;
     }
-}
-
-/// <summary>The account's guild as far as the portal needs it (issue 10 brings the guild itself).</summary>
-public partial class Guild
-{
-    public string Name { get; set; } = "";
-    public GuildPortal Portal { get; set; } = new();
 }
 
 public partial class Account
@@ -38,7 +35,4 @@ public partial class Account
     /// <summary>The portal of the account's guild, from the state.</summary>
     [JsonProperty(ObjectCreationHandling = ObjectCreationHandling.Replace)]
     public GuildPortal GuildPortal { get => Get(new GuildPortal()); set => Set(value); }
-
-    /// <summary>Null while the account is in no guild (GuildName empty).</summary>
-    public Guild? Guild => string.IsNullOrEmpty(GuildName) ? null : new Guild { Name = GuildName, Portal = GuildPortal };
 }
