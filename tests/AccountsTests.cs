@@ -70,7 +70,7 @@ public class AccountsTests
         Assert.Equal(4, Cell("Level"));
 
         erin.StartCityGuard(2);
-        Pump(() => Equals(Cell("CurrentActionString"), "CityGuard"));
+        Pump(() => Equals(Cell("CurrentActionString"), "Work"));
         erin.CancelAction();
     }
 
@@ -92,9 +92,9 @@ public class AccountsTests
         var erin = Bot.CurrentBot.findAccount(Account.getIdentifier(_server.Server, "Erin")) ?? Added("Erin", "erin");
         erin.CancelAction();
         Bot.CurrentBot.StartCityGuardNow(1);
-        Assert.Equal("CityGuard", erin.CurrentAction);
+        Assert.Equal(ActionType.Work, erin.CurrentAction);
         Bot.CurrentBot.CancelAllActions();
-        Assert.Equal("Idle", erin.CurrentAction);
+        Assert.Equal(ActionType.None, erin.CurrentAction);
         Bot.CurrentBot.Pause(10);
         Assert.True(Bot.CurrentBot.PausedUntil > DateTime.Now.AddMinutes(9));
         Bot.CurrentBot.Pause(0);
@@ -112,7 +112,7 @@ public class AccountsTests
 
         using (TestHome.StartProgram(home, "cityguard10")) { }
         var erin = new Account(_server.Server, "Erin", "erin");
-        TestHome.WaitFor(() => erin.login(false).Item1 && erin.CurrentAction == "CityGuard", 30, program);
+        TestHome.WaitFor(() => erin.login(false).Item1 && erin.CurrentAction == ActionType.Work, 30, program);
         erin.CancelAction();
         TestHome.StartProgram(home, "exit").WaitForExit(30000);
         Assert.True(program.WaitForExit(30000));

@@ -49,8 +49,8 @@ public partial class Account : Player
 
     // ---- state sent by the game's server ----
     public string SessionID { get => Get(""); set => Set(value); }
-    public string CurrentAction { get => Get("Idle"); set => Set(value); }
-    public DateTime? BusyUntil { get => Get<DateTime?>(null); set => Set(value); }
+    public ActionType CurrentAction { get => Get(ActionType.None); set => Set(value); }
+    public DateTime BusyUntil { get => Get(DateTime.MinValue); set => Set(value); }
     public long Gold { get => Get(0L); set => Set(value); }
     public int Mushrooms { get => Get(0); set => Set(value); }
     public int Thirst { get => Get(0); set => Set(value); }
@@ -63,9 +63,6 @@ public partial class Account : Player
     public bool HasDoneDemonPortal { get => Get(false); set => Set(value); }
     public bool PortalFought { get => Get(false); set => Set(value); }
     public int WheelOfFortuneSpins { get => Get(0); set => Set(value); }
-    public int Album { get => Get(0); set => Set(value); }
-    public int AlbumMax { get => Get(0); set => Set(value); }
-    public int ArenaXP { get => Get(0); set => Set(value); }
     public int ArenaFavorizedPlayers { get => Get(0); set => Set(value); }
     public int PetNoTotal { get => Get(0); set => Set(value); }
     public int Arcane { get => Get(0); set => Set(value); }
@@ -128,14 +125,13 @@ public partial class Account : Player
     // ---- shown forms of the state ----
     public string GuildNameComputed => GuildName;
     public string GuildRankComputed => string.IsNullOrEmpty(GuildName) ? "" : GuildRank;
-    public string CurrentActionString => IsLoggedIn ? CurrentAction : "";
-    public string BusyUntilString => BusyUntil?.ToString("g") ?? "";
+    public string CurrentActionString => IsLoggedIn ? CurrentAction.ToString() : "";
+    public string BusyUntilString => BusyUntil > DateTime.Now ? BusyUntil.ToString("g") : "";
     /// <summary>Gold left over after what the settings keep aside.</summary>
     public long EffectiveGold => Math.Max(0, Gold - Settings.KeepGold);
     public string Savings => $"{Gold} - {Settings.KeepGold}";
     public string ALUString => TimeSpan.FromSeconds(Thirst).ToString(@"hh\:mm");
     public string WheelOfFortuneString => WheelOfFortuneSpins.ToString();
-    public string AlbumString => AlbumMax > 0 ? $"{Album} / {AlbumMax}" : Album.ToString();
     public string ArenaFavorizedPlayersCount => ArenaFavorizedPlayers.ToString();
     public string SoldierCountString => Soldiers.ToString();
     public string MageCountString => Mages.ToString();
@@ -231,6 +227,7 @@ public partial class Account : Player
             body["session"] = SessionID;
             var answer = GameClient.Post(Server.BaseUri + "api/" + command.Name, body);
             var response = Response.FromAnswer(answer);
+            response.Server = Server;
             if (!response.IsError)
                 Apply(answer);
             return response;
@@ -251,6 +248,7 @@ public partial class Account : Player
             using var reader = state.CreateReader();
             StateReader.Populate(reader, this);
             OnPropertyChanged(nameof(CurrentActionString));
+            OnStateApplied();
         }
     }
 
@@ -293,6 +291,9 @@ public partial class Account : Player
                 Thread.Sleep(100);
         }
     }
+
+    /// <summary>Raises the changes of the shown forms that the state's new values alter.</summary>
+    partial void OnStateApplied();
 
     /// <summary>What a started account does at each turn when it is free.</summary>
     protected virtual void DoWork()

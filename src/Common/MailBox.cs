@@ -7,6 +7,8 @@ public class MailBox
 
     public Account Account { get; }
 
+    public int UnreadMessages => Account.UnreadMessages;
+
     public void DeleteAll(DeleteType type)
     {
     }

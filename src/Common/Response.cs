@@ -13,11 +13,15 @@ public enum ErrorType
     SessionExpired,
     Duplicate,
     Busy,
-    Refused
+    Refused,
+    ERR_GUILD_ID_IS_TAKEN,
+    ERR_GUILD_NAME_TOO_BIG,
+    ERR_GUILD_NAME_UNSUPPORTED_CHARACTERS,
+    ERR_PLAYER_NO_MONEY
 }
 
 /// <summary>The server's answer to a request: its result, or the error it gave.</summary>
-public class Response
+public partial class Response
 {
     public Response(JToken? data) { Data = data; }
 

@@ -91,7 +91,7 @@ public class ServerList
 }
 
 /// <summary>A game server, by the address the accounts on it store (host and path, e.g. "localhost").</summary>
-public class Server : IComparable<Server>, IComparable
+public partial class Server : IComparable<Server>, IComparable
 {
     private static readonly Dictionary<string, Server> Known = new(StringComparer.OrdinalIgnoreCase);
 

@@ -10,6 +10,11 @@ public abstract class Trackable : INotifyPropertyChanged
 
     public event PropertyChangedEventHandler? PropertyChanged;
 
+    protected Trackable()
+    {
+        MonoBindingEvents.Register(GetType());
+    }
+
     protected T Get<T>(T defaultValue = default!, [CallerMemberName] string name = "")
     {
         lock (_values)

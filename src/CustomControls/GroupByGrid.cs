@@ -12,6 +12,14 @@ public class GroupByGrid : DataGridView
         set => base.DoubleBuffered = value;
     }
 
+    /// <summary>Mono's grid never raises CellContentDoubleClick: there a double click on a cell raises it.</summary>
+    protected override void OnCellDoubleClick(DataGridViewCellEventArgs e)
+    {
+        base.OnCellDoubleClick(e);
+        if (TorleLix.Utilities.Platform.RunningOnMono)
+            OnCellContentDoubleClick(e);
+    }
+
     protected override void OnRowPostPaint(DataGridViewRowPostPaintEventArgs e)
     {
         base.OnRowPostPaint(e);

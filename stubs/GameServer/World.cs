@@ -97,7 +97,7 @@ public partial class World
             state["Experience"] = ((long?)state["Experience"] ?? 0) + ((long?)reward["Experience"] ?? 0);
             LevelUp(state);
         }
-        state["CurrentAction"] = "Idle";
+        state["CurrentAction"] = "None";
         state["BusyUntil"] = null;
         state["Reward"] = null;
     }
@@ -133,7 +133,7 @@ public partial class World
     public JToken? Cmd_quest(JObject character, JObject request)
     {
         var state = State(character);
-        if ((string?)state["CurrentAction"] is { } busy && busy != "Idle")
+        if ((string?)state["CurrentAction"] is { } busy && busy != "None")
             return Error("Busy", busy);
         var quests = state["Quests"] as JArray;
         int index = (int?)request["index"] ?? 0;
@@ -146,6 +146,7 @@ public partial class World
             return Error("NoThirst");
         state["Thirst"] = thirst - seconds;
         Busy(state, "Quest", TimeSpan.FromSeconds(seconds), (long?)quest["Gold"] ?? 0, (long?)quest["Experience"] ?? 0);
+        state["Tavern"] = new JObject { ["QuestLengthSeconds"] = seconds };
         return null;
     }
 
@@ -153,13 +154,14 @@ public partial class World
     public JToken? Cmd_work(JObject character, JObject request)
     {
         var state = State(character);
-        if ((string?)state["CurrentAction"] is { } busy && busy != "Idle")
+        if ((string?)state["CurrentAction"] is { } busy && busy != "None")
             return Error("Busy", busy);
         int hours = (int?)request["hours"] ?? 1;
         if (hours < 1 || hours > 10)
             return Error("BadHours");
         int level = (int?)state["Level"] ?? 1;
-        Busy(state, "CityGuard", TimeSpan.FromHours(hours), 10L * hours * level, 0);
+        Busy(state, "Work", TimeSpan.FromHours(hours), 10L * hours * level, 0);
+        state["WorkHours"] = hours;
         return null;
     }
 
@@ -167,7 +169,7 @@ public partial class World
     public JToken? Cmd_cancel(JObject character, JObject request)
     {
         var state = State(character);
-        state["CurrentAction"] = "Idle";
+        state["CurrentAction"] = "None";
         state["BusyUntil"] = null;
         state["Reward"] = null;
         return null;

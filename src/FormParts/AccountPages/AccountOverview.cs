@@ -465,7 +465,7 @@ namespace TorleLix.GUI.FormParts.AccountPages
                     string.Format(TorleLix.GUI.Properties.Resources.DeletePotion, potionName),
                     TorleLix.GUI.Properties.Resources.MsgConfirmTitle,
                     MessageBoxButtons.YesNo,
-                    MessageBoxIcon.None,
+                    0,
                     DialogResult.Cancel) != DialogResult.Yes)
             {
                 return;

@@ -2,7 +2,7 @@ using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 using System.Text.RegularExpressions;
 using TorleLix.Common;
-using TorleLix.Common.Log;
+using static TorleLix.Common.Log;
 using TorleLix.GUI.Interfaces;
 using TorleLix.GUI.Misc;
 using System.Resources;
