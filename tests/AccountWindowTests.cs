@@ -1,3 +1,4 @@
+using System.Reflection;
 using TorleLix.Common;
 using TorleLix.GUI.Forms;
 using TorleLix.GUI.FormParts.AccountPages;
@@ -7,6 +8,10 @@ namespace TorleLix.Tests;
 public class AccountWindowTests
 {
     private readonly GameServerStandIn _server = GameServerStandIn.Shared;
+
+    private static readonly System.Resources.ResourceManager Strings = new("TorleLix.GUI.Properties.Resources", typeof(FrmAccount).Assembly);
+
+    private static string Res(string name) => Strings.GetString(name)!;
 
     private Account LoggedIn(string name, string password)
     {
@@ -29,14 +34,109 @@ public class AccountWindowTests
 
     private static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
 
+    private static string Text(Control parent, string name) => Find<Control>(parent, name).Text;
+
+    /// <summary>Raises a control's protected On... event handler, as a user's mouse would.</summary>
+    private static void Raise(Control control, string method, EventArgs e) =>
+        control.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null)!.Invoke(control, new object[] { e });
+
+    /// <summary>Answers the next modal window titled title (on this thread's message loop) by act.</summary>
+    private static void Answer(string title, Action<Form> act)
+    {
+        var timer = new System.Windows.Forms.Timer { Interval = 100 };
+        timer.Tick += (_, _) =>
+        {
+            var form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.Text == title);
+            if (form == null)
+                return;
+            timer.Stop();
+            act(form);
+        };
+        timer.Start();
+    }
+
+    private static IEnumerable<Control> All(Control parent) => parent.Controls.Cast<Control>().SelectMany(c => All(c).Prepend(c));
+
+    private static void Press(Form form, string text) => All(form).OfType<Button>().Single(b => b.Text == text).PerformClick();
+
     [Fact]
-    public void Dump()
+    public void AnAccountsWindowShowsItsOverviewWithTheServersValues()
     {
         var olga = LoggedIn("Olga", "olga");
         using var window = Shown(olga);
-        AccountsTests.Pump(() => window.IsHandleCreated, 5);
-        Application.DoEvents();
-        void dump(Control c, string ind) { Console.WriteLine(ind + c.Name + " " + c.GetType().Name + " " + c.Bounds + " '" + (c is Label ? c.Text : "") + "'"); foreach (Control ch in c.Controls) dump(ch, ind + "  "); }
-        dump(window, "");
+        var tabs = Find<TabControl>(window, "tc_pages");
+        Assert.Equal(new[] { Res("Overview") }, tabs.TabPages.Cast<TabPage>().Select(t => t.Text));
+        Assert.IsType<AccountOverview>(tabs.TabPages[0].Controls[0]);
+        Assert.Equal("Olga", Text(window, "lbl_main_accname_value"));
+        Assert.Equal("9", Text(window, "lbl_main_level_value"));
+        Assert.Equal("Scout", Text(window, "lbl_main_class_value"));
+        Assert.Equal("450 / 900 - 50%", Text(window, "lbl_main_exp_value"));
+    }
+
+    [Fact]
+    public void TheOverviewsBeerPotionsAndGuildActionsChangeWhatItShows()
+    {
+        var olga = LoggedIn("Olga", "olga");
+        using var window = Shown(olga);
+        int mushrooms = olga.Mushrooms;
+        string thirst = olga.ALUString;
+
+        Find<Button>(window, "btn_buy_mush").PerformClick();
+        AccountsTests.Pump(() => Text(window, "lbl_main_mush_value") == (mushrooms - 1).ToString() && Text(window, "lbl_main_adventure_value") != thirst);
+
+        var bottles = Find<Button>(window, "bt_takebottle");
+        var menu = (ContextMenuStrip)typeof(AccountOverview).GetField("CM_Bottles", BindingFlags.Instance | BindingFlags.NonPublic)!.GetValue(bottles.Parent.Parent.Parent.Parent)!;
+        Raise(menu, "OnItemClicked", new ToolStripItemClickedEventArgs(menu.Items["tsmi_takebottles"]));
+        Assert.Equal(Res("BottleButtonTakeBottles"), bottles.Text);
+        Raise(bottles, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0));
+        AccountsTests.Pump(() => olga.Potion2?.Type == PotionType.Luck && Find<PictureBox>(window, "pb_potion2").Image != null);
+
+        var potion1 = Find<PictureBox>(window, "pb_potion1");
+        var shown = potion1.Image;
+        Answer(Res("MsgConfirmTitle"), form => Press(form, Res("Ja")));
+        Raise(potion1, "OnDoubleClick", EventArgs.Empty);
+        AccountsTests.Pump(() => olga.Potion1 == null && potion1.Image != shown);
+
+        Answer(Res("GildeGruendenText"), form =>
+        {
+            All(form).OfType<TextBox>().Single().Text = "Foxes";
+            Press(form, Res("Ok"));
+        });
+        Raise(Find<Label>(window, "lbl_main_guild_value"), "OnClick", EventArgs.Empty);
+        AccountsTests.Pump(() => Text(window, "lbl_main_guild_value") == "Foxes");
+        Assert.Equal("Foxes", olga.Guild?.Name);
+    }
+
+    [Fact]
+    public void AnotherPlayersOverviewShowsTheServersPlayerAndItsMailButtonAsksForAnAccount()
+    {
+        var olga = LoggedIn("Olga", "olga");
+        var pete = olga.Send(new CharacterCommand("Pete")).OtherPlayer!;
+        using var window = Shown(pete);
+        var tabs = Find<TabControl>(window, "tc_pages");
+        Assert.IsType<AccountExternOverview>(tabs.TabPages.Cast<TabPage>().Single().Controls[0]);
+        Assert.Equal("21", Text(window, "lbl_main_level_value"));
+        Assert.Equal("Owls", Text(window, "lbl_main_guild_value"));
+        Assert.Equal("777", Text(window, "lbl_arena_honor_value"));
+
+        object[]? offered = null;
+        Answer(Res("ChooseAccountTitle"), form =>
+        {
+            offered = All(form).OfType<ListBox>().Single().Items.Cast<object>().ToArray();
+            Press(form, Res("Ok"));
+        });
+        Find<Button>(window, "btn_mail").PerformClick();
+        Assert.Contains(olga, offered!);
+        Assert.DoesNotContain(offered!, a => ((Account)a).Server != pete.Server);
+    }
+
+    [Fact]
+    public void TheServerRefusesABeerWithoutMushroomsATakenGuildNameAndAnUnknownPlayer()
+    {
+        var erin = LoggedIn("Erin", "erin");
+        Assert.False(erin.Taskers.Adventure.BuyBeer());
+        Assert.Equal(ErrorType.ERR_GUILD_ID_IS_TAKEN, erin.Send(new FoundGuildCommand("Owls")).ErrorType);
+        Assert.Null(erin.Guild);
+        Assert.Null(erin.Send(new CharacterCommand("Nobody")).OtherPlayer);
     }
 }

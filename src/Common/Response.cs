@@ -43,8 +43,8 @@ public partial class Response
 
     public bool IsError => ErrorType != ErrorType.None;
     public ErrorType ErrorType { get; }
-    public string Error { get; } = "";
+    public string? Error { get; }
     public JToken? Data { get; }
 
-    public override string ToString() => IsError ? Error : "OK";
+    public override string ToString() => IsError ? Error! : "OK";
 }

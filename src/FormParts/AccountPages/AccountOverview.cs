@@ -34,8 +34,8 @@ namespace TorleLix.GUI.FormParts.AccountPages
             lbl_main_level_value.DataBindings.Add("Text", ActiveCharacter, "Level", true);
             lbl_main_armor_value.DataBindings.Add("Text", ActiveCharacter, "Armor", true);
 
-            // Disable the guild label if we do not have a guild
-            lbl_main_guild_value.Enabled = ActiveCharacter.Guild != null;
+            // Disable the guild label if we do not have a guild, unless an account can found one
+            lbl_main_guild_value.Enabled = ActiveCharacter.Guild != null || ActiveCharacter is Account;
 
             // Without an account only the character bindings above exist, and the labels below
             // keep their designer text.
