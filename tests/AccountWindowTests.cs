@@ -62,12 +62,12 @@ public class AccountWindowTests
     [Fact]
     public void AnAccountsWindowShowsItsOverviewWithTheServersValues()
     {
-        var olga = LoggedIn("Olga", "olga");
-        using var window = Shown(olga);
+        var ulla = LoggedIn("Ulla", "ulla");
+        using var window = Shown(ulla);
         var tabs = Find<TabControl>(window, "tc_pages");
         Assert.Equal(new[] { Res("Overview") }, tabs.TabPages.Cast<TabPage>().Select(t => t.Text));
         Assert.IsType<AccountOverview>(tabs.TabPages[0].Controls[0]);
-        Assert.Equal("Olga", Text(window, "lbl_main_accname_value"));
+        Assert.Equal("Ulla", Text(window, "lbl_main_accname_value"));
         Assert.Equal("9", Text(window, "lbl_main_level_value"));
         Assert.Equal("Scout", Text(window, "lbl_main_class_value"));
         Assert.Equal("450 / 900 - 50%", Text(window, "lbl_main_exp_value"));
@@ -76,10 +76,10 @@ public class AccountWindowTests
     [Fact]
     public void TheOverviewsBeerPotionsAndGuildActionsChangeWhatItShows()
     {
-        var olga = LoggedIn("Olga", "olga");
-        using var window = Shown(olga);
-        int mushrooms = olga.Mushrooms;
-        string thirst = olga.ALUString;
+        var ulla = LoggedIn("Ulla", "ulla");
+        using var window = Shown(ulla);
+        int mushrooms = ulla.Mushrooms;
+        string thirst = ulla.ALUString;
 
         Find<Button>(window, "btn_buy_mush").PerformClick();
         AccountsTests.Pump(() => Text(window, "lbl_main_mush_value") == (mushrooms - 1).ToString() && Text(window, "lbl_main_adventure_value") != thirst);
@@ -89,13 +89,13 @@ public class AccountWindowTests
         Raise(menu, "OnItemClicked", new ToolStripItemClickedEventArgs(menu.Items["tsmi_takebottles"]));
         Assert.Equal(Res("BottleButtonTakeBottles"), bottles.Text);
         Raise(bottles, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0));
-        AccountsTests.Pump(() => olga.Potion2?.Type == PotionType.Luck && Find<PictureBox>(window, "pb_potion2").Image != null);
+        AccountsTests.Pump(() => ulla.Potion2?.Type == PotionType.Luck && Find<PictureBox>(window, "pb_potion2").Image != null);
 
         var potion1 = Find<PictureBox>(window, "pb_potion1");
         var shown = potion1.Image;
         Answer(Res("MsgConfirmTitle"), form => Press(form, Res("Ja")));
         Raise(potion1, "OnDoubleClick", EventArgs.Empty);
-        AccountsTests.Pump(() => olga.Potion1 == null && potion1.Image != shown);
+        AccountsTests.Pump(() => ulla.Potion1 == null && potion1.Image != shown);
 
         Answer(Res("GildeGruendenText"), form =>
         {
@@ -104,15 +104,15 @@ public class AccountWindowTests
         });
         Raise(Find<Label>(window, "lbl_main_guild_value"), "OnClick", EventArgs.Empty);
         AccountsTests.Pump(() => Text(window, "lbl_main_guild_value") == "Foxes");
-        Assert.Equal("Foxes", olga.Guild?.Name);
+        Assert.Equal("Foxes", ulla.Guild?.Name);
     }
 
     [Fact]
     public void AnotherPlayersOverviewShowsTheServersPlayerAndItsMailButtonAsksForAnAccount()
     {
-        var olga = LoggedIn("Olga", "olga");
-        var pete = olga.Send(new CharacterCommand("Pete")).OtherPlayer!;
-        using var window = Shown(pete);
+        var ulla = LoggedIn("Ulla", "ulla");
+        var vera = ulla.Send(new CharacterCommand("Vera")).OtherPlayer!;
+        using var window = Shown(vera);
         var tabs = Find<TabControl>(window, "tc_pages");
         Assert.IsType<AccountExternOverview>(tabs.TabPages.Cast<TabPage>().Single().Controls[0]);
         Assert.Equal("21", Text(window, "lbl_main_level_value"));
@@ -126,17 +126,17 @@ public class AccountWindowTests
             Press(form, Res("Ok"));
         });
         Find<Button>(window, "btn_mail").PerformClick();
-        Assert.Contains(olga, offered!);
-        Assert.DoesNotContain(offered!, a => ((Account)a).Server != pete.Server);
+        Assert.Contains(ulla, offered!);
+        Assert.DoesNotContain(offered!, a => ((Account)a).Server != vera.Server);
     }
 
     [Fact]
     public void TheServerRefusesABeerWithoutMushroomsATakenGuildNameAndAnUnknownPlayer()
     {
-        var erin = LoggedIn("Erin", "erin");
-        Assert.False(erin.Taskers.Adventure.BuyBeer());
-        Assert.Equal(ErrorType.ERR_GUILD_ID_IS_TAKEN, erin.Send(new FoundGuildCommand("Owls")).ErrorType);
-        Assert.Null(erin.Guild);
-        Assert.Null(erin.Send(new CharacterCommand("Nobody")).OtherPlayer);
+        var wim = LoggedIn("Wim", "wim");
+        Assert.False(wim.Taskers.Adventure.BuyBeer());
+        Assert.Equal(ErrorType.ERR_GUILD_ID_IS_TAKEN, wim.Send(new FoundGuildCommand("Owls")).ErrorType);
+        Assert.Null(wim.Guild);
+        Assert.Null(wim.Send(new CharacterCommand("Nobody")).OtherPlayer);
     }
 }
