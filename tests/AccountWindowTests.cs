@@ -108,7 +108,7 @@ public class AccountWindowTests
     }
 
     [Fact]
-    public void AnotherPlayersOverviewShowsTheServersPlayerAndItsMailButtonAsksForAnAccount()
+    public void AnotherPlayersOverviewShowsTheServersPlayerAndItsMailButtonAsksForAnAccountAndOpensItsMails()
     {
         var ulla = LoggedIn("Ulla", "ulla");
         var vera = ulla.Send(new CharacterCommand("Vera")).OtherPlayer!;
@@ -128,6 +128,9 @@ public class AccountWindowTests
         Find<Button>(window, "btn_mail").PerformClick();
         Assert.Contains(ulla, offered!);
         Assert.DoesNotContain(offered!, a => ((Account)a).Server != vera.Server);
+        using var mails = Application.OpenForms.OfType<FrmMessages>().Last();
+        Assert.Equal("Vera", Text(mails, "tb_message_rcp"));
+        AccountsTests.Pump(() => !Application.OpenForms.OfType<Form>().Any(f => f is ProgressBox && f.Visible), 10);
     }
 
     [Fact]
