@@ -130,7 +130,6 @@ public class AccountWindowTests
         Assert.DoesNotContain(offered!, a => ((Account)a).Server != vera.Server);
         using var mails = Application.OpenForms.OfType<FrmMessages>().Last();
         Assert.Equal("Vera", Text(mails, "tb_message_rcp"));
-        AccountsTests.Pump(() => !Application.OpenForms.OfType<Form>().Any(f => f is ProgressBox && f.Visible), 10);
     }
 
     [Fact]
