@@ -3,7 +3,7 @@ namespace TorleLix.Common;
 public partial class Account
 {
     /// <summary>The character's guild (by its state's GuildName), read from the server when first asked for.</summary>
-    public Guild? Guild
+    public override Guild? Guild
     {
         get
         {

@@ -218,3 +218,9 @@ public class Guild : Trackable
 
     public override string ToString() => Name;
 }
+
+public partial class Player
+{
+    /// <summary>The character's guild (by its GuildName); null when it is in none.</summary>
+    public virtual Guild? Guild => string.IsNullOrEmpty(GuildName) ? null : Common.Guild.Get(Server, GuildName);
+}
