@@ -2,6 +2,9 @@ namespace TorleLix.Common;
 
 public partial class Account
 {
+    [ThreadStatic]
+    private static bool _loadingGuild;
+
     /// <summary>The character's guild (by its state's GuildName), read from the server when first asked for.</summary>
     public override Guild? Guild
     {
@@ -10,8 +13,14 @@ public partial class Account
             if (string.IsNullOrEmpty(GuildName))
                 return null;
             var guild = Common.Guild.Get(Server, GuildName);
-            if (!guild.IsLoaded && IsLoggedIn)
-                guild.UpdateGuild(this);
+            // Reading the guild sends a command whose answer raises PropertyChanged, whose handlers
+            // may ask for the guild again: that inner read does not load it a second time.
+            if (!guild.IsLoaded && IsLoggedIn && !_loadingGuild)
+            {
+                _loadingGuild = true;
+                try { guild.UpdateGuild(this); }
+                finally { _loadingGuild = false; }
+            }
             guild.Portal = GuildPortal;
             return guild;
         }

@@ -14,7 +14,6 @@ public partial class World
     public const long GuildPrice = 1000;
     public static readonly TimeSpan PotionDuration = TimeSpan.FromDays(7);
 
-    public JArray Guilds => (JArray)(_world["guilds"] ??= new JArray());
 
     /// <summary>A beer: a mushroom for 20 minutes of thirst, at most 10 a day.</summary>
     public JToken? Cmd_buybeer(JObject character, JObject request)
@@ -98,10 +97,9 @@ public partial class World
             return Error("Refused", "already in a guild");
         state["Gold"] = gold - GuildPrice;
         string leader = (string?)character["name"] ?? "";
-        Guilds.Add(new JObject { ["server"] = character["server"], ["name"] = name, ["leader"] = leader, ["members"] = new JArray(leader), ["rank"] = Guilds.Count + 1, ["honor"] = 0 });
+        Guilds.Add(new JObject { ["server"] = character["server"], ["name"] = name, ["leader"] = leader, ["members"] = new JArray(new JObject { ["name"] = leader, ["rank"] = "GuildLeader" }), ["rank"] = Guilds.Count + 1, ["honor"] = 0 });
         state["GuildName"] = name;
-        state["GuildRank"] = "Leader";
-        state["Guild"] = new JObject { ["Name"] = name, ["Rank"] = Guilds.Count, ["Honor"] = 0 };
+        state["GuildRank"] = "GuildLeader";
         return null;
     }
 
