@@ -95,12 +95,12 @@ public class setting_character : SettingsBase {
         // created there and the bindings below read them.
         InitializeComponent();
 
-        RegisterInput(cbEnableSkilling, GetSetting<bool>(a => a.Skills), defaultsource: false);
+        RegisterInput(cbEnableSkilling, GetSetting<bool>(a => a.Skills), false);
         // The rune-swap box is bound to UseManequin, not to EquipMannequin.
-        RegisterInput(cbSwapRune, GetSetting<bool>(a => a.UseManequin), defaultsource: false);
-        RegisterInput(cbEquipMannequin, GetSetting<bool>(a => a.EquipMannequin), defaultsource: false);
+        RegisterInput(cbSwapRune, GetSetting<bool>(a => a.UseManequin), false);
+        RegisterInput(cbEquipMannequin, GetSetting<bool>(a => a.EquipMannequin), false);
 
-        RegisterInput(cbBuyEnchantment, GetSetting<bool>(a => a.EnchantItems), defaultsource: false);
+        RegisterInput(cbBuyEnchantment, GetSetting<bool>(a => a.EnchantItems), false);
         // Each excluded slot maps to exactly one box inside pnlExcludeItems. A new ItemType slot
         // needs both an entry here and a box in that panel.
         RegisterInput(new Dictionary<Enum, CheckBox> {
@@ -115,22 +115,22 @@ public class setting_character : SettingsBase {
             { ItemType.ChestArmor, cbNotEnchantBrestplate }
         }, GetSetting<ItemType[]>(a => a.ExcludeItemsFromEnchantment), true);
 
-        RegisterInput(cbEquipPlayer, GetSetting<bool>(a => a.EquipBetterItems), defaultsource: false);
-        RegisterInput(cbEquipCompanions, GetSetting<bool>(a => a.EquipCompanion), defaultsource: false);
+        RegisterInput(cbEquipPlayer, GetSetting<bool>(a => a.EquipBetterItems), false);
+        RegisterInput(cbEquipCompanions, GetSetting<bool>(a => a.EquipCompanion), false);
         // The box shows one decimal place, so 1.5 means 1.5 percent; the decimal control value is
         // stored as a double.
         RegisterInput(numMinItemBoost, GetSetting<double>(a => a.MinItemBoostInPercent));
 
-        RegisterInput(cbBuyBetterItem, GetSetting<bool>(a => a.BuyBetterItems), defaultsource: false);
-        RegisterInput(cbBuyBetterItemCompanion, GetSetting<bool>(a => a.BuyBetterItemsCompanion), defaultsource: false);
+        RegisterInput(cbBuyBetterItem, GetSetting<bool>(a => a.BuyBetterItems), false);
+        RegisterInput(cbBuyBetterItemCompanion, GetSetting<bool>(a => a.BuyBetterItemsCompanion), false);
         RegisterInput(numMinShopItemBoost, GetSetting<double>(a => a.MinItemBoughtBoostInPercent));
-        RegisterInput(cbBuyBetterItemMush, GetSetting<bool>(a => a.BuyBetterItemsMushrooms), defaultsource: false);
+        RegisterInput(cbBuyBetterItemMush, GetSetting<bool>(a => a.BuyBetterItemsMushrooms), false);
         // The designer sets Minimum to 1 after applying resources, so this limit never drops below
         // 1.
         RegisterInput(numMaxItemMushUse, GetSetting<double>(a => a.MaxItemMushroomPrice));
 
-        RegisterInput(cbImprovePlayer, GetSetting<bool>(a => a.BlackSmithUpgradePlayer), defaultsource: false);
-        RegisterInput(cbImproveCompanion, GetSetting<bool>(a => a.BlackSmithUpgradeCompanion), defaultsource: false);
+        RegisterInput(cbImprovePlayer, GetSetting<bool>(a => a.BlackSmithUpgradePlayer), false);
+        RegisterInput(cbImproveCompanion, GetSetting<bool>(a => a.BlackSmithUpgradeCompanion), false);
         // Maximum is int.MaxValue, so any value the box accepts fits the int setting without
         // overflow.
         RegisterInput(numKeepMetal, GetSetting<int>(a => a.BlackSmithKeepMetal));
@@ -166,10 +166,10 @@ public class setting_character : SettingsBase {
             }
         }
         addOptions(cbxEquipComp);
-        RegisterInput(cbxEquipComp, GetSetting<LocalizedEnum<EquipmentRestriction>>(a => a.EquipRestrictionCompanion), defaultsource: false);
+        RegisterInput(cbxEquipComp, GetSetting<LocalizedEnum<EquipmentRestriction>>(a => a.EquipRestrictionCompanion), false);
 
         addOptions(cbxEquipPlayer);
-        RegisterInput(cbxEquipPlayer, GetSetting<LocalizedEnum<EquipmentRestriction>>(a => a.EquipRestrictionPlayer), defaultsource: false);
+        RegisterInput(cbxEquipPlayer, GetSetting<LocalizedEnum<EquipmentRestriction>>(a => a.EquipRestrictionPlayer), false);
     }
 
     /// <summary>

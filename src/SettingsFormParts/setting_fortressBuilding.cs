@@ -30,7 +30,7 @@ public partial class setting_fortressBuilding : SettingsBase
             null
         );
         this.RegisterInput(ckbFallback, GetSetting(a => a.FortressCustomBuildingOrderFallback), false);
-        data = RegisterInput(lb_fortress_building_priority_result, GetSetting(a => a.FortressOrderPriority), false,
+        data = RegisterInput<LocalizedEnum<FortressBuildingType>>(lb_fortress_building_priority_result, GetSetting(a => a.FortressOrderPriority), false,
             false,
             (LocalizedEnum<FortressBuildingType>)FortressBuildingType.Last, (LocalizedEnum<FortressBuildingType>)FortressBuildingType.File);
         lb_fortress_building_priority_chooser.Items.Clear();

@@ -220,7 +220,7 @@ namespace TorleLix.GUI.SettingsFormParts
 			cbx_minimumMushMount.Items.Add(Mount.Griffin);
 			RegisterInput(cbx_minimumMushMount, GetSetting((Common.Settings a) => a.MinMushMount), false);
 			// The up and down buttons reorder this returned list, not the ListBox items directly.
-			PriorityWrapper = RegisterInput(lb_quest_priority, GetSetting((Common.Settings a) => a.PreferPriority), true, true);
+			PriorityWrapper = RegisterInput<QuestPreferMode>(lb_quest_priority, GetSetting((Common.Settings a) => a.PreferPriority), true, true);
 			// The mount box and its label are available only while the buy-mount checkbox is
 			// checked.
 			ConditionallyAvailable(cbx_minimumMushMount, cb_minMushMount, "Checked");
