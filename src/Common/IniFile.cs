@@ -64,12 +64,19 @@ public class IniFile
         RequestSave();
     }
 
+    /// <summary>Copies the keys of section from into section to; keys that to already has are kept.</summary>
     public void CopySection(string from, string to)
     {
         lock (_lock)
         {
             if (_sections.TryGetValue(from, out var keys))
-                _sections[to] = new Dictionary<string, string>(keys, StringComparer.OrdinalIgnoreCase);
+            {
+                var copy = new Dictionary<string, string>(keys, StringComparer.OrdinalIgnoreCase);
+                if (_sections.TryGetValue(to, out var own))
+                    foreach (var pair in own)
+                        copy[pair.Key] = pair.Value;
+                _sections[to] = copy;
+            }
         }
         RequestSave();
     }

@@ -101,8 +101,9 @@ public class SettingsBase : UserControl, ISettingComponent, INotifyPropertyChang
     {
         // Reloads from the settings after a save only when this panel has no edits of its own, so
         // unsaved input survives. It acts only when called off the UI thread, and Invoke marshals
-        // the call.
-        if (!base.Disposing && !base.IsDisposed && !_hasPendingChanges && base.InvokeRequired)
+        // the call. Under Mono InvokeRequired is also true for a panel without a window handle (a
+        // closed dialog), where Invoke throws, so such a panel is skipped.
+        if (!base.Disposing && !base.IsDisposed && !_hasPendingChanges && base.IsHandleCreated && base.InvokeRequired)
         {
             Invoke(new Action(Rollback));
         }
@@ -634,6 +635,7 @@ public class SettingsBase : UserControl, ISettingComponent, INotifyPropertyChang
             // only when there is exactly one profile, where this branch is always taken.
             _originalValues[c] = list[0];
             c.Input.ResetBackColor();
+            c.Input.ResetForeColor();
             return;
         }
         // When enabled, the first profile's value is shown so the control is not left empty. It is
@@ -671,6 +673,7 @@ public class SettingsBase : UserControl, ISettingComponent, INotifyPropertyChang
         {
             value.Checked = false;
             value.ResetBackColor();
+            value.ResetForeColor();
         }
         if (enumerable.Count() == 1)
         {
@@ -703,6 +706,7 @@ public class SettingsBase : UserControl, ISettingComponent, INotifyPropertyChang
         {
             value.Checked = false;
             value.ResetBackColor();
+            value.ResetForeColor();
         }
         if (enumerable.Count() == 1)
         {
@@ -735,6 +739,7 @@ public class SettingsBase : UserControl, ISettingComponent, INotifyPropertyChang
         {
             value.Checked = false;
             value.ResetBackColor();
+            value.ResetForeColor();
         }
         if (enumerable.Count() != 1)
         {

@@ -35,7 +35,7 @@ public partial class setting_city : SettingsBase
         cbx_buy_selected_mount.Items.Add(Mount.Tiger);
         cbx_buy_selected_mount.Items.Add(Mount.Horse);
         cbx_buy_selected_mount.Items.Add(Mount.Unicorn);
-        RegisterInput(cbx_buy_selected_mount, GetSetting<Mount?>(a => a.Mount));
+        RegisterInput(cbx_buy_selected_mount, GetSetting<Mount?>(a => a.Mount), false);
         RegisterInput(cb_excludemount_saving_gold, GetSetting<bool>(a => a.ExcludeMountFromSave));
         RegisterInput(cb_excludemount_savin_mushrooms, GetSetting<bool>(a => a.ExcludeMountFromSaveMushrooms));
         RegisterInput(cb_buyNextLowerIfNecessary, GetSetting<bool>(a => a.BuyLowerMountWhenMushroomsTooLow));
@@ -73,7 +73,7 @@ public partial class setting_city : SettingsBase
         cbx_calendar_select.Items.Add(new LocalizedEnum<CalendarCollection>(CalendarCollection.Remove_Effects));
         cbx_calendar_select.Items.Add(new LocalizedEnum<CalendarCollection>(CalendarCollection.Remove_Gems));
         cbx_calendar_select.Items.Add(new LocalizedEnum<CalendarCollection>(CalendarCollection.Remove_AlmostAll));
-        RegisterInput(cbx_calendar_select, GetSetting<LocalizedEnum<CalendarCollection>>(a => a.CalendarCollect));
+        RegisterInput(cbx_calendar_select, GetSetting<LocalizedEnum<CalendarCollection>>(a => a.CalendarCollect), false);
     }
 
     private void lbl_luckyturn_max_VisibleChanged(object sender, EventArgs e)
