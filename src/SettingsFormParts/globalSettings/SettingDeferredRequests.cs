@@ -13,7 +13,7 @@ public partial class SettingDeferredRequests : SettingsBase {
     /// <summary>
     /// Shown as an advanced page under the network page.
     /// </summary>
-    override public Type ParentType => typeof(SettingsFormParts.SettingNetwork);
+    override public Type ParentType => typeof(SettingsFormParts.globalSettings.SettingNetwork);
     override public string CategoryName => GUI.Properties.Resources.settingDeferredRequests;
     override public bool IsAdvanced => true;
     override public int Index => 1;

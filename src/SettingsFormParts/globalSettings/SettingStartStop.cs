@@ -3,10 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using TorleLix.GUI.Attributes;
 using TorleLix.Common;
-using TorleLix.GUI.Dialogs;
-using TorleLix.GUI.Helpers;
-using TorleLix.GUI.Model;
-using TorleLix.GUI.Objects;
 using TorleLix.GUI.Properties;
 
 namespace TorleLix.GUI.SettingsFormParts.globalSettings;

@@ -34,7 +34,7 @@ namespace TorleLix.GUI.FormParts.Settings.globalSettings
         public SettingUI()
         {
             InitializeComponent();
-            RegisterInput(ckbHideStillRunning, GetGlobalSetting((GlobalSettings a) => a.HideStillRunningInfo), global: false);
+            RegisterInput(ckbHideStillRunning, GetGlobalSetting((GlobalSettings a) => a.HideStillRunningInfo), false);
             // The four checkboxes share the single GuildWindowLayout setting, each keyed by its
             // GuildWindowParts value.
             RegisterInput(new Dictionary<Enum, CheckBox>
@@ -44,8 +44,8 @@ namespace TorleLix.GUI.FormParts.Settings.globalSettings
                 [GuildWindowParts.Chat] = cbChat,
                 [GuildWindowParts.Details] = cbDetails
             }, GetGlobalSetting((GlobalSettings a) => a.GuildWindowLayout));
-            RegisterInput(cbUseBlueBgForEpics, GetGlobalSetting((GlobalSettings a) => a.UseBlueBGForEpics), global: false);
-            RegisterInput(cbAllUnreadMsg, GetGlobalSetting((GlobalSettings a) => a.CountAllUnreadMessages), global: false);
+            RegisterInput(cbUseBlueBgForEpics, GetGlobalSetting((GlobalSettings a) => a.UseBlueBGForEpics), false);
+            RegisterInput(cbAllUnreadMsg, GetGlobalSetting((GlobalSettings a) => a.CountAllUnreadMessages), false);
         }
 
         protected override void Dispose(bool disposing)

@@ -1,0 +1,40 @@
+using TorleLix.Common;
+
+namespace TorleLix.Api;
+
+public enum UpdateCheckResult
+{
+    Success,
+    NoUpdateAvailable,
+    Error,
+    CheckError
+}
+
+/// <summary>The maker's web API at GlobalSettings.ApiUrl.</summary>
+public static class TorleLixApi
+{
+    public static class Updates
+    {
+        /// <summary>
+        /// Asks the web API for the newest version of the chosen update channel (GET updates?channel=...,
+        /// answer {"version": "x.y.z"}): Success when it is newer than this program, NoUpdateAvailable
+        /// when not, CheckError when the answer holds no version, Error when the API does not answer.
+        /// </summary>
+        public static Task<UpdateCheckResult> CheckAsync(bool manual) => Task.Run(() =>
+        {
+            try
+            {
+                var answer = GameClient.Get(GlobalSettings.Settings.ApiUrl + "updates?channel=" + GlobalSettings.Settings.UpdateChannel);
+                if (!Version.TryParse((string?)answer["version"], out Version? newest))
+                    return UpdateCheckResult.CheckError;
+                Version own = typeof(TorleLixApi).Assembly.GetName().Version!;
+                return newest > own ? UpdateCheckResult.Success : UpdateCheckResult.NoUpdateAvailable;
+            }
+            catch (Exception ex)
+            {
+                Log.GeneralLog.writeLog("Update check failed: " + ex.Message, LogWeight.Warning, LogSource.CORE);
+                return UpdateCheckResult.Error;
+            }
+        });
+    }
+}

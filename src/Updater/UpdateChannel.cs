@@ -1,0 +1,8 @@
+namespace TorleLix.Updater;
+
+/// <summary>Which releases the update check offers.</summary>
+public enum UpdateChannel
+{
+    Stable,
+    Beta
+}
