@@ -72,6 +72,7 @@ public class AccountsTests
         erin.StartCityGuard(2);
         Pump(() => Equals(Cell("CurrentActionString"), "CityGuard"));
         erin.CancelAction();
+        Bot.CurrentBot.Unsubscribe(grid);
     }
 
     [Fact]

@@ -1,8 +1,11 @@
 using System.Reflection;
 using TorleLix.Common;
+using TorleLix.GUI.Controls;
+using TorleLix.GUI.FormParts.Settings.globalSettings;
 using TorleLix.GUI.Forms;
 using TorleLix.GUI.Misc;
 using TorleLix.GUI.SettingsFormParts;
+using TorleLix.GUI.SettingsFormParts.globalSettings;
 
 namespace TorleLix.Tests;
 
@@ -118,7 +121,7 @@ public class SettingsTests
         Tick(Find<CheckBox>(Page<setting_traderPotion>(window), "cb_buy_potions"), true);
         Click(window, "btnSaveClose");
         Assert.False(window.Visible);
-        TestHome.WaitFor(() => File.ReadAllText(IniFile.Instance.Path).Contains("BuyBottles=True"), 10);
+        IniFile.Instance.Close();
         var afterRestart = new IniFile(IniFile.Instance.Path);
         Assert.Equal("True", afterRestart.GetKeyValue(sett.Settings.Block, "GuildFights"));
         Assert.Equal("True", afterRestart.GetKeyValue(sett.Settings.Block, "BuyBottles"));
@@ -191,5 +194,31 @@ public class SettingsTests
         Assert.True(moved!.Settings.GuildHydra);
         Assert.Equal(newServer, moved.Settings.Address);
         Assert.Equal(newServer, Find<TextBox>(window, "_txtServer").Text);
+    }
+
+    [Fact]
+    public void GlobalPagesSaveToTheGlobalSectionAndKeepTheirValues()
+    {
+        GlobalSettings.Settings.AdvancedSettings = true;
+        GlobalSettings.Settings.HideCloseQuestion = false;
+        GlobalSettings.Settings.GuildWindowLayout = GuildWindowParts.GuildList | GuildWindowParts.Chat;
+        using var window = new FrmSettings();
+        Assert.Equal(GlobalSettings.Settings.HWID, Find<Label>(Page<setting_info>(window), "lblHWIDValue").Text);
+        Tick(Find<CheckBox>(Page<SettingStartStop>(window), "ckbHideCloseConfirmation"), true);
+        Find<NumericUpDown>(Page<SettingLogging>(window), "numMaxMBPerLog").Value = 20;
+        Find<TextBox>(Page<SettingNetwork>(window), "txtUserAgent").Text = "Agent 7";
+        var ui = Page<SettingUI>(window);
+        Assert.True(Find<CheckBox>(ui, "cbChat").Checked);
+        Assert.False(Find<CheckBox>(ui, "cbDetails").Checked);
+        Tick(Find<CheckBox>(ui, "cbChat"), false);
+        Click(window, "btnSaveClose");
+
+        Assert.True(GlobalSettings.Settings.HideCloseQuestion);
+        Assert.Equal(20, GlobalSettings.Settings.MaxLogMBCount);
+        Assert.Equal(GuildWindowParts.GuildList, GlobalSettings.Settings.GuildWindowLayout);
+        IniFile.Instance.Close();
+        var afterRestart = new IniFile(IniFile.Instance.Path);
+        Assert.Equal("20", afterRestart.GetKeyValue("Global", "MaxLogMBCount"));
+        Assert.Equal("Agent 7", afterRestart.GetKeyValue("Global", "UserAgent"));
     }
 }

@@ -43,6 +43,16 @@ public class BaseForm : Form
         BaseForm[] forms;
         lock (OpenForms)
             forms = OpenForms.ToArray();
+        // Under Mono a window stays open while a modal dialog runs (it is disabled): the dialogs
+        // are closed first, and the rest once their loops have ended.
+        var dialogs = forms.Where(f => !f.IsDisposed && f.Modal).ToArray();
+        if (dialogs.Length > 0 && forms.FirstOrDefault(f => !f.IsDisposed && !f.Modal && f.IsHandleCreated) is { } owner)
+        {
+            foreach (var dialog in dialogs.Reverse())
+                dialog.InvokeIfRequired(dialog.Close);
+            owner.BeginInvoke(new Action(CloseAll));
+            return;
+        }
         foreach (var form in forms.Reverse())
         {
             if (form.IsDisposed)
