@@ -57,7 +57,12 @@ public class SettingsTests
         sett.Settings.Mount = Mount.Tiger;
         tina.Settings.Mount = Mount.Tiger;
 
+        GlobalSettings.Settings.AdvancedSettings = true;
         using var window = new FrmSettings([sett, tina]);
+        // Every page loads the two accounts' values.
+        foreach (var type in new[] { typeof(setting_character), typeof(setting_characterSkills), typeof(setting_characterGem), typeof(setting_fortress),
+                     typeof(setting_fortressBuilding), typeof(setting_dungeon), typeof(setting_tavernMore), typeof(setting_traderPotion), typeof(setting_guild), typeof(setting_webshop) })
+            typeof(SettingsTests).GetMethod(nameof(Page), BindingFlags.NonPublic | BindingFlags.Static)!.MakeGenericMethod(type).Invoke(null, [window]);
         var city = Page<setting_city>(window);
         var townWatch = Find<CheckBox>(city, "cb_enable_cityguard");
         Assert.Equal(Theme.DifferingBackground, townWatch.BackColor);
