@@ -85,6 +85,7 @@ public class AccountsTests
         erin.StartCityGuard(2);
         Pump(() => Equals(Cell("CurrentActionString"), "Work"));
         erin.CancelAction();
+        Bot.CurrentBot.Unsubscribe(grid);
     }
 
     [Fact]

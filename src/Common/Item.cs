@@ -12,7 +12,3 @@ public interface IEquippable
 {
 }
 
-public enum ItemType
-{
-    None
-}

@@ -34,14 +34,6 @@ public record Album(int Count, double Progress)
     public static readonly Album Empty = new(0, 0);
 }
 
-public enum Mount
-{
-    Donkey = 1,
-    Horse = 2,
-    Tiger = 3,
-    Dragon = 4
-}
-
 public enum Race
 {
     Human = 1,
