@@ -69,7 +69,8 @@ public class AccountsTests
     [Fact]
     public void TheGridListsTheAccountsAndFollowsTheirState()
     {
-        var erin = Added("Erin", "erin");
+        var erin = Bot.CurrentBot.findAccount(Account.getIdentifier(_server.Server, "Erin")) ?? Added("Erin", "erin");
+        erin.CancelAction();
         using var form = new Form();
         var grid = new AccountListViewDGV { Dock = DockStyle.Fill };
         form.Controls.Add(grid);
@@ -82,10 +83,16 @@ public class AccountsTests
             .Cells.Cast<DataGridViewCell>().Single(c => c.OwningColumn.DataPropertyName == property).Value;
         Assert.Equal(4, Cell("Level"));
 
-        erin.StartCityGuard(2);
-        Pump(() => Equals(Cell("CurrentActionString"), "Work"));
-        erin.CancelAction();
-        Bot.CurrentBot.Unsubscribe(grid);
+        try
+        {
+            erin.StartCityGuard(2);
+            Pump(() => Equals(Cell("CurrentActionString"), "Work"));
+            erin.CancelAction();
+        }
+        finally
+        {
+            Bot.CurrentBot.Unsubscribe(grid);
+        }
     }
 
     [Fact]

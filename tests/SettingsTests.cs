@@ -1,6 +1,5 @@
 using System.Reflection;
 using TorleLix.Common;
-using TorleLix.GUI.Controls;
 using TorleLix.GUI.FormParts.Settings.globalSettings;
 using TorleLix.GUI.Forms;
 using TorleLix.GUI.Misc;
