@@ -139,6 +139,8 @@ public class MailTests
 
         TestHome.Pump(() => !Subjects(grid).Contains("New"), 20);
         Click(grid, "Keep");
+        TestHome.Pump(() => Find<RichTextBox>(window, "tbox_messagecontent").Text == "keep" && OnServer(olga, "Keep")!.IsRead, 20);
+        Find<Button>(window, "_btnMarkAsRead").PerformClick();
         Find<Button>(window, "_btnDeleteRead").PerformClick();
         TestHome.Pump(() => OnServer(olga, "Old") == null, 20);
         Assert.Equal(new[] { "Defended", "Invitation", "Keep" }, olga.Mailbox.AllMails.Select(m => m.Subject).OrderBy(s => s));
