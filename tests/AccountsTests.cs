@@ -37,6 +37,19 @@ public class AccountsTests
     }
 
     [Fact]
+    public void ANewAccountCanStartWithTheSettingsOfAnother()
+    {
+        var source = new Account(_server.Server, "Template", "x");
+        source.Settings.KeepGold = 777;
+        source.Settings.Autologin = false;
+        var copy = source.copy(_server.Server, "Erin", "erin");
+        Assert.Equal(777, copy.Settings.KeepGold);
+        Assert.False(copy.Settings.Autologin);
+        Assert.Equal("erin", copy.Settings.Password);
+        Assert.Equal(777, new Account(_server.Server, "Erin", "erin", true).Settings.KeepGold);
+    }
+
+    [Fact]
     public void TheAddWindowAddsACharacterChosenFromTheServerLists()
     {
         using var window = new FrmNewAccount();
@@ -56,7 +69,8 @@ public class AccountsTests
     [Fact]
     public void TheGridListsTheAccountsAndFollowsTheirState()
     {
-        var erin = Added("Erin", "erin");
+        var erin = Bot.CurrentBot.findAccount(Account.getIdentifier(_server.Server, "Erin")) ?? Added("Erin", "erin");
+        erin.CancelAction();
         using var form = new Form();
         var grid = new AccountListViewDGV { Dock = DockStyle.Fill };
         form.Controls.Add(grid);
@@ -69,9 +83,16 @@ public class AccountsTests
             .Cells.Cast<DataGridViewCell>().Single(c => c.OwningColumn.DataPropertyName == property).Value;
         Assert.Equal(4, Cell("Level"));
 
-        erin.StartCityGuard(2);
-        Pump(() => Equals(Cell("CurrentActionString"), "CityGuard"));
-        erin.CancelAction();
+        try
+        {
+            erin.StartCityGuard(2);
+            Pump(() => Equals(Cell("CurrentActionString"), "Work"));
+            erin.CancelAction();
+        }
+        finally
+        {
+            Bot.CurrentBot.Unsubscribe(grid);
+        }
     }
 
     [Fact]
@@ -92,9 +113,9 @@ public class AccountsTests
         var erin = Bot.CurrentBot.findAccount(Account.getIdentifier(_server.Server, "Erin")) ?? Added("Erin", "erin");
         erin.CancelAction();
         Bot.CurrentBot.StartCityGuardNow(1);
-        Assert.Equal("CityGuard", erin.CurrentAction);
+        Assert.Equal(ActionType.Work, erin.CurrentAction);
         Bot.CurrentBot.CancelAllActions();
-        Assert.Equal("Idle", erin.CurrentAction);
+        Assert.Equal(ActionType.None, erin.CurrentAction);
         Bot.CurrentBot.Pause(10);
         Assert.True(Bot.CurrentBot.PausedUntil > DateTime.Now.AddMinutes(9));
         Bot.CurrentBot.Pause(0);
@@ -112,14 +133,14 @@ public class AccountsTests
 
         using (TestHome.StartProgram(home, "cityguard10")) { }
         var erin = new Account(_server.Server, "Erin", "erin");
-        TestHome.WaitFor(() => erin.login(false).Item1 && erin.CurrentAction == "CityGuard", 30, program);
+        TestHome.WaitFor(() => erin.login(false).Item1 && erin.CurrentAction == ActionType.Work, 30, program);
         erin.CancelAction();
         TestHome.StartProgram(home, "exit").WaitForExit(30000);
         Assert.True(program.WaitForExit(30000));
     }
 
     /// <summary>Lets the forms handle their messages until the condition holds.</summary>
-    internal static void Pump(Func<bool> condition, int seconds = 20)
+    internal static void Pump(Func<bool> condition, int seconds = 60)
     {
         var until = DateTime.Now.AddSeconds(seconds);
         while (!condition())

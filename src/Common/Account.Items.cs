@@ -41,7 +41,7 @@ public partial class Account
     }
 
     [JsonProperty(ObjectCreationHandling = ObjectCreationHandling.Replace)]
-    public Toilet Toilet { get => Get(new Toilet()); set => Set(value); }
+    public Toilet Toilet { get; } = new();
 
     /// <summary>The server's witch, as this account's last answer told.</summary>
     public Witch Witch { get => Server.Witch; set => Server.Witch = value; }

@@ -1,6 +1,8 @@
 namespace TorleLix.Common;
 
-/// <summary>A gem's kind: the attribute it adds to; Choice (a star gem) adds to every attribute.</summary>
+/// <summary>A gem's kind: the attribute it adds to; Choice (a star gem) adds to every attribute. Flags, so that
+/// several kinds can be chosen together (EquipGemType).</summary>
+[Flags]
 public enum GemType
 {
     None = 0,
@@ -8,12 +10,14 @@ public enum GemType
     Empty = None,
     Strength = 1,
     Dexterity = 2,
-    Intelligence = 3,
-    Constitution = 4,
-    Luck = 5,
-    Choice = 6,
-    StarSkill = Choice,
-    SpecialGem = 7
+    Intelligence = 4,
+    Constitution = 8,
+    Endurance = Constitution,
+    Luck = 16,
+    SpecialGem = 32,
+    Black = SpecialGem,
+    Choice = 64,
+    StarSkill = Choice
 }
 
 public static class GemTypeExtensions

@@ -7,13 +7,19 @@ public enum ItemType
     Weapon = 1,
     Shield = 2,
     Armor = 3,
+    ChestArmor = Armor,
     Boots = 4,
     Gloves = 5,
+    Gauntlet = Gloves,
     Helmet = 6,
+    Hat = Helmet,
     Amulet = 7,
+    Belt = Amulet,
     Necklace = 8,
+    Amulett = Necklace,
     Ring = 9,
     Helpingtool = 10,
+    Talisman = Helpingtool,
     Potion = 11,
     Gem = 12,
     Rune = 13,
@@ -24,5 +30,6 @@ public enum ItemType
     Voucher = 18,
     Resource = 19,
     PetItem = 20,
-    MagicPotion = 21
+    MagicPotion = 21,
+    Unknown = 99
 }

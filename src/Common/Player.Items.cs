@@ -7,9 +7,6 @@ public partial class Player : IEquippable, IFightable
 {
     public string Description { get => Get(""); set => Set(value); }
     public Portrait? Portrait { get => Get<Portrait?>(null); set => Set(value); }
-    public Potion? Potion1 { get => Get<Potion?>(null); set => Set(value); }
-    public Potion? Potion2 { get => Get<Potion?>(null); set => Set(value); }
-    public Potion? Potion3 { get => Get<Potion?>(null); set => Set(value); }
     /// <summary>The points bought of each attribute.</summary>
     [JsonProperty(ObjectCreationHandling = ObjectCreationHandling.Replace)]
     public SkillValues BaseAttributes { get => Get(new SkillValues()); set => Set(value); }
@@ -38,13 +35,6 @@ public partial class Player : IEquippable, IFightable
     ClassType IEquippable.Class => ClassTypeExtensions.ParseClass(Class);
     ClassType IFightable.Class => ClassTypeExtensions.ParseClass(Class);
 
-    [JsonIgnore] public int Armor => Equipment.Items.Sum(i => i.Armor);
-    [JsonIgnore] public long Strength => BonusAttributes[Skilltype.Strength];
-    [JsonIgnore] public long Dexterity => BonusAttributes[Skilltype.Dexterity];
-    [JsonIgnore] public long Intelligence => BonusAttributes[Skilltype.Intelligence];
-    [JsonIgnore] public long Constitution => BonusAttributes[Skilltype.Constitution];
-    [JsonIgnore] public long Luck => BonusAttributes[Skilltype.Luck];
-    [JsonIgnore] public long Health => Constitution * (Level + 1) * ClassConfigurationProvider.Config(((IEquippable)this).Class).HealthMultiplier;
     [JsonIgnore] public RawWeapon? FirstWeapon => (Equipment[ItemEquipPos.Weapon] as Weapon)?.Raw;
     [JsonIgnore] public RawWeapon? SecondWeapon => null;
     [JsonIgnore] public int Reaction => 0;

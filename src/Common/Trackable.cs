@@ -10,6 +10,11 @@ public abstract class Trackable : INotifyPropertyChanged
 
     public event PropertyChangedEventHandler? PropertyChanged;
 
+    protected Trackable()
+    {
+        MonoBindingEvents.Register(GetType());
+    }
+
     protected T Get<T>(T defaultValue = default!, [CallerMemberName] string name = "")
     {
         lock (_values)
@@ -27,8 +32,15 @@ public abstract class Trackable : INotifyPropertyChanged
         OnPropertyChanged(name);
     }
 
+    /// <summary>The UI thread's context; changes made on other threads are posted to it (without waiting, so no lock is held across it).</summary>
+    internal static SynchronizationContext? UiContext { get; set; }
+
     protected void OnPropertyChanged(string name)
     {
-        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(name));
+        var context = UiContext;
+        if (context != null && SynchronizationContext.Current != context)
+            context.Post(_ => PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(name)), null);
+        else
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(name));
     }
 }

@@ -1,10 +1,16 @@
 using TorleLix.Common;
+using TorleLix.GUI.FormParts.AccountPages;
 
 namespace TorleLix.GUI.Interfaces;
 
-/// <summary>A part of the account window that shows one character.</summary>
+/// <summary>A page of the account window: which characters it fits, where and under which title it stands, how big it must be.</summary>
 public interface IAccountComponent
 {
-    Player ActiveCharacter { get; set; }
-    Account ActiveAccount { get; set; }
+    AccountPageUseCase UseCase { get; }
+    Func<Player, bool>? DisplayCondition { get; }
+    int Order { get; }
+    string TabPageName { get; }
+    Size MinSize { get; }
+    Player ActiveCharacter { get; }
+    Account ActiveAccount { get; }
 }

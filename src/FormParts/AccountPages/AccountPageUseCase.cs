@@ -1,6 +1,6 @@
 namespace TorleLix.GUI.FormParts.AccountPages;
 
-/// <summary>For which characters a page of the account window is shown.</summary>
+/// <summary>Which characters a page of the account window shows: this program's accounts, other players, or both.</summary>
 public enum AccountPageUseCase
 {
     AccountsOnly,
