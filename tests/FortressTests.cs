@@ -1,4 +1,5 @@
 using TorleLix.Common;
+using TorleLix.GUI.Forms;
 using TorleLix.GUI.FormParts.AccountPages;
 using static TorleLix.Tests.AccountsTests;
 
@@ -90,6 +91,18 @@ public class FortressTests
         Click(form, "btn_fortress_abortbuild");
         Assert.Equal((level + 1).ToString(), Text(form, "lbl_fortress_currentlevel"));
         Assert.Equal(level + 1, fiona.FortressStonerLevel);
+        Assert.Equal(fiona.Fortress.Buildings[FortressBuildingType.StoneMason].UpgradeCosts[CostType.Stone].Pretty(), Text(form, "lbl_fortress_NextLevelCost_Stone"));
+    }
+
+    [Fact]
+    public void TheAccountWindowOfAnAccountWithBothShowsTheFortressAndUnderworldPages()
+    {
+        var fiona = Fiona();
+        FrmAccount.ShowCharacter(fiona);
+        using var window = Application.OpenForms.OfType<FrmAccount>().Last(f => f.Player == fiona);
+        var pages = Find<TabControl>(window, "tc_pages").TabPages.Cast<TabPage>().Select(t => t.Controls[0].GetType()).ToList();
+        Assert.Contains(typeof(AccountFortress), pages);
+        Assert.Contains(typeof(AccountUnderworld), pages);
     }
 
     [Fact]
@@ -176,5 +189,6 @@ public class FortressTests
         Assert.True(Find<Button>(form, "btn_abortUWBuild").Visible);
         Click(form, "btn_abortUWBuild");
         Assert.Equal((level + 1).ToString(), Text(form, "lbl_UWBuildingLevel"));
+        Assert.Equal(fiona.Underworld.Buildings[UnderworldBuildingType.SoulExtractor].UpgradeCosts[CostType.Souls].Pretty(), Text(form, "lbl_UWNextSoulCost"));
     }
 }

@@ -201,6 +201,8 @@ namespace TorleLix.GUI.FormParts.AccountPages
                 lbl_fortress_ExpandBegan.Text = reso.GetString("lbl_fortress_ExpandBegan.Text");
                 lbl_fortress_ExpandFinish.Text = reso.GetString("lbl_fortress_ExpandFinish.Text");
                 btn_fortress_abortbuild.Visible = Fortress.IsUpgradeFinishable();
+                // A finished upgrade raises the next level's costs: the chosen building is shown anew.
+                cb_fortress_select_SelectedIndexChanged(this, EventArgs.Empty);
                 RefreshFortressBuildingInfo();
             }
 

@@ -61,7 +61,7 @@ namespace TorleLix.GUI.FormParts.AccountPages
         {
             if (player is not Account account) return false;
             if (account.Fortress.Buildings[FortressBuildingType.HallOfHeros].Level < 10) return false;
-            return Underworld.Buildings[UnderworldBuildingType.UnderworldKeep].Level > 0;
+            return account.Underworld.Buildings[UnderworldBuildingType.UnderworldKeep].Level > 0;
         };
 
         public AccountUnderworld(Player a, Control parent) : base(parent, a, 6, TorleLix.GUI.Properties.Resources.Underworld)
@@ -101,7 +101,8 @@ namespace TorleLix.GUI.FormParts.AccountPages
             lbl_UWExpandFinish.Text = resources.GetString("lbl_UWExpandFinish.Text");
             btn_abortUWBuild.Visible = Underworld.IsUpgradeFinishable();
 
-            RefreshUnderworldBuildingInfo();
+            // The chosen building shown anew (it refreshes the rest): a finished upgrade raises its costs.
+            cb_underworld_select_SelectedIndexChanged(this, EventArgs.Empty);
         }
 
         private void btn_abortUWBuild_Click(object sender, EventArgs e)
