@@ -88,6 +88,15 @@ public class DungeonsTests
     }
 
     [Fact]
+    public void TheGuildLoadedByTheFirstFillListsThePortalAndTheDungeonsOnce()
+    {
+        var owen = LoggedIn("Owen");
+        var (form, list) = Shown<ListBox>(owen, "_lbxAvailableDungeons");
+        using (form)
+            Assert.Equal(new object[] { owen.GuildPortal, owen.DungeonCollection.Dungeons[DungeonType.Cellar] }, list.Items.Cast<object>().ToArray());
+    }
+
+    [Fact]
     public void AGuildMemberFightsTheGuildPortalOnceADay()
     {
         var gus = LoggedIn("Gus");

@@ -231,14 +231,17 @@ namespace TorleLix.GUI.FormParts.AccountPages
                     // The selection is saved before Clear and restored below only if the same item
                     // is listed again.
                     var selected = this._lbxAvailableDungeons.SelectedItem;
+                    // The first read of the guild loads it, and the answer calls this handler again:
+                    // it is read before the list is cleared, so that the inner fill is not added to.
+                    var guild = this.ActiveAccount.Guild;
                     this._lbxAvailableDungeons.Items.Clear();
-                    if (this.ActiveAccount.Guild != null
+                    if (guild != null
                         && !this.ActiveAccount.HasGuildPortalFought
-                        && !this.ActiveAccount.Guild.Portal.isCompleted)
+                        && !guild.Portal.isCompleted)
                     {
                         // The guild portal always comes first, and only while it is neither fought
                         // nor completed.
-                        this._lbxAvailableDungeons.Items.Add(this.ActiveAccount.Guild.Portal);
+                        this._lbxAvailableDungeons.Items.Add(guild.Portal);
                     }
 
                     // Ordering by the numeric type keeps rows in a stable order whatever order the
