@@ -26,6 +26,9 @@ public class Bag
 
     public int SlotCount() => _slots.Length;
 
+    /// <summary>As the account lists show it: used slots of all.</summary>
+    public override string ToString() => $"{_slots.Count(s => s != null)}/{_slots.Length}";
+
     /// <summary>The free slots, first to last.</summary>
     public IEnumerable<BagPosition> RealFreeSlots =>
         Enumerable.Range(0, _slots.Length).Where(i => _slots[i] == null).Select(i => new BagPosition(i));

@@ -1,8 +1,7 @@
 namespace TorleLix.Common;
 
-/// <summary>A gem's kind: the attribute it adds to; Choice (a star gem) adds to every attribute. Flags, so that
-/// several kinds can be chosen together (EquipGemType).</summary>
-[Flags]
+/// <summary>A gem's kind: the attribute it adds to; Choice (a star gem) adds to every attribute. One bit each, so
+/// that several kinds can be chosen together (EquipGemType); no [Flags]: Mono would name a gem by every zero alias too.</summary>
 public enum GemType
 {
     None = 0,
