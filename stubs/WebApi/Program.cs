@@ -1,8 +1,11 @@
-// Stand-in for the maker's web API (error reports; update checks can be added here later): a plain
-// HTTP listener on this machine, at the address GlobalSettings.ApiUrl points at.
-//   mono stubs/WebApi/bin/Debug/net48/WebApi.exe [prefix]      (prefix default http://localhost:8470/)
+// Stand-in for the maker's web API (error reports, update checks): a plain HTTP listener on this
+// machine, at the address GlobalSettings.ApiUrl points at.
+//   mono stubs/WebApi/bin/Debug/net48/WebApi.exe [prefix] [version]
+//   (prefix default http://localhost:8470/, version: the newest release, default 1.0.0)
 // POST {prefix}errorreport takes an error report (JSON, as LogEntry.send posts it), writes it as one
-// line "errorreport {json}" to standard output and answers "ok". Anything else gets 404.
+// line "errorreport {json}" to standard output and answers "ok".
+// GET {prefix}updates?channel=... answers {"version": "<version>"} for every channel.
+// Anything else gets 404.
 using System.Net;
 using System.Text;
 
@@ -13,6 +16,7 @@ public static class Program
     public static void Main(string[] args)
     {
         string prefix = args.Length > 0 ? args[0] : "http://localhost:8470/";
+        string version = args.Length > 1 ? args[1] : "1.0.0";
         var listener = new HttpListener();
         listener.Prefixes.Add(prefix);
         listener.Start();
@@ -28,6 +32,10 @@ public static class Program
                     using (var reader = new StreamReader(context.Request.InputStream, Encoding.UTF8))
                         Console.WriteLine("errorreport " + reader.ReadToEnd().Replace("\r", "").Replace("\n", " "));
                     Reply(context, 200, "ok");
+                    break;
+                case "GET updates":
+                    Console.WriteLine("updates " + context.Request.QueryString["channel"]);
+                    Reply(context, 200, "{\"version\": \"" + version + "\"}");
                     break;
                 default:
                     Reply(context, 404, "not found");
