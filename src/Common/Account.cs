@@ -208,8 +208,9 @@ public partial class Account : GuildPlayer
             if (!IsLoggedIn && !login().Item1)
                 return new Response(ErrorType.SessionExpired, "not logged in");
             var started = DateTime.Now;
+            DeferRequest(false);
             var response = SendOnce(command);
-            if (response.ErrorType == ErrorType.SessionExpired && login().Item1)
+            if (response.ErrorType == ErrorType.SessionExpired && DeferRequest(true) && login().Item1)
                 response = SendOnce(command);
             AverageSendDelay = Math.Round((AverageSendDelay * 9 + (DateTime.Now - started).TotalMilliseconds) / 10, 1);
             if (response.IsError && command is not PollCommand)

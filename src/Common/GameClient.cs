@@ -9,7 +9,8 @@ public class GameClientException : Exception
     public GameClientException(string message, Exception inner) : base(message, inner) { }
 }
 
-/// <summary>The program's plain protocol with the game's server: JSON posted over HTTP, JSON back.</summary>
+/// <summary>The program's plain protocol with the game's server: JSON posted over HTTP, JSON back;
+/// with the user agent and proxy of the global settings.</summary>
 public static class GameClient
 {
     public static JToken Get(string url) => Request(url, null);
@@ -22,7 +23,10 @@ public static class GameClient
         {
             var request = (HttpWebRequest)WebRequest.Create(url);
             request.Timeout = 15000;
-            request.UserAgent = "TorleLix";
+            var settings = GlobalSettings.Settings;
+            request.UserAgent = settings.UserAgent;
+            if (settings.Proxy.Length > 0)
+                request.Proxy = new WebProxy(settings.Proxy) { Credentials = settings.ProxyUser.Length > 0 ? new NetworkCredential(settings.ProxyUser, settings.ProxyPasswd) : null };
             if (body != null)
             {
                 byte[] bytes = Encoding.UTF8.GetBytes(body.ToString(Newtonsoft.Json.Formatting.None));
