@@ -160,6 +160,9 @@ namespace TorleLix.GUI
             {
                 LoggerExtensionsWithOptionalParameters.writeLog(Log.GeneralLog, "      Autostart generated error! Maybe unix system structure?", LogWeight.Sad, LogSource.Program);
             }
+            // The remote-access service runs from the start when it is enabled (its page shows an error otherwise).
+            if (GlobalSettings.Settings.EnableRemoteAccess)
+                TorleLix.Remote.ServiceImplementation.Start();
             UpdateStatus(Resources.StartupProgram, Resources.StartupMainWindow, 51d, false);
             frmMain = new FrmMain();
             Invoker = Invoke;

@@ -55,7 +55,7 @@ namespace TorleLix.GUI.SettingsFormParts.globalSettings
 
             RegisterInput(_txtRemoteUser, GetGlobalSetting(a => a.RemoteAccessUser));
             RegisterInput(_txtRemotePassword, GetGlobalSetting(a => a.RemoteAccessPassword));
-            _user = RegisterInput(_lbxRemoteUser, GetGlobalSetting(a => a.RemoteUser), false);
+            _user = RegisterInput<RemoteUser>(_lbxRemoteUser, GetGlobalSetting(a => a.RemoteUser), false);
 
             RegisterInput(_cbIp, GetGlobalSetting(a => a.RemoteIP), false);
 
@@ -201,18 +201,20 @@ namespace TorleLix.GUI.SettingsFormParts.globalSettings
                 _lbxAllowedAccounts.Items.Add(_lbxAvailableAccounts.SelectedItem);
                 ((RemoteUser)_lbxRemoteUser.SelectedItem).Accounts.Add(_lbxAvailableAccounts.SelectedItem.ToString());
                 _lbxAvailableAccounts.Items.RemoveAt(_lbxAvailableAccounts.SelectedIndex);
+                _user.ResetItem(_lbxRemoteUser.SelectedIndex);
             }
         }
 
         private void _btnRemoveAccountRight_Click(object sender, EventArgs e)
         {
-            if (_lbxAllowedAccounts.SelectedIndex >= 0 && _lbxAllowedAccounts.SelectedIndex < _lbxAllowedAccounts.Items.Count)
+            if (_lbxRemoteUser.SelectedItem != null && _lbxAllowedAccounts.SelectedIndex >= 0 && _lbxAllowedAccounts.SelectedIndex < _lbxAllowedAccounts.Items.Count)
             {
                 // Same order as when granting an account: copy, update the user, then remove from
                 // the source list.
                 _lbxAvailableAccounts.Items.Add(_lbxAllowedAccounts.SelectedItem);
                 ((RemoteUser)_lbxRemoteUser.SelectedItem).Accounts.Remove(_lbxAllowedAccounts.SelectedItem.ToString());
                 _lbxAllowedAccounts.Items.RemoveAt(_lbxAllowedAccounts.SelectedIndex);
+                _user.ResetItem(_lbxRemoteUser.SelectedIndex);
             }
         }
 
