@@ -15,4 +15,6 @@ mono stubs/WebApi/bin/Debug/net48/WebApi.exe http://localhost:8470/ & api=$!
 trap 'kill $server $api 2>/dev/null' EXIT
 export TORLELIX_HOME=${TORLELIX_HOME:-$HOME/.torlelix} MONO_IOMAP=all
 mkdir -p "$TORLELIX_HOME"
+# Windows always has the current user's Run key (the autostart entry); Mono's emulated registry starts without it.
+mkdir -p "$HOME/.mono/registry/CurrentUser/software/microsoft/windows/currentversion/run"
 mono src/bin/Debug/net48/TorleLix.exe

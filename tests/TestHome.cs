@@ -20,6 +20,9 @@ public static class TestHome
     {
         if (string.IsNullOrEmpty(Environment.GetEnvironmentVariable("TORLELIX_HOME")))
             Environment.SetEnvironmentVariable("TORLELIX_HOME", NewFolder());
+        // Windows always has the current user's Run key (the autostart entry); Mono's emulated registry starts without it.
+        // Not disposed: under Mono closing one handle of a key closes all its handles (Program.AUTOSTART_REGISTRY too).
+        Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run");
     }
 
     public static string NewFolder()
