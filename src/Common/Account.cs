@@ -207,8 +207,8 @@ public partial class Account : GuildPlayer
         {
             if (!IsLoggedIn && !login().Item1)
                 return new Response(ErrorType.SessionExpired, "not logged in");
-            var started = DateTime.Now;
             DeferRequest(false);
+            var started = DateTime.Now;
             var response = SendOnce(command);
             if (response.ErrorType == ErrorType.SessionExpired && DeferRequest(true) && login().Item1)
                 response = SendOnce(command);
