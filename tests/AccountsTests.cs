@@ -131,8 +131,10 @@ public class AccountsTests
         using var program = TestHome.StartProgram(home);
         TestHome.WaitFor(() => Directory.Exists(Path.Combine(home, "logs")) && Directory.GetFiles(Path.Combine(home, "logs"), "Erin@*").Any(f => File.ReadAllText(f).Contains("Logged in")), 60, program);
 
-        using (TestHome.StartProgram(home, "cityguard10")) { }
         var erin = new Account(_server.Server, "Erin", "erin");
+        erin.login(false);
+        erin.CancelAction();
+        using (TestHome.StartProgram(home, "cityguard10")) { }
         TestHome.WaitFor(() => erin.login(false).Item1 && erin.CurrentAction == ActionType.Work, 30, program);
         erin.CancelAction();
         TestHome.StartProgram(home, "exit").WaitForExit(30000);

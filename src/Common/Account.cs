@@ -207,9 +207,10 @@ public partial class Account : GuildPlayer
         {
             if (!IsLoggedIn && !login().Item1)
                 return new Response(ErrorType.SessionExpired, "not logged in");
+            DeferRequest(false);
             var started = DateTime.Now;
             var response = SendOnce(command);
-            if (response.ErrorType == ErrorType.SessionExpired && login().Item1)
+            if (response.ErrorType == ErrorType.SessionExpired && DeferRequest(true) && login().Item1)
                 response = SendOnce(command);
             AverageSendDelay = Math.Round((AverageSendDelay * 9 + (DateTime.Now - started).TotalMilliseconds) / 10, 1);
             if (response.IsError && command is not PollCommand)
