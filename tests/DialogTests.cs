@@ -24,11 +24,14 @@ public class DialogTests
     }
 
     [Fact]
-    public void HelpShowsItsAddressAndOpensOnceHowOftenItIsAskedFor()
+    public void HelpOpensOnItsHelpTabWithTheBrowserAndOnceHowOftenItIsAskedFor()
     {
         TestHome.Use();
         using (var page = new FrmHelp("http://localhost:1/help"))
-            Assert.Contains("http://localhost:1/help", page.Text);
+        {
+            Assert.Equal(new System.Resources.ResourceManager("TorleLix.GUI.Properties.Resources", typeof(FrmHelp).Assembly).GetString("HelpTitle"), page.Text);
+            Assert.Equal(FrmHelp.HelpStatus.USE_WEBBROWSER, page.Status);
+        }
 
         using var main = new FrmMain();
         main.ShowHelp();

@@ -8,7 +8,7 @@ namespace TorleLix.Common;
 /// chat, fights and portal. There is one Guild object per server and name (Get), so windows can
 /// keep a guild as a key. The actions are sent by one of the program's accounts in the guild.
 /// </summary>
-public class Guild : Trackable
+public partial class Guild : Trackable
 {
     private static readonly Dictionary<string, Guild> Known = new(StringComparer.OrdinalIgnoreCase);
 

@@ -242,8 +242,8 @@ public class Log : ILogger
 
 public static class LoggerExtensionsWithOptionalParameters
 {
-    public static void writeLog(this ILogger logger, string message, LogWeight weight = LogWeight.INFORMATIONAL, LogSource source = LogSource.CORE)
+    public static void writeLog(this ILogger logger, string message, LogWeight weight = LogWeight.INFORMATIONAL, LogSource source = LogSource.CORE, Exception? exception = null)
     {
-        logger.writeLog(message, weight, source, null, true);
+        logger.writeLog(message, weight, source, exception, true);
     }
 }

@@ -32,6 +32,8 @@ public partial class Player
 public record Album(int Count, double Progress)
 {
     public static readonly Album Empty = new(0, 0);
+
+    public override string ToString() => $"{Count} ({Progress:0.##} %)";
 }
 
 public enum Race

@@ -170,6 +170,7 @@ public partial class FrmHallOfFame : BaseForm
             {
                 Tag = s
             }).ToList();
+        lv_server.Groups.Clear();
         lv_server.Groups.AddRange(groups.ToArray());
 
         var items = Common.Server.GetAllServers().Select(s => new ListViewItem
@@ -251,6 +252,37 @@ public partial class FrmHallOfFame : BaseForm
         // NewThread may return null, in which case no login is started.
         ThreadManager.NewThread(LoginHallOfFameAccount,
             "loginHoFAccount", true)?.Start();
+    }
+
+    /// <summary>
+    /// Gets an account of this program on the chosen server, logged in (one that is, else one is
+    /// logged in), so that the server's hall of fame exists; then every page gets the server and the
+    /// server's entry is marked. Runs on its own thread.
+    /// </summary>
+    private void LoginHallOfFameAccount()
+    {
+        var server = _currentServer;
+        var account = server.GetRandomAccount(true) ?? server.GetRandomAccount();
+        if (account != null && (account.IsLoggedIn || account.login().Item1))
+        {
+            server.HallOfFame ??= new HallOfFame(server);
+        }
+
+        List<IHallOfFameComponent> pages = null;
+        this.InvokeIfRequired(() =>
+        {
+            UpdateSelectedServerColor();
+            pages = hallOfFameComponents;
+        });
+        if (server.HallOfFame == null)
+        {
+            return;
+        }
+
+        foreach (var page in pages)
+        {
+            page.OnServerChanged(server);
+        }
     }
 
     /// <summary>

@@ -16,6 +16,7 @@ public class FrmMain : BaseForm
     private readonly ToolStripMenuItem[] _selectionActions;
     private FrmNewAccount? _newAccount;
     private FrmHelp? _help;
+    private FrmHallOfFame? _hallOfFame;
 
     public FrmMain() : base(nameof(FrmMain), true)
     {
@@ -35,6 +36,7 @@ public class FrmMain : BaseForm
         var program = new ToolStripMenuItem(Resources.MenuProgram);
         program.DropDownItems.Add(Resources.globalSettingsTitle, null, (_, _) => new FrmSettings().ShowDialog(this));
         program.DropDownItems.Add(Resources.MenuLog, null, (_, _) => new FrmLog().LoadLog(Log.GeneralLog).Show());
+        program.DropDownItems.Add(Resources.MenuHallOfFame, null, (_, _) => ShowHallOfFame());
         program.DropDownItems.Add(new ToolStripSeparator());
         program.DropDownItems.Add(Resources.MenuExit, null, (_, _) => Close());
 
@@ -74,6 +76,15 @@ public class FrmMain : BaseForm
             _help = new FrmHelp("");
         _help.Show();
         _help.Activate();
+    }
+
+    /// <summary>The hall of fame hides itself when the user closes it, so one copy is kept and shown again.</summary>
+    public void ShowHallOfFame()
+    {
+        if (_hallOfFame == null || _hallOfFame.IsDisposed)
+            _hallOfFame = new FrmHallOfFame();
+        _hallOfFame.Show();
+        _hallOfFame.Activate();
     }
 
     /// <summary>Error entries become error reports as GlobalSettings.SendErrorMessages says.</summary>

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using TorleLix.Common;
-using TorleLix.Common.Log;
+using static TorleLix.Common.Log;
 using TorleLix.GUI.Interfaces;
 
 namespace TorleLix.GUI.FormParts.HallOfFamePages

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using TorleLix.Common;
 using TorleLix.GUI.Forms;
 using TorleLix.GUI.Misc;
+using TorleLix.GUI.Utilities;
 using TorleLix.GUI.Properties;
 using TorleLix.Properties;
 
@@ -37,7 +38,7 @@ namespace TorleLix.GUI.FormParts.HallOfFamePages
         {
             HallOfFame hallOfFame = CurrentlySelectedServer.HallOfFame;
             DataGridViewRowCollection rows = _dgvGuild.Rows;
-            hallOfFame.loadPlayerNext(((Player)rows[rows.Count - 1].DataBoundItem).Rank, completeGuild: false);
+            hallOfFame.loadGuildNext(((Guild)rows[rows.Count - 1].DataBoundItem).Rank);
         }
 
         public override void OnFormClose(object sender, FormClosingEventArgs e)
@@ -66,7 +67,7 @@ namespace TorleLix.GUI.FormParts.HallOfFamePages
                 }
                 else
                 {
-                    MessageBox.Show("Guild does not exist", TorleLix.Properties.Resources.ErrGuildNotFound.Replace("{0} ", ""));
+                    MessageBox.Show(TorleLix.Properties.Resources.ErrGuildNotFound.Replace("{0} ", ""), "Guild does not exist");
                 }
 
                 return;
@@ -82,7 +83,7 @@ namespace TorleLix.GUI.FormParts.HallOfFamePages
             }
             else
             {
-                MessageBox.Show("Guild does not exist", string.Format(TorleLix.Properties.Resources.ErrGuildNotFound, searchText));
+                MessageBox.Show(string.Format(TorleLix.Properties.Resources.ErrGuildNotFound, searchText), "Guild does not exist");
             }
         }
 
@@ -118,7 +119,7 @@ namespace TorleLix.GUI.FormParts.HallOfFamePages
 
         public override void dgv_Scrolled(object sender, ScrollEventArgs e)
         {
-            if (loadingData)
+            if (loadingData || _dgvGuild.Rows.Count == 0)
             {
                 return;
             }

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using TorleLix.Common;
 using TorleLix.GUI.Forms;
 using TorleLix.GUI.Misc;
+using TorleLix.GUI.Utilities;
 
 namespace TorleLix.GUI.FormParts.HallOfFamePages
 {
