@@ -30,6 +30,10 @@ public class HallOfFameTests : IDisposable
         Hof.HallOfFame?.Guilds.RemoveAll(g => g.Rank > 10);
         var window = new FrmHallOfFame();
         window.Show();
+        // Before a server is picked, a click on a column's header sorts nothing.
+        var header = new DataGridViewCellMouseEventArgs(0, -1, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+        Raise(Grid<HoFPlayer>(window), "OnColumnHeaderMouseClick", header);
+        Raise(Grid<HoFGuild>(window), "OnColumnHeaderMouseClick", header);
         Servers(window).Items.Cast<ListViewItem>().Single(i => i.Tag == Hof).Selected = true;
         TestHome.Pump(() => Grid<HoFPlayer>(window).Rows.Count == 12 && Grid<HoFGuild>(window).Rows.Count == 10, 20);
         return window;
@@ -119,7 +123,7 @@ public class HallOfFameTests : IDisposable
         var timer = new System.Windows.Forms.Timer { Interval = 100 };
         timer.Tick += (_, _) =>
         {
-            var box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.Text == "Guild does not exist");
+            var box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f != window);
             if (box == null)
                 return;
             timer.Stop();
@@ -137,6 +141,11 @@ public class HallOfFameTests : IDisposable
         using (var window = Picked())
         {
             var players = Grid<HoFPlayer>(window);
+            object? selected = null;
+            Page<HoFPlayer>(window).OnSelectedItem += (_, item) => selected = item;
+            players.ClearSelection();
+            players.Rows[11].Selected = true;
+            Assert.Equal("Lars", ((Player)selected!).Name);
             Raise(players, "OnCellDoubleClick", new DataGridViewCellEventArgs(1, 11));
             using var shown = Application.OpenForms.OfType<FrmAccount>().Last();
             Assert.Equal("Lars", shown.Player.Name);

@@ -192,7 +192,7 @@ namespace TorleLix.GUI.FormParts.HallOfFamePages
 
         private void _dgvGuild_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
-            if (CurrentlySelectedServer.HallOfFame != null)
+            if (CurrentlySelectedServer?.HallOfFame != null)
             {
                 this.InvokeIfRequired(delegate
                 {

@@ -163,7 +163,7 @@ namespace TorleLix.GUI.FormParts.HallOfFamePages
 
         private void _dgvPlayer_SelectionChanged(object sender, EventArgs e)
         {
-            if (CurrentlySelectedServer.HallOfFame == null && _dgvPlayer.SelectedRows.Count == 1)
+            if (CurrentlySelectedServer.HallOfFame != null && _dgvPlayer.SelectedRows.Count == 1)
             {
                 CurrentlySelectedPlayer = (Player)_dgvPlayer.SelectedRows[0].DataBoundItem;
                 RaiseSelectedItem(this, CurrentlySelectedPlayer);
@@ -171,7 +171,7 @@ namespace TorleLix.GUI.FormParts.HallOfFamePages
         }
         private void _dgvPlayer_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
-            if (CurrentlySelectedServer.HallOfFame == null) { return; }
+            if (CurrentlySelectedServer?.HallOfFame == null) { return; }
             // A newly clicked column sorts ascending; clicking the current column again flips the
             // direction.
             if (e.ColumnIndex != _playerSortMode)
@@ -302,6 +302,7 @@ namespace TorleLix.GUI.FormParts.HallOfFamePages
             _dgvPlayer.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             _dgvPlayer.ShowEditingIcon = false;
             _dgvPlayer.CellDoubleClick += new DataGridViewCellEventHandler(_dgvPlayer_CellDoubleClick);
+            _dgvPlayer.SelectionChanged += new EventHandler(_dgvPlayer_SelectionChanged);
             _dgvPlayer.ColumnHeaderMouseClick += new DataGridViewCellMouseEventHandler(_dgvPlayer_ColumnHeaderMouseClick);
             // 
             // rankDataGridViewTextBoxColumn
