@@ -66,7 +66,7 @@ public class HallOfFameTests : IDisposable
     [Fact]
     public void PickingAServerLogsInItsAccountAndListsItsPlayersAndGuildsByRank()
     {
-        using var window = Picked();
+        var window = Picked();
         Assert.True(Bot.CurrentBot.findAccount("Ada@hof.test.eu")!.IsLoggedIn);
         Assert.NotNull(Hof.HallOfFame);
         Assert.Equal(Enumerable.Range(1, 12), Ranks(Grid<HoFPlayer>(window)));
@@ -83,21 +83,17 @@ public class HallOfFameTests : IDisposable
     [Fact]
     public void ScrollingTheGuildsAtAnEndLoadsTheNextRanksAsDoesTheNextPage()
     {
-        using var window = Picked();
+        var window = Picked();
         var guilds = Page<HoFGuild>(window);
         guilds.dgv_Scrolled(guilds.DataGridView, new ScrollEventArgs(ScrollEventType.SmallIncrement, 0, 1));
         TestHome.Pump(() => guilds.DataGridView.Rows.Count == 12, 20);
         Assert.Equal(Enumerable.Range(1, 12), Ranks(guilds.DataGridView));
-
-        using var again = Picked();
-        Page<HoFGuild>(again).loadNextPage();
-        TestHome.Pump(() => Grid<HoFGuild>(again).Rows.Count == 12, 20);
     }
 
     [Fact]
     public void ASearchByNameOrRankLoadsAndMarksTheEntryAndAnUnknownGuildIsSaidSo()
     {
-        using var window = Picked();
+        var window = Picked();
         var search = window.Controls.Find("tb_search", true)[0];
         var tabs = (TabControl)window.Controls.Find("_tabHallOfFame", true)[0];
         void Search(string text)
@@ -136,40 +132,46 @@ public class HallOfFameTests : IDisposable
     }
 
     [Fact]
-    public void ADoubleClickOpensThePlayersWindowAndThePickerHandsOverTheClickedGuild()
+    public void ThePickerHandsOverTheClickedGuildAndADoubleClickOpensThePlayersWindow()
     {
-        using (var window = Picked())
+        Ada();
+        using (var picker = new FrmHallOfFame(Hof, true))
         {
-            var players = Grid<HoFPlayer>(window);
-            object? selected = null;
-            Page<HoFPlayer>(window).OnSelectedItem += (_, item) => selected = item;
-            players.ClearSelection();
-            players.Rows[11].Selected = true;
-            Assert.Equal("Lars", ((Player)selected!).Name);
-            Raise(players, "OnCellDoubleClick", new DataGridViewCellEventArgs(1, 11));
-            using var shown = Application.OpenForms.OfType<FrmAccount>().Last();
-            Assert.Equal("Lars", shown.Player.Name);
-            Assert.Equal(1900, shown.Player.ExperienceForNextLevel);
-            Assert.Equal(12, shown.Player.Rank);
+            object? picked = null;
+            picker.getHallOfFameComponent<HoFGuild>().OnSelectedItem += (_, item) => picked = item;
+            picker.Show();
+            Assert.Equal(1, ((TabControl)picker.Controls.Find("_tabHallOfFame", true)[0]).TabCount);
+            var guilds = Grid<HoFGuild>(picker);
+            TestHome.Pump(() => guilds.Rows.Count >= 10, 20);
+            guilds.ClearSelection();
+            guilds.Rows[2].Selected = true;
+            Raise(guilds, "OnCellClick", new DataGridViewCellEventArgs(1, 2));
+            Assert.Equal("G03", ((Guild)picked!).Name);
+            picker.Close();
         }
 
-        using var picker = new FrmHallOfFame(Hof, true);
-        object? picked = null;
-        picker.getHallOfFameComponent<HoFGuild>().OnSelectedItem += (_, item) => picked = item;
-        picker.Show();
-        Assert.Equal(1, ((TabControl)picker.Controls.Find("_tabHallOfFame", true)[0]).TabCount);
-        var guilds = Grid<HoFGuild>(picker);
-        TestHome.Pump(() => guilds.Rows.Count >= 10, 20);
-        guilds.ClearSelection();
-        guilds.Rows[2].Selected = true;
-        Raise(guilds, "OnCellClick", new DataGridViewCellEventArgs(1, 2));
-        Assert.Equal("G03", ((Guild)picked!).Name);
+        // With the picker closed, the next page of guilds reaches the open window.
+        var window = Picked();
+        Page<HoFGuild>(window).loadNextPage();
+        TestHome.Pump(() => Grid<HoFGuild>(window).Rows.Count == 12, 20);
+
+        var players = Grid<HoFPlayer>(window);
+        object? selected = null;
+        Page<HoFPlayer>(window).OnSelectedItem += (_, item) => selected = item;
+        players.ClearSelection();
+        players.Rows[11].Selected = true;
+        Assert.Equal("Lars", ((Player)selected!).Name);
+        Raise(players, "OnCellDoubleClick", new DataGridViewCellEventArgs(1, 11));
+        using var shown = Application.OpenForms.OfType<FrmAccount>().Last();
+        Assert.Equal("Lars", shown.Player.Name);
+        Assert.Equal(1900, shown.Player.ExperienceForNextLevel);
+        Assert.Equal(12, shown.Player.Rank);
     }
 
     [Fact]
     public void TheServerAnswersRanksBeforeTheFirstAndUnknownNamesWithNothing()
     {
-        Picked().Dispose();
+        Picked();
         var fame = Hof.HallOfFame!;
         Assert.Equal(new[] { 1, 2 }, fame.loadPlayerBefore(3, false).Select(p => p.Rank));
         Assert.Empty(fame.loadGuildRange(-5, 0));
