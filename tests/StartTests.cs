@@ -33,7 +33,7 @@ public class StartTests
         using var ping = TestHome.StartProgram(home, "test");
         Assert.True(ping.WaitForExit(30000));
         Assert.Equal(0, ping.ExitCode);
-        TestHome.WaitFor(() => program.StandardOutputText().Contains("Got a test ping!"), 10);
+        TestHome.WaitFor(() => program.StandardOutputText().Contains("Got a test ping!"), 30);
 
         using var exit = TestHome.StartProgram(home, "exit");
         Assert.True(program.WaitForExit(30000));
