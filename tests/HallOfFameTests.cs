@@ -73,11 +73,21 @@ public class HallOfFameTests : IDisposable
         Assert.Equal(new object[] { 1, "Ada", "G01", "Warrior", 30, 1200 }, Grid<HoFPlayer>(window).Rows[0].Cells.Cast<DataGridViewCell>().Take(6).Select(c => c.Value));
         Assert.Equal(Enumerable.Range(1, 10), Ranks(Grid<HoFGuild>(window)));
         Assert.NotEqual(Color.Gray, Servers(window).Items.Cast<ListViewItem>().Single(i => i.Tag == Hof).ForeColor);
+    }
 
-        // Shown again, the server list is built anew, with each region's group once.
-        window.Hide();
-        window.Show();
+    [Fact]
+    public void TheMainWindowOpensOneHallOfFameThatHidesOnCloseAndListsEachRegionOnce()
+    {
+        using var main = new FrmMain();
+        main.ShowHallOfFame();
+        var window = Application.OpenForms.OfType<FrmHallOfFame>().Single();
+        window.Close();
+        Assert.False(window.Visible);
+        main.ShowHallOfFame();
+        Assert.Same(window, Application.OpenForms.OfType<FrmHallOfFame>().Single());
+        Assert.True(window.Visible);
         Assert.Equal(Enum.GetValues(typeof(ServerCountry)).Length, Servers(window).Groups.Count);
+        Assert.Contains(Servers(window).Items.Cast<ListViewItem>(), i => i.Tag == Hof);
     }
 
     [Fact]
