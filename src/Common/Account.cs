@@ -297,6 +297,7 @@ public partial class Account : GuildPlayer
     /// <summary>What a started account does at each turn when it is free.</summary>
     protected virtual void DoWork()
     {
+        DoTasks();
     }
 
     public bool IsBusy => BusyUntil > DateTime.Now;

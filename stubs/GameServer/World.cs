@@ -147,6 +147,7 @@ public partial class World
         state["Thirst"] = thirst - seconds;
         Busy(state, "Quest", TimeSpan.FromSeconds(seconds), (long?)quest["Gold"] ?? 0, (long?)quest["Experience"] ?? 0);
         state["Tavern"] = new JObject { ["QuestLengthSeconds"] = seconds };
+        NewOffer(quests, index);
         return null;
     }
 

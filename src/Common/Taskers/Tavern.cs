@@ -1,0 +1,69 @@
+namespace TorleLix.Common;
+
+/// <summary>The tavern's work of a started account: a quest chosen by the tavern settings, beer, else the city guard.</summary>
+public class TavernTasker
+{
+    private readonly Account _account;
+
+    public TavernTasker(Account account) { _account = account; }
+
+    /// <summary>
+    /// Chooses a quest: item quests are left out with SkipItemQuest (while others are offered);
+    /// the first kind of PreferPriority that an offer has decides: XP, gold or time (the shortest),
+    /// with that kind's secondary choice between equal ones; Items takes a quest with an item, by
+    /// SmartPrimary, then SmartSecondary.
+    /// </summary>
+    public static Quest? Choose(IEnumerable<Quest> offers, Settings settings)
+    {
+        var quests = offers.ToList();
+        if (settings.SkipItemQuest && quests.Any(q => !q.Item))
+            quests = quests.Where(q => !q.Item).ToList();
+        foreach (var prefer in settings.PreferPriority)
+        {
+            var (primary, secondary) = prefer switch
+            {
+                QuestPreferMode.XP => (QuestSelectionMode.XP, settings.QuestXPSecondary),
+                QuestPreferMode.Gold => (QuestSelectionMode.Gold, settings.QuestGoldSecondary),
+                QuestPreferMode.Time => (QuestSelectionMode.Time, settings.QuestTimeSecondary),
+                _ => (settings.SmartPrimary, settings.SmartSecondary)
+            };
+            var candidates = prefer == QuestPreferMode.Items ? quests.Where(q => q.Item).ToList() : quests;
+            if (candidates.Count > 0)
+                return candidates.OrderByDescending(q => q.Value(primary)).ThenByDescending(q => q.Value(secondary)).First();
+        }
+        return null;
+    }
+
+    /// <summary>Starts the chosen quest among those the thirst suffices for; a beer first when none fits and BuyBeerSeparatly allows it.</summary>
+    public bool DoQuest()
+    {
+        var quests = _account.Quests;
+        if (quests.Count == 0)
+            return false;
+        if (_account.Settings.BuyBeerSeparatly && !quests.Any(q => q.Duration <= _account.Thirst) && _account.Mushrooms > 0)
+        {
+            _account.Defer();
+            _account.Taskers.Adventure.BuyBeer();
+        }
+        var quest = Choose(quests.Where(q => q.Duration <= _account.Thirst), _account.Settings);
+        if (quest == null || !_account.IsStarted)
+            return false;
+        _account.Defer();
+        if (_account.Send(new QuestCommand(quests.IndexOf(quest))).IsError)
+            return false;
+        _account.Log.writeLog("Quest started: " + quest, LogWeight.Action, LogSource.CORE);
+        return true;
+    }
+
+    /// <summary>The city guard for TownWatchHours, when TownWatch is on and the time of day is within TownWatchFrom to TownWatchUntil.</summary>
+    public bool GuardCity()
+    {
+        var settings = _account.Settings;
+        var now = DateTime.Now.TimeOfDay;
+        if (!settings.TownWatch || now < settings.TownWatchFrom || now > settings.TownWatchUntil)
+            return false;
+        _account.Defer();
+        _account.StartCityGuard(settings.TownWatchHours);
+        return _account.CurrentAction == ActionType.Work;
+    }
+}

@@ -1,0 +1,187 @@
+using TorleLix.Common;
+using static TorleLix.Tests.AccountsTests;
+
+namespace TorleLix.Tests;
+
+/// <summary>What a started account's loop does by its settings, each job with its own character of tests/world.json.</summary>
+public class TaskTests
+{
+    private readonly GameServerStandIn _server = GameServerStandIn.Shared;
+
+    public TaskTests()
+    {
+        GlobalSettings.Settings.MinWaitTime = 0;
+        GlobalSettings.Settings.MaxWaitTime = 0;
+    }
+
+    /// <summary>A new account (settings from scratch, then those given), added to the program and started.</summary>
+    private Account Started(string name, Action<Settings> settings)
+    {
+        var account = Bot.CurrentBot.findAccount(Account.getIdentifier(_server.Server, name));
+        if (account != null)
+            Bot.CurrentBot.deleteAccount(account);
+        account = new Account(_server.Server, name, name.ToLowerInvariant());
+        settings(account.Settings);
+        var (ok, response) = Bot.CurrentBot.addAccount(account);
+        Assert.True(ok, response.Error);
+        account.start();
+        return account;
+    }
+
+    private static int Logged(Account account, string start) => account.Log.GetEntries().Count(e => e.Entry.StartsWith(start));
+
+    [Fact]
+    public void TavernBuysABeerWhenThirstIsOutThenDoesTheChosenQuestsOneAfterAnother()
+    {
+        var tara = Started("Tara", s => { s.BuyBeerSeparatly = true; s.SkipItemQuest = true; });
+        try
+        {
+            Pump(() => Logged(tara, "Quest started") >= 2, 30);
+            Assert.Equal(0, tara.Mushrooms);
+            Assert.Contains("Beer bought", tara.Log.GetEntries().Select(e => e.Entry));
+            Assert.EndsWith("10 gold, 5 XP", tara.Log.GetEntries().First(e => e.Entry.StartsWith("Quest started")).Entry);
+        }
+        finally { tara.stop(); }
+    }
+
+    [Fact]
+    public void QuestChoiceFollowsThePriorityThenTheSecondaryChoice()
+    {
+        var settings = new Settings("QuestChoice@test");
+        var fast = new Quest { Duration = 60, Gold = 100, Experience = 50 };
+        var rich = new Quest { Duration = 300, Gold = 400, Experience = 50 };
+        var item = new Quest { Duration = 120, Gold = 10, Experience = 10, Item = true };
+        var offers = new[] { fast, rich, item };
+        Assert.Same(rich, TavernTasker.Choose(offers, settings));  // XP first: equal, then gold (QuestXPSecondary)
+        settings.QuestXPSecondary = QuestSelectionMode.Time;
+        Assert.Same(fast, TavernTasker.Choose(offers, settings));
+        settings.PreferPriority = new List<QuestPreferMode> { QuestPreferMode.Items, QuestPreferMode.Time };
+        Assert.Same(item, TavernTasker.Choose(offers, settings));
+        settings.SkipItemQuest = true;
+        Assert.Same(fast, TavernTasker.Choose(offers, settings));
+        Assert.Same(item, TavernTasker.Choose(new[] { item }, settings));
+        IniFile.Instance.RemoveSection(settings.Block);
+    }
+
+    [Fact]
+    public void CityGuardIsTakenWhenNoQuestIsOffered()
+    {
+        var cody = Started("Cody", s => { s.TownWatch = true; s.TownWatchHours = 2; });
+        try
+        {
+            Pump(() => cody.CurrentAction == ActionType.Work, 20);
+            Assert.Equal(2, cody.WorkHours);
+        }
+        finally
+        {
+            cody.stop();
+            cody.CancelAction();
+        }
+    }
+
+    [Fact]
+    public void DungeonsOnFightsTheLowestFreeDungeon()
+    {
+        var dana = Started("Dana", s => s.Dungeon = true);
+        try
+        {
+            Pump(() => dana.DungeonCollection.Dungeons[DungeonType.Cellar].Level == 1, 20);
+            Assert.Equal(0, dana.DungeonCollection.Dungeons[DungeonType.Mine].Level);
+        }
+        finally { dana.stop(); }
+    }
+
+    [Fact]
+    public void TheDungeonChoiceLeavesOutIgnoredDungeonsAndMonstersOutsideTheLevelLimits()
+    {
+        var dana = Bot.CurrentBot.findAccount(Account.getIdentifier(_server.Server, "Dana")) ?? Started("Dana", s => { });
+        dana.stop();
+        dana.Send(new PollCommand());
+        var settings = dana.Settings;
+        settings.DungeonIgnoreList = new List<LocalizedEnum<DungeonType>> { DungeonType.Cellar, DungeonType.Mine };
+        Assert.Null(dana.DungeonTasker.NextDungeon());
+        settings.DungeonIgnoreList = new List<LocalizedEnum<DungeonType>>();
+        settings.DungeonMinLevelDiffEnabled = true;
+        settings.DungeonMinLevelDiff = 0;
+        Assert.Equal(DungeonType.Mine, dana.DungeonTasker.NextDungeon()?.Type);
+        settings.DungeonMaxLevelDiffEnabled = true;
+        Assert.Null(dana.DungeonTasker.NextDungeon());
+    }
+
+    [Fact]
+    public void GuildRegistersForTheComingAttackAndFightsTheGuildPortal()
+    {
+        var gil = Started("Gil", s => { s.GuildFights = true; s.GuildFightsAttack = true; s.GuildPortal = true; });
+        try
+        {
+            Pump(() => gil.AttackStatus == AttackState.FightRegistered && gil.PortalFought, 20);
+            Assert.Equal(1, gil.GuildPortal.Level);
+        }
+        finally { gil.stop(); }
+    }
+
+    [Fact]
+    public void FortressGathersUpgradesTrainsAndSearchesGems()
+    {
+        var fritz = Started("Fritz", s =>
+        {
+            s.GatherFortressItems = FortressResourceType.Wood;
+            s.UpgradeFortressBuilding = true;
+            s.BuildFortressSoldier = true;
+            s.FortressSearchGems = true;
+        });
+        try
+        {
+            Pump(() => fritz.Fortress.GemSearchFinish != default && fritz.Soldiers == 20, 20);
+            Assert.Equal(FortressBuildingType.Fortress, fritz.Fortress.CurrentBuildingUpgrade);
+            // 1000 wood, 600 gathered, 400 for the upgrade, 10 soldiers at 10.
+            Assert.Equal(1100, fritz.FortressRessourcesWood);
+            Assert.Equal(4, fritz.Fortress.Units[FortressUnitType.Magician].Count);
+        }
+        finally { fritz.stop(); }
+    }
+
+    [Fact]
+    public void TheLuckyWheelSpinsFreeThenForCoinsAboveThoseKept()
+    {
+        var lucy = Started("Lucy", s => { s.LuckyTurn = true; s.MaxLuckyTurnsPerDay = 5; s.MinLuckyCoins = 1; });
+        try
+        {
+            Pump(() => lucy.WheelOfFortuneSpins == 3, 20);
+            Assert.Equal(1, lucy.LuckyCoins);
+            Assert.Equal(150, lucy.Gold);
+        }
+        finally { lucy.stop(); }
+    }
+
+    [Fact]
+    public void PauseAndNightPauseStopTheActionsAndStoppingEndsTheLoop()
+    {
+        var global = GlobalSettings.Settings;
+        var now = DateTime.Now.TimeOfDay;
+        Bot.CurrentBot.Pause(10);
+        var nora = Started("Nora", s => { });
+        try
+        {
+            Thread.Sleep(6000);
+            Assert.Equal(0, Logged(nora, "Quest started"));
+            global.SleepNightStart = TimeSpan.FromHours((now.TotalHours + 23) % 24);
+            global.SleepNightEnd = TimeSpan.FromHours((now.TotalHours + 1) % 24);
+            Bot.CurrentBot.Pause(0);
+            Thread.Sleep(6000);
+            Assert.Equal(0, Logged(nora, "Quest started"));
+            global.SleepNightEnd = global.SleepNightStart;
+            Pump(() => Logged(nora, "Quest started") > 0, 20);
+            nora.stop();
+            int quests = Logged(nora, "Quest started");
+            Thread.Sleep(6000);
+            Assert.Equal(quests, Logged(nora, "Quest started"));
+        }
+        finally
+        {
+            Bot.CurrentBot.Pause(0);
+            global.SleepNightStart = global.SleepNightEnd = TimeSpan.Zero;
+            nora.stop();
+        }
+    }
+}
