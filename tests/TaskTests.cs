@@ -45,6 +45,20 @@ public class TaskTests
     }
 
     [Fact]
+    public void RunningQuestsAreSkippedWithAnHourglassWhenLongerThanTheMinutesElseWithAMushroom()
+    {
+        var sam = Started("Sam", s => { s.SkipQuests = true; s.SkipQuestsWithMush = true; s.SkipQuestsWithGlass = true; s.SkipQuestsWithGlassMinutes = 5; });
+        try
+        {
+            Pump(() => Logged(sam, "Quest skipped") == 2, 30);
+            Assert.Equal(new[] { "Quest skipped with an hourglass", "Quest skipped with a mushroom" }, sam.Log.GetEntries().Select(e => e.Entry).Where(e => e.StartsWith("Quest skipped")));
+            Assert.Equal(0, sam.Thirst);
+            Assert.Equal(0, sam.Mushrooms);
+        }
+        finally { sam.stop(); }
+    }
+
+    [Fact]
     public void QuestChoiceFollowsThePriorityThenTheSecondaryChoice()
     {
         var settings = new Settings("QuestChoice@test");

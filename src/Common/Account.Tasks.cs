@@ -19,7 +19,7 @@ public partial class Account
 
     /// <summary>
     /// A turn's tasks: what does not need the character (fortress, guild fights, the wheel) first,
-    /// then, while it is free, a fight (dungeon, portal, guild portal), else a quest, else the city guard.
+    /// then, while it is free (a running quest skipped as the tavern settings allow), a fight (dungeon, portal, guild portal), else a quest, else the city guard.
     /// Nothing during the night pause of the global settings.
     /// </summary>
     private void DoTasks()
@@ -31,7 +31,7 @@ public partial class Account
             Taskers.Guild.Work();
         if (IsStarted)
             CityTasker.Work();
-        if (!IsStarted || IsBusy)
+        if (!IsStarted || (IsBusy && !TavernTasker.SkipQuest()))
             return;
         if (DungeonTasker.Fight() || !IsStarted)
             return;

@@ -16,4 +16,20 @@ public partial class World
         offer["Experience"] = (long)(((long?)old["Experience"] ?? 0) * (0.5 + Random.Shared.NextDouble()));
         quests[index] = offer;
     }
+
+    /// <summary>Ends the running quest at once with its rewards: {"with": "mushroom"} pays a mushroom, {"with": "hourglass"} an hourglass (QuickSandGlassAmount).</summary>
+    public JToken? Cmd_skipquest(JObject character, JObject request)
+    {
+        var state = State(character);
+        if ((string?)state["CurrentAction"] != "Quest")
+            return Error("NoQuest");
+        string key = (string?)request["with"] == "hourglass" ? "QuickSandGlassAmount" : "Mushrooms";
+        int owned = (int?)state[key] ?? 0;
+        if (owned < 1)
+            return Error("NotEnough", key);
+        state[key] = owned - 1;
+        state["BusyUntil"] = Now;
+        Advance(character);
+        return null;
+    }
 }

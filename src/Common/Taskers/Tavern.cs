@@ -55,6 +55,26 @@ public class TavernTasker
         return true;
     }
 
+    /// <summary>
+    /// With SkipQuests on, ends the running quest at once: with an hourglass (SkipQuestsWithGlass)
+    /// when it is longer than SkipQuestsWithGlassMinutes, else with a mushroom (SkipQuestsWithMush).
+    /// </summary>
+    public bool SkipQuest()
+    {
+        var settings = _account.Settings;
+        if (!settings.SkipQuests || _account.CurrentAction != ActionType.Quest)
+            return false;
+        string? with = settings.SkipQuestsWithGlass && _account.QuickSandGlassAmount > 0 && _account.Tavern.QuestLengthSeconds > settings.SkipQuestsWithGlassMinutes * 60 ? "hourglass"
+            : settings.SkipQuestsWithMush && _account.Mushrooms > 0 ? "mushroom" : null;
+        if (with == null)
+            return false;
+        _account.Defer();
+        if (_account.Send(new Command("skipquest", new { with })).IsError)
+            return false;
+        _account.Log.writeLog("Quest skipped with " + (with == "hourglass" ? "an hourglass" : "a mushroom"), LogWeight.Action, LogSource.CORE);
+        return true;
+    }
+
     /// <summary>The city guard for TownWatchHours, when TownWatch is on and the time of day is within TownWatchFrom to TownWatchUntil.</summary>
     public bool GuardCity()
     {
