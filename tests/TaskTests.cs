@@ -169,6 +169,35 @@ public class TaskTests
     }
 
     [Fact]
+    public void AMountIsBoughtTheNextLowerOneWhenMushroomsAreTooFew()
+    {
+        var milo = Started("Milo", s => { s.BuyMount = true; s.Mount = Mount.Griffin; s.BuyLowerMountWhenMushroomsTooLow = true; s.KeepGold = 400; });
+        try
+        {
+            Pump(() => milo.Mount == Mount.Tiger, 20);
+            Assert.True(milo.MountEnd > DateTime.Now.AddDays(13));
+            Assert.Equal(500, milo.Gold);
+            Assert.Equal(0, milo.Mushrooms);
+        }
+        finally { milo.stop(); }
+    }
+
+    [Fact]
+    public void PotionsOfTheKindsAndSizesSetAreBoughtAndThoseToUseUsed()
+    {
+        var pia = Started("Pia", s => { s.BuyBottles = true; s.BuyBottlesSmall = true; s.BuyMainPotions = true; s.BuyLuckPotions = true; s.UseBottles = true; s.UseMainPotions = true; });
+        try
+        {
+            Pump(() => pia.Potion1 != null && pia.Potions.Count == 1, 20);
+            Assert.Equal(PotionType.Strength, pia.Potion1!.Type);
+            Assert.Equal(PotionSize.Small, pia.Potion1.Size);
+            Assert.Equal(PotionType.Luck, pia.Potions[0].Type);
+            Assert.Equal(800, pia.Gold);
+        }
+        finally { pia.stop(); }
+    }
+
+    [Fact]
     public void PauseAndNightPauseStopTheActionsAndStoppingEndsTheLoop()
     {
         var global = GlobalSettings.Settings;

@@ -18,7 +18,7 @@ public partial class Account
     public bool QuestsLeft => Quests.Any(q => q.Duration <= Thirst) || (Settings.BuyBeerSeparatly && Mushrooms > 0 && Quests.Count > 0);
 
     /// <summary>
-    /// A turn's tasks: what does not need the character (fortress, guild fights, the wheel) first,
+    /// A turn's tasks: what does not need the character (fortress, guild fights, the wheel, potions) first,
     /// then, while it is free (a running quest skipped as the tavern settings allow), a fight (dungeon, portal, guild portal), else a quest, else the city guard.
     /// Nothing during the night pause of the global settings.
     /// </summary>
@@ -31,6 +31,8 @@ public partial class Account
             Taskers.Guild.Work();
         if (IsStarted)
             CityTasker.Work();
+        if (IsStarted)
+            Taskers.Potion.DoPotions();
         if (!IsStarted || (IsBusy && !TavernTasker.SkipQuest()))
             return;
         if (DungeonTasker.Fight() || !IsStarted)

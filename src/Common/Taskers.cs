@@ -41,7 +41,7 @@ public partial class GuildTasker
 }
 
 /// <summary>Buys and uses potions: one of each type, in the three potion slots.</summary>
-public class PotionTasker
+public partial class PotionTasker
 {
     private readonly Account _account;
 

@@ -1,6 +1,6 @@
 namespace TorleLix.Common;
 
-/// <summary>The city's work of a started account: the lucky wheel, as the city settings say.</summary>
+/// <summary>The city's work of a started account: the lucky wheel and the mount, as the city settings say.</summary>
 public class CityTasker
 {
     private readonly Account _account;
@@ -15,6 +15,8 @@ public class CityTasker
     public void Work()
     {
         var settings = _account.Settings;
+        if (settings.BuyMount && settings.Mount is { } mount && (_account.Mount == null || _account.MountEnd < DateTime.Now))
+            BuyMount(mount);
         while (settings.LuckyTurn && _account.IsStarted && _account.WheelOfFortuneSpins < settings.MaxLuckyTurnsPerDay)
         {
             bool free = _account.WheelOfFortuneSpins == 0 || _account.LuckyCoins > settings.MinLuckyCoins;
@@ -25,6 +27,28 @@ public class CityTasker
             if (response.IsError)
                 return;
             _account.Log.writeLog("Lucky wheel: " + response.Data, LogWeight.Action, LogSource.CORE);
+        }
+    }
+
+    /// <summary>
+    /// Buys the mount, with the gold beyond KeepGold (all of it with ExcludeMountFromSave); when the
+    /// server refuses it for want of mushrooms, with BuyLowerMountWhenMushroomsTooLow the next lower ones.
+    /// </summary>
+    public void BuyMount(Mount mount)
+    {
+        var settings = _account.Settings;
+        long maxGold = settings.ExcludeMountFromSave ? _account.Gold : _account.EffectiveGold;
+        for (var next = mount; next >= Mount.Cow && _account.IsStarted; next--)
+        {
+            _account.Defer();
+            var response = _account.Send(new Command("buymount", new { mount = next.ToString(), maxGold }));
+            if (!response.IsError)
+            {
+                _account.Log.writeLog("Mount bought: " + next.ToLocalizedString(), LogWeight.Action, LogSource.CORE);
+                return;
+            }
+            if (response.Error != "NoMushrooms" || !settings.BuyLowerMountWhenMushroomsTooLow)
+                return;
         }
     }
 }
