@@ -143,6 +143,7 @@ public class TaskTests
             s.UpgradeFortressBuilding = true;
             s.BuildFortressSoldier = true;
             s.FortressSearchGems = true;
+            s.FortressSearchGemsEnableSkip = true;
         });
         try
         {
@@ -151,6 +152,9 @@ public class TaskTests
             // 1000 wood, 600 gathered, 400 for the upgrade, 10 soldiers at 10.
             Assert.Equal(1100, fritz.FortressRessourcesWood);
             Assert.Equal(4, fritz.Fortress.Units[FortressUnitType.Magician].Count);
+            // The hour-long search is skipped for the one mushroom and the next one started.
+            var first = fritz.Fortress.GemSearchFinish;
+            Pump(() => fritz.Mushrooms == 0 && fritz.Fortress.GemSearchFinish > first, 20);
         }
         finally { fritz.stop(); }
     }

@@ -105,14 +105,16 @@ public class FortressTasker
 
     private static long Affordable(long stock, long cost) => cost <= 0 ? long.MaxValue : stock / cost;
 
-    /// <summary>Ends a finished gem search and starts the next one.</summary>
+    /// <summary>Ends a finished gem search (with FortressSearchGemsEnableSkip a running one for a mushroom from FortressSearchGemsSkipAtTime on) and starts the next one.</summary>
     public void SearchGems()
     {
+        var settings = _account.Settings;
         var mine = Fortress.GetGemMine();
-        if (Fortress.IsGemSearchFinishable())
+        bool skip = settings.FortressSearchGemsEnableSkip && Fortress.GemSearchFinish != default && DateTime.Now >= DateTime.Today + settings.FortressSearchGemsSkipAtTime && _account.Mushrooms > 0;
+        if (Fortress.IsGemSearchFinishable() || skip)
         {
             _account.Defer();
-            mine.FinishSearch(false, true);
+            mine.FinishSearch(skip && !Fortress.IsGemSearchFinishable(), true);
         }
         if (!mine.IsSearchPossible(false) || !_account.IsStarted)
             return;
