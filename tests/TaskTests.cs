@@ -106,6 +106,19 @@ public class TaskTests
     }
 
     [Fact]
+    public void ThePortalWaitsForTheQuestsWithPortalAfterQuests()
+    {
+        var paul = Started("Paul", s => { s.Portal = true; s.PortalAfterQuests = true; });
+        try
+        {
+            Pump(() => paul.LastClassPortalAttackDay > DateTime.Today.AddDays(-2), 30);
+            var entries = paul.Log.GetEntries().Select(e => e.Entry).Where(e => e.StartsWith("Quest") || e.StartsWith("Dungeon")).ToArray();
+            Assert.Equal(new[] { "Quest started", "Quest started", "Dungeon Portal" }, entries.Select(e => e.Substring(0, e.StartsWith("Quest") ? 13 : 14)));
+        }
+        finally { paul.stop(); }
+    }
+
+    [Fact]
     public void TheDungeonChoiceLeavesOutIgnoredDungeonsAndMonstersOutsideTheLevelLimits()
     {
         var dana = Bot.CurrentBot.findAccount(Account.getIdentifier(_server.Server, "Dana")) ?? Started("Dana", s => { });
