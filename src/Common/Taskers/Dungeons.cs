@@ -32,13 +32,20 @@ public class DungeonTasker
             && _account.DungeonCollection.Dungeons.TryGetValue(DungeonType.Portal, out var portal) && portal.IsOpen && portal.CurrentMonster != null)
         {
             _account.Defer();
-            portal.enterManual();
-            return true;
+            return Fought(portal);
         }
         if (!settings.Dungeon || now < _account.NextFreeDungeon || NextDungeon() is not { } dungeon)
             return false;
         _account.Defer();
+        return Fought(dungeon);
+    }
+
+    /// <summary>Fights the dungeon; true when the server took the fight (the dungeon, its cooldown or the portal's day changed).</summary>
+    private bool Fought(Dungeon dungeon)
+    {
+        var before = (dungeon.Level, _account.NextFreeDungeon, _account.LastClassPortalAttackDay);
         dungeon.enterManual();
-        return true;
+        var after = _account.DungeonCollection.Dungeons.TryGetValue(dungeon.Type, out var now) ? now.Level : dungeon.Level;
+        return before != (after, _account.NextFreeDungeon, _account.LastClassPortalAttackDay);
     }
 }

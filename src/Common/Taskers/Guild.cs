@@ -45,7 +45,6 @@ public partial class GuildTasker
             || string.IsNullOrEmpty(_account.GuildName) || _account.GuildPortal.CurrentMonster == null)
             return false;
         _account.Defer();
-        GuildPortal.enter(_account);
-        return true;
+        return !GuildPortal.enter(_account).IsError;
     }
 }
