@@ -5,9 +5,20 @@ using TorleLix.GUI.FormParts.AccountPages;
 
 namespace TorleLix.Tests;
 
-public class AccountWindowTests
+public class AccountWindowTests : IDisposable
 {
     private readonly GameServerStandIn _server = GameServerStandIn.Shared;
+
+    private static readonly PropertyInfo UiContext = typeof(Trackable).GetProperty("UiContext", BindingFlags.Static | BindingFlags.NonPublic)!;
+
+    /// <summary>As in the program, the characters' changes reach the window on its thread.</summary>
+    public AccountWindowTests()
+    {
+        using (new Control())
+            UiContext.SetValue(null, SynchronizationContext.Current);
+    }
+
+    public void Dispose() => UiContext.SetValue(null, null);
 
     private static readonly System.Resources.ResourceManager Strings = new("TorleLix.GUI.Properties.Resources", typeof(FrmAccount).Assembly);
 
@@ -32,7 +43,10 @@ public class AccountWindowTests
         return Application.OpenForms.OfType<FrmAccount>().Last(f => f.Player == player);
     }
 
-    private static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
+    /// <summary>The control of that name outside the character page (which repeats some overview names).</summary>
+    private static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).First(c => !InCharacterPage(c));
+
+    private static bool InCharacterPage(Control c) => c.Parent != null && (c.Parent is AccountCharacter || InCharacterPage(c.Parent));
 
     private static string Text(Control parent, string name) => Find<Control>(parent, name).Text;
 
@@ -65,7 +79,7 @@ public class AccountWindowTests
         var ulla = LoggedIn("Ulla", "ulla");
         using var window = Shown(ulla);
         var tabs = Find<TabControl>(window, "tc_pages");
-        Assert.Equal(new[] { Res("Overview"), "Dungeons" }, tabs.TabPages.Cast<TabPage>().Select(t => t.Text));
+        Assert.Equal(new[] { Res("Overview"), Res("Character"), "Dungeons" }, tabs.TabPages.Cast<TabPage>().Select(t => t.Text));
         Assert.IsType<AccountOverview>(tabs.TabPages[0].Controls[0]);
         Assert.Equal("Ulla", Text(window, "lbl_main_accname_value"));
         Assert.Equal("9", Text(window, "lbl_main_level_value"));
@@ -114,7 +128,7 @@ public class AccountWindowTests
         var vera = ulla.Send(new CharacterCommand("Vera")).OtherPlayer!;
         using var window = Shown(vera);
         var tabs = Find<TabControl>(window, "tc_pages");
-        Assert.IsType<AccountExternOverview>(tabs.TabPages.Cast<TabPage>().Single().Controls[0]);
+        Assert.IsType<AccountExternOverview>(tabs.TabPages[0].Controls[0]);
         Assert.Equal("21", Text(window, "lbl_main_level_value"));
         Assert.Equal("Owls", Text(window, "lbl_main_guild_value"));
         Assert.Equal("777", Text(window, "lbl_arena_honor_value"));

@@ -1,3 +1,4 @@
+using System.Net.Http;
 using TorleLix.Common;
 
 namespace TorleLix.Api;
@@ -11,8 +12,12 @@ public enum UpdateCheckResult
 }
 
 /// <summary>The maker's web API at GlobalSettings.ApiUrl.</summary>
-public static class TorleLixApi
+public static partial class TorleLixApi
 {
+    private static HttpClient? _client;
+
+    public static HttpClient Client => _client ??= new HttpClient { BaseAddress = new Uri(GlobalSettings.Settings.ApiUrl), Timeout = TimeSpan.FromSeconds(10) };
+
     public static class Updates
     {
         /// <summary>

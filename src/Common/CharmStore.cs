@@ -1,16 +1,6 @@
 namespace TorleLix.Common;
 
-// Minimal declarations for the account window (issue 5); the character page's issue brings the shops.
-
-/// <summary>The magic shop of an account.</summary>
-public class CharmStore
+public class CharmStore : Shop
 {
-    public void Browse()
-    {
-    }
-}
-
-public partial class Account
-{
-    public CharmStore? CharmStore { get; set; }
+    protected override string Kind => "charm";
 }

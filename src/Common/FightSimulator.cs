@@ -28,7 +28,7 @@ public class FightSimulator
         return new SimulationResult(won, count);
     }
 
-    private static long MainAttribute(ClassType type, int strength, int dexterity, int intelligence) => type switch
+    private static long MainAttribute(ClassType type, long strength, long dexterity, long intelligence) => type switch
     {
         ClassType.Mage => intelligence,
         ClassType.Scout => dexterity,

@@ -12,6 +12,8 @@ public class OtherPlayer : Player
         Error = (_, e) => e.ErrorContext.Handled = true
     });
 
+    public OtherPlayer(Server server) : base(server) { }
+
     public OtherPlayer(Server server, JObject data) : base(server)
     {
         using var reader = data.CreateReader();

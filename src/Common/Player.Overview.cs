@@ -5,7 +5,6 @@ namespace TorleLix.Common;
 /// <summary>What the overview pages show of a character, this program's account or another player.</summary>
 public partial class Player
 {
-    public int Armor { get => Get(0); set => Set(value); }
     public int ArenaXP { get => Get(0); set => Set(value); }
     public Mount? Mount { get => Get<Mount?>(null); set => Set(value); }
     public Race Race { get => Get(Race.Human); set => Set(value); }

@@ -14,6 +14,7 @@ public enum ErrorType
     Duplicate,
     Busy,
     Refused,
+    WitchCardItemAlreadyUsed,
     ERR_GUILD_ID_IS_TAKEN,
     ERR_GUILD_NAME_TOO_BIG,
     ERR_GUILD_NAME_UNSUPPORTED_CHARACTERS,

@@ -46,7 +46,7 @@ public partial class World
             return Error("ERR_PLAYER_NO_MONEY");
         state["Gold"] = gold - price;
         shop.RemoveAt(index);
-        ((JArray)(state["Potions"] ??= new JArray())).Add(new JObject { ["Type"] = offer["Type"], ["Size"] = offer["Size"] });
+        ((JArray)(state["Potions"] ??= new JArray())).Add(new JObject { ["Type"] = offer["Type"], ["Size"] = offer["Size"], ["Identifier"] = offer["Identifier"] });
         return null;
     }
 
