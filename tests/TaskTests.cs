@@ -59,6 +59,22 @@ public class TaskTests
     }
 
     [Fact]
+    public void AFullBagSendsTheCharacterToTheCityGuardInsteadOfAQuest()
+    {
+        var finn = Started("Finn", s => s.TavernInventoryFull = InventoryFullHandling.CityOfSandrock);
+        try
+        {
+            Pump(() => finn.CurrentAction == ActionType.Work, 20);
+            Assert.Equal(100, finn.Thirst);
+        }
+        finally
+        {
+            finn.stop();
+            finn.CancelAction();
+        }
+    }
+
+    [Fact]
     public void QuestChoiceFollowsThePriorityThenTheSecondaryChoice()
     {
         var settings = new Settings("QuestChoice@test");
@@ -197,6 +213,33 @@ public class TaskTests
             Assert.Equal(0, milo.Mushrooms);
         }
         finally { milo.stop(); }
+    }
+
+    [Fact]
+    public void TheCharacterPutsOnBuysAndEnchantsBetterItemsThenRaisesAttributesByTheRatios()
+    {
+        var cid = Started("Cid", s =>
+        {
+            s.EquipBetterItems = true;
+            s.BuyBetterItems = true;
+            s.EnchantItems = true;
+            s.Skills = true;
+            s.SkillType = "RATIO";
+            s.SkillRatioStrength = 100;
+            s.SkillRatioDexterity = s.SkillRatioIntelligence = s.SkillRatioEndurance = s.SkillRatioLuck = 0;
+        });
+        try
+        {
+            // 1000 gold: the helmet 100, two enchantments 200, then strength at 100, 110, ... 140.
+            Pump(() => cid.BaseAttributes[Skilltype.Strength] == 15, 20);
+            Assert.Equal(100, cid.Gold);
+            Assert.Equal("Steel sword", cid.Equipment[ItemEquipPos.Weapon]?.Name);
+            Assert.Equal("Iron helm", cid.Equipment[ItemEquipPos.Helmet]?.Name);
+            Assert.Null(cid.Equipment[ItemEquipPos.Boots]);
+            Assert.All(cid.Equipment.Items, i => Assert.NotEqual(Enchantment.None, i.Enchantment));
+            Assert.Equal(10, cid.BaseAttributes[Skilltype.Luck]);
+        }
+        finally { cid.stop(); }
     }
 
     [Fact]

@@ -8,19 +8,23 @@ public partial class Account
     private DungeonTasker? _dungeons;
     private FortressTasker? _fortressTasker;
     private CityTasker? _city;
+    private CharacterTasker? _character;
 
     public TavernTasker TavernTasker => _tavern ??= new TavernTasker(this);
     public DungeonTasker DungeonTasker => _dungeons ??= new DungeonTasker(this);
     public FortressTasker FortressTasker => _fortressTasker ??= new FortressTasker(this);
     public CityTasker CityTasker => _city ??= new CityTasker(this);
+    public CharacterTasker CharacterTasker => _character ??= new CharacterTasker(this);
 
     /// <summary>Thirst is left for one of the offered quests (or a beer can be bought for one).</summary>
     public bool QuestsLeft => Quests.Any(q => q.Duration <= Thirst) || (Settings.BuyBeerSeparatly && Mushrooms > 0 && Quests.Count > 0);
 
     /// <summary>
-    /// A turn's tasks: what does not need the character (fortress, guild fights, the wheel, potions) first,
-    /// then, while it is free (a running quest skipped as the tavern settings allow), a fight (dungeon, portal, guild portal), else a quest, else the city guard.
-    /// Nothing during the night pause of the global settings.
+    /// A turn's tasks: what does not need the character (fortress, guild fights, the wheel, potions,
+    /// items) first, then, while it is free (a running quest skipped as the tavern settings allow), a
+    /// fight (dungeon, portal, guild portal), else a quest, else the city guard. The attributes are
+    /// raised by SkillTimeMode: at each turn (None), when the character is free (AfterQuest), before
+    /// the city guard (BeforeWork). Nothing during the night pause of the global settings.
     /// </summary>
     private void DoTasks()
     {
@@ -33,14 +37,23 @@ public partial class Account
             CityTasker.Work();
         if (IsStarted)
             Taskers.Potion.DoPotions();
+        if (IsStarted)
+            CharacterTasker.Work();
+        if (IsStarted && Settings.SkillTimeMode == SkillTimeMode.None)
+            CharacterTasker.RaiseAttributes();
         if (!IsStarted || (IsBusy && !TavernTasker.SkipQuest()))
             return;
+        if (Settings.SkillTimeMode.HasFlag(SkillTimeMode.AfterQuest))
+            CharacterTasker.RaiseAttributes();
         if (DungeonTasker.Fight() || !IsStarted)
             return;
         if (Taskers.Guild.FightPortal() || !IsStarted)
             return;
-        if (!TavernTasker.DoQuest() && IsStarted)
-            TavernTasker.GuardCity();
+        if (TavernTasker.DoQuest() || !IsStarted)
+            return;
+        if (Settings.SkillTimeMode.HasFlag(SkillTimeMode.BeforeWork))
+            CharacterTasker.RaiseAttributes();
+        TavernTasker.GuardCity();
     }
 
     /// <summary>Within the global settings' night pause (from SleepNightStart until SleepNightEnd, over midnight too).</summary>

@@ -34,12 +34,26 @@ public class TavernTasker
         return null;
     }
 
-    /// <summary>Starts the chosen quest among those the thirst suffices for; a beer first when none fits and BuyBeerSeparatly allows it.</summary>
+    /// <summary>
+    /// Starts the chosen quest among those the thirst suffices for; a beer first when none fits and
+    /// BuyBeerSeparatly allows it. While the bag is full and a quest is left TavernInventoryFull decides: Wait does
+    /// nothing, Ignore quests as usual, the city of Sandrock (or its mirror) takes the city guard
+    /// instead. True when the tavern took the turn.
+    /// </summary>
     public bool DoQuest()
     {
         var quests = _account.Quests;
         if (quests.Count == 0)
             return false;
+        var full = _account.Settings.TavernInventoryFull;
+        if (full != InventoryFullHandling.Ignore && _account.QuestsLeft && _account.Bag.SlotCount() > 0 && _account.Bag.FreeSlot == null)
+        {
+            if (full == InventoryFullHandling.Wait)
+                return true;
+            _account.Defer();
+            _account.StartCityGuard(_account.Settings.TownWatchHours);
+            return true;
+        }
         if (_account.Settings.BuyBeerSeparatly && !quests.Any(q => q.Duration <= _account.Thirst) && _account.Mushrooms > 0)
         {
             _account.Defer();
