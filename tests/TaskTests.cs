@@ -221,6 +221,7 @@ public class TaskTests
         var cid = Started("Cid", s =>
         {
             s.EquipBetterItems = true;
+            s.EquipCompanion = true;
             s.BuyBetterItems = true;
             s.EnchantItems = true;
             s.Skills = true;
@@ -236,6 +237,8 @@ public class TaskTests
             Assert.Equal("Steel sword", cid.Equipment[ItemEquipPos.Weapon]?.Name);
             Assert.Equal("Iron helm", cid.Equipment[ItemEquipPos.Helmet]?.Name);
             Assert.Null(cid.Equipment[ItemEquipPos.Boots]);
+            // The sword taken off goes to the companion, whose weapon slot was empty.
+            Assert.Equal("Iron sword", cid.Companions?.Warrior?.Equipment[ItemEquipPos.Weapon]?.Name);
             Assert.All(cid.Equipment.Items, i => Assert.NotEqual(Enchantment.None, i.Enchantment));
             Assert.Equal(10, cid.BaseAttributes[Skilltype.Luck]);
         }

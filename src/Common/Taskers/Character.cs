@@ -56,40 +56,60 @@ public class CharacterTasker
         }
     }
 
-    /// <summary>How much better the item is than what is worn in its slot, in percent (any worn item beats an empty slot by 100 %).</summary>
-    private double Boost(Item item)
+    /// <summary>The player and, when asked for, the account's companions, each with the equipment restriction the settings give it.</summary>
+    private IEnumerable<(IEquippable Wearer, EquipmentRestriction Restriction)> Wearers(bool companions)
     {
-        var worn = _account.Equipment[item.Position];
+        yield return (_account, _account.Settings.EquipRestrictionPlayer.Value);
+        if (!companions || _account.Companions == null)
+            yield break;
+        foreach (var (_, companion) in _account.Companions)
+            if (companion != null)
+                yield return (companion, _account.Settings.EquipRestrictionCompanion.Value);
+    }
+
+    /// <summary>How much better the item is than what the wearer has in its slot, in percent (any item beats an empty slot by 100 %).</summary>
+    private static double Boost(IEquippable wearer, Item item)
+    {
+        var worn = wearer.Equipment[item.Position];
         double now = worn == null ? 0 : ItemEvaluator.Score(worn);
         return now <= 0 ? 100 : (ItemEvaluator.Score(item) - now) * 100 / now;
     }
 
-    /// <summary>The item beats what is worn by at least the boost and the player's equipment restriction allows it.</summary>
-    private bool Better(Item item, double minBoost)
+    /// <summary>The first wearer that the item beats its worn one for by at least the boost, as its equipment restriction allows.</summary>
+    private IEquippable? BetterFor(Item item, double minBoost, bool companions) =>
+        Wearers(companions).FirstOrDefault(w =>
+            !(w.Restriction == EquipmentRestriction.OnlyEpics && !item.isEpic) && !(w.Restriction == EquipmentRestriction.NoEpics && item.isEpic)
+            && _account.Bag.IsBetterFor(w.Wearer, item) && Boost(w.Wearer, item) >= minBoost).Wearer;
+
+    /// <summary>Puts the bag item on the wearer: the player, or a companion.</summary>
+    private bool PutOn(IEquippable wearer, BagPosition position, Item item)
     {
-        var restriction = _account.Settings.EquipRestrictionPlayer.Value;
-        if ((restriction == EquipmentRestriction.OnlyEpics && !item.isEpic) || (restriction == EquipmentRestriction.NoEpics && item.isEpic))
-            return false;
-        return _account.Bag.IsBetterFor(_account, item) && Boost(item) >= minBoost;
+        _account.Defer();
+        var response = wearer is Companion companion ? _account.Send(new EquipCompanionCommand(position, companion.Class, item)) : _account.Bag.Equip(position);
+        if (!response.IsError)
+            _account.Log.writeLog($"Item put on ({wearer}): {item}", LogWeight.Action, LogSource.CORE);
+        return !response.IsError;
     }
 
-    /// <summary>Puts on the bag's items that beat the worn ones by MinItemBoostInPercent.</summary>
+    /// <summary>Puts on the bag's items that beat the worn ones by MinItemBoostInPercent, the companions' too with EquipCompanion; each answer brings the bag anew, so it is looked through again.</summary>
     public void EquipBetterItems()
     {
-        for (int slot = 0; slot < _account.Bag.SlotCount() && _account.IsStarted; slot++)
+        var settings = _account.Settings;
+        for (int round = 0; round <= _account.Bag.SlotCount() * 4 && _account.IsStarted; round++)
         {
-            var position = new BagPosition(slot);
-            if (_account.Bag[position] is not { } item || !Better(item, _account.Settings.MinItemBoostInPercent))
-                continue;
-            _account.Defer();
-            if (!_account.Bag.Equip(position).IsError)
-                _account.Log.writeLog("Item put on: " + item, LogWeight.Action, LogSource.CORE);
+            var better = Enumerable.Range(0, _account.Bag.SlotCount()).Select(i => new BagPosition(i))
+                .Select(p => (Position: p, Item: _account.Bag[p]))
+                .Select(b => (b.Position, b.Item, Wearer: b.Item == null ? null : BetterFor(b.Item, settings.MinItemBoostInPercent, settings.EquipCompanion)))
+                .FirstOrDefault(b => b.Wearer != null);
+            if (better.Wearer == null || !PutOn(better.Wearer, better.Position, better.Item!))
+                return;
         }
     }
 
     /// <summary>
-    /// Buys the shops' offers that beat the worn ones by MinItemBoughtBoostInPercent, with the gold
-    /// beyond KeepGold (and with BuyBetterItemsMushrooms up to MaxItemMushroomPrice mushrooms), into a free bag slot, and puts them on.
+    /// Buys the shops' offers that beat the worn ones by MinItemBoughtBoostInPercent (the
+    /// companions' too with BuyBetterItemsCompanion), with the gold beyond KeepGold (and with
+    /// BuyBetterItemsMushrooms up to MaxItemMushroomPrice mushrooms), into a free bag slot, and puts them on.
     /// </summary>
     public void BuyBetterItems()
     {
@@ -99,16 +119,14 @@ public class CharacterTasker
             for (int index = 0; shop != null && index < shop.Offers.Count && _account.IsStarted; index++)
             {
                 var offer = new ShopPosition(index);
-                if (shop[offer] is not { } item || !Better(item, settings.MinItemBoughtBoostInPercent) || item.SellPrice > _account.EffectiveGold
+                if (shop[offer] is not { } item || item.SellPrice > _account.EffectiveGold
                     || (item.MushroomPrice > 0 && !(settings.BuyBetterItemsMushrooms && item.MushroomPrice <= settings.MaxItemMushroomPrice))
+                    || BetterFor(item, settings.MinItemBoughtBoostInPercent, settings.BuyBetterItemsCompanion) is not { } wearer
                     || _account.Bag.FreeSlot is not { } slot)
                     continue;
                 _account.Defer();
-                if (shop.Buy(offer, slot, true) == null)
-                    continue;
-                _account.Defer();
-                if (!_account.Bag.Equip(slot).IsError)
-                    _account.Log.writeLog("Item put on: " + item, LogWeight.Action, LogSource.CORE);
+                if (shop.Buy(offer, slot, true) != null)
+                    PutOn(wearer, slot, item);
             }
         }
     }
