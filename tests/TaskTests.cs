@@ -246,6 +246,18 @@ public class TaskTests
     }
 
     [Fact]
+    public void AttributesAreBoughtAtEachTurnWithoutATimeModeThroughTheSkillTrainer()
+    {
+        var stan = Started("Stan", s => { s.Skills = true; s.SkillTimeMode = SkillTimeMode.None; });
+        try
+        {
+            Pump(() => stan.BaseAttributes[Skilltype.Constitution] == 11, 20);
+            Assert.Equal(0, stan.Gold);
+        }
+        finally { stan.stop(); }
+    }
+
+    [Fact]
     public void PotionsOfTheKindsAndSizesSetAreBoughtAndThoseToUseUsed()
     {
         var pia = Started("Pia", s => { s.BuyBottles = true; s.BuyBottlesSmall = true; s.BuyMainPotions = true; s.BuyLuckPotions = true; s.UseBottles = true; s.UseMainPotions = true; });

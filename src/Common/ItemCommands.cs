@@ -65,7 +65,8 @@ public class EnchantCommand : Command
 
 public class SkillUpCommand : Command
 {
-    public SkillUpCommand(Skilltype skill, int count) : base("skillUp", new { skill = skill.ToString(), count }) { }
+    // Stamina is Constitution's other name, and ToString gives it: the server names the attribute Constitution.
+    public SkillUpCommand(Skilltype skill, int count) : base("skillUp", new { skill = skill == Skilltype.Stamina ? nameof(Skilltype.Constitution) : skill.ToString(), count }) { }
 }
 
 public class SetDescriptionCommand : Command

@@ -87,7 +87,7 @@ public class CharacterTasker
         _account.Defer();
         var response = wearer is Companion companion ? _account.Send(new EquipCompanionCommand(position, companion.Class, item)) : _account.Bag.Equip(position);
         if (!response.IsError)
-            _account.Log.writeLog($"Item put on ({wearer}): {item}", LogWeight.Action, LogSource.CORE);
+            _account.Log.writeLog((wearer is Companion c ? $"Item put on ({c.Name}): " : "Item put on: ") + item, LogWeight.Action, LogSource.CORE);
         return !response.IsError;
     }
 
