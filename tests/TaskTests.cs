@@ -224,6 +224,7 @@ public class TaskTests
             s.EquipCompanion = true;
             s.BuyBetterItems = true;
             s.EnchantItems = true;
+            s.EquipGems = true;
             s.Skills = true;
             s.SkillType = "RATIO";
             s.SkillRatioStrength = 100;
@@ -235,6 +236,7 @@ public class TaskTests
             Pump(() => cid.BaseAttributes[Skilltype.Strength] == 15, 20);
             Assert.Equal(100, cid.Gold);
             Assert.Equal("Steel sword", cid.Equipment[ItemEquipPos.Weapon]?.Name);
+            Assert.Equal(5, cid.Equipment[ItemEquipPos.Weapon]?.Gem?.Value);
             Assert.Equal("Iron helm", cid.Equipment[ItemEquipPos.Helmet]?.Name);
             Assert.Null(cid.Equipment[ItemEquipPos.Boots]);
             // The sword taken off goes to the companion, whose weapon slot was empty.

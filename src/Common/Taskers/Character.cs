@@ -9,7 +9,7 @@ public class CharacterTasker
 
     public CharacterTasker(Account account) { _account = account; }
 
-    /// <summary>The items' tasks that are on: better bag items put on, better shop items bought and put on, worn items enchanted.</summary>
+    /// <summary>The items' tasks that are on: better bag items put on, better shop items bought and put on, gems socketed, worn items enchanted.</summary>
     public void Work()
     {
         var settings = _account.Settings;
@@ -17,8 +17,35 @@ public class CharacterTasker
             EquipBetterItems();
         if (settings.BuyBetterItems && _account.IsStarted)
             BuyBetterItems();
+        if (settings.EquipGems && _account.IsStarted)
+            EquipGems();
         if (settings.EnchantItems && _account.IsStarted)
             Enchant();
+    }
+
+    /// <summary>
+    /// Puts the bag's gems (with EquipGemsManualSelection only those of the kinds EquipGemType names)
+    /// into the free sockets of the worn items; with EquipGemsReplace also in place of a socketed gem
+    /// that is at least EquipGemsReplaceMinDifference weaker.
+    /// </summary>
+    public void EquipGems()
+    {
+        var settings = _account.Settings;
+        for (int round = 0; round <= _account.Bag.SlotCount() && _account.IsStarted; round++)
+        {
+            var socket = Enumerable.Range(0, _account.Bag.SlotCount()).Select(i => new BagPosition(i))
+                .Select(p => (Position: p, Gem: _account.Bag[p] as Gem))
+                .Where(b => b.Gem != null && (!settings.EquipGemsManualSelection || (settings.EquipGemType & b.Gem.GemType) != 0))
+                .Select(b => (b.Position, b.Gem, Target: _account.Equipment.Items.FirstOrDefault(i => i.HasSocket
+                    && (i.Gem == null || (settings.EquipGemsReplace && b.Gem!.Value - i.Gem.Value >= settings.EquipGemsReplaceMinDifference)))))
+                .FirstOrDefault(b => b.Target != null);
+            if (socket.Target == null)
+                return;
+            _account.Defer();
+            if (_account.Send(new EquipCommand(socket.Position, socket.Gem!, socket.Target.Position)).IsError)
+                return;
+            _account.Log.writeLog($"Gem {socket.Gem} put into {socket.Target}", LogWeight.Action, LogSource.CORE);
+        }
     }
 
     /// <summary>
