@@ -207,10 +207,9 @@ public partial class Account : GuildPlayer
         {
             if (!IsLoggedIn && !login().Item1)
                 return new Response(ErrorType.SessionExpired, "not logged in");
-            DeferRequest(false);
             var started = DateTime.Now;
             var response = SendOnce(command);
-            if (response.ErrorType == ErrorType.SessionExpired && DeferRequest(true) && login().Item1)
+            if (response.ErrorType == ErrorType.SessionExpired && DeferRelogin() && login().Item1)
                 response = SendOnce(command);
             AverageSendDelay = Math.Round((AverageSendDelay * 9 + (DateTime.Now - started).TotalMilliseconds) / 10, 1);
             if (response.IsError && command is not PollCommand)
@@ -298,6 +297,7 @@ public partial class Account : GuildPlayer
     /// <summary>What a started account does at each turn when it is free.</summary>
     protected virtual void DoWork()
     {
+        DoTasks();
     }
 
     public bool IsBusy => BusyUntil > DateTime.Now;
