@@ -5,7 +5,7 @@ namespace TorleLix.Common;
 /// both take turns; a hit takes the main attribute of the class (Strength, Intelligence, Dexterity)
 /// times a chance factor from 0.5 to 1.5 from the other's health, until one has none left.
 /// </summary>
-public class FightSimulator
+public partial class FightSimulator
 {
     public const int DefaultIterations = 1000;
 
@@ -16,8 +16,7 @@ public class FightSimulator
     public SimulationResult SimulateDungeon(Account player, Monster monster, bool withCompanions, int? iterations)
     {
         int count = iterations ?? DefaultIterations;
-        Enum.TryParse(player.Class, out ClassType playerClass);
-        long playerDamage = MainAttribute(playerClass, player.Strength, player.Dexterity, player.Intelligence);
+        long playerDamage = MainAttribute(player.Class, player.Strength, player.Dexterity, player.Intelligence);
         long monsterDamage = MainAttribute(monster.Class, monster.Strength, monster.Dexterity, monster.Intelligence);
         int won = 0;
         for (int i = 0; i < count; i++)

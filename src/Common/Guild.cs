@@ -137,7 +137,7 @@ public class Guild : Trackable
             ranksChanged |= player.GuildRank != rank;
             player.GuildRank = rank;
             player.Level = (int?)m["level"] ?? 0;
-            player.Class = (string?)m["class"] ?? "";
+            player.Class = Enum.TryParse((string?)m["class"], out ClassType c) ? c : ClassType.ClassUnknown;
             player.LastOnline = Time(m["lastOnline"]);
             player.OwnTreasureSkill = (int?)m["treasureSkill"] ?? 0;
             player.AttackStatus = Enum.TryParse((string?)m["attackStatus"], out AttackState s) ? s : AttackState.None;

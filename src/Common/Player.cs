@@ -15,8 +15,8 @@ public partial class Player : Trackable
     public int Honor { get => Get(0); set => Set(value); }
     public int Rank { get => Get(0); set => Set(value); }
     public string GuildName { get => Get(""); set => Set(value); }
-    public string Class { get => Get(""); set => Set(value); }
-    public string ClassString => Class;
+    public ClassType Class { get => Get(ClassType.ClassUnknown); set => Set(value); }
+    public string ClassString => Class.ToString();
     public long Experience { get => Get(0L); set => Set(value); }
     public long ExperienceForNextLevel { get => Get(0L); set => Set(value); }
     public double ExperienceInPercent => ExperienceForNextLevel > 0 ? Math.Round(100.0 * Experience / ExperienceForNextLevel, 1) : 0;

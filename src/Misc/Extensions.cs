@@ -36,7 +36,7 @@ namespace TorleLix.GUI.Misc
         {
             if (o is GuildRaidType raidType)
             {
-                string lts = raidType.ToLocalizedString();
+                string lts = GuildRaidTypeExtensions.ToLocalizedString(raidType);
                 if (lts == o.ToString())
                 {
                     string s = rm.GetString(o.ToString());
@@ -49,7 +49,7 @@ namespace TorleLix.GUI.Misc
             }
             if (o is Enum enumValue)
             {
-                string lts = enumValue.ToLocalizedString();
+                string lts = EnumExtensions.ToLocalizedString(enumValue);
                 if (lts == o.ToString())
                 {
                     string s = rm.GetString(o.ToString());

@@ -1,6 +1,7 @@
 using System.ComponentModel;
 using TorleLix.Common;
 using TorleLix.GUI.FormParts.GuildParts;
+using TorleLix.GUI.Misc;
 using TorleLix.GUI.Properties;
 
 namespace TorleLix.GUI.Forms.GuildChildren;
@@ -50,10 +51,21 @@ public sealed class FrmGuildDetails : Form
         get => field;
         set
         {
+            if (field != null)
+                field.PropertyChanged -= SelectedAccount_PropertyChanged;
             field = value;
+            if (field != null)
+                field.PropertyChanged += SelectedAccount_PropertyChanged;
             if (_guild != null)
                 UpdateContent(_guild);
         }
+    }
+
+    /// <summary>A registration for a fight changes the account's state, not the guild's.</summary>
+    private void SelectedAccount_PropertyChanged(object? sender, PropertyChangedEventArgs e)
+    {
+        if (e.PropertyName == nameof(Account.AttackStatus) && _guild != null)
+            this.InvokeIfRequired(() => UpdateContent(_guild));
     }
 
     public void UpdateContent(Guild g)
