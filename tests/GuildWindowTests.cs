@@ -82,12 +82,15 @@ public class GuildWindowTests
     }
 
     [Fact]
-    public void TheMemberListPromotesKicksAndInvites()
+    public void TheMemberListShowsAMembersDetailsPromotesKicksAndInvites()
     {
         var rhea = Own("Rhea");
         var otters = rhea.Guild!;
         var window = Window(otters);
 
+        Act(window, "Saul", "tsmDetails");
+        using (var saul = Application.OpenForms.OfType<FrmAccount>().Last())
+            Assert.Equal("Saul", Find<Label>(saul, "lbl_main_accname_value").Text);
         Act(window, "Saul", "tsmPromote");
         TestHome.Pump(() => otters.Member.Any(m => m.Name == "Saul" && m.GuildRank == GuildRank.GuildSecondLeader), 20);
         Act(window, "Theo", "tsmKick");

@@ -79,7 +79,7 @@ namespace TorleLix.GUI.FormParts.AccountPages
             // The cast to int truncates, so the same 455 / 1000 puts the bar at 45 while the label
             // reads 46%.
             bar_experience.AddCustomBinding("Value", ActiveCharacter, nameof(ActiveCharacter.Experience),
-                () => (int)((double)ActiveCharacter.Experience / (double)ActiveCharacter.ExperienceForNextLevel * 100d));
+                () => ActiveCharacter.ExperienceForNextLevel > 0 ? (int)((double)ActiveCharacter.Experience / (double)ActiveCharacter.ExperienceForNextLevel * 100d) : 0);
             lbl_main_accname_value.DataBindings.Add("Text", ActiveCharacter, "Name", true);
             lbl_main_class_value.DataBindings.Add("Text", ActiveCharacter, "Class", true);
             lbl_sa_value.DataBindings.Add("Text", ActiveCharacter, "AlbumString", true);
