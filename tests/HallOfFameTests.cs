@@ -70,7 +70,7 @@ public class HallOfFameTests : IDisposable
         Assert.True(Bot.CurrentBot.findAccount("Ada@hof.test.eu")!.IsLoggedIn);
         Assert.NotNull(Hof.HallOfFame);
         Assert.Equal(Enumerable.Range(1, 12), Ranks(Grid<HoFPlayer>(window)));
-        Assert.Equal(new object[] { 1, "Ada", "G01", "Warrior", 30, 1200 }, Grid<HoFPlayer>(window).Rows[0].Cells.Cast<DataGridViewCell>().Take(6).Select(c => c.Value));
+        Assert.Equal(new object[] { 1, "Ada", "G01", ClassType.Warrior, 30, 1200 }, Grid<HoFPlayer>(window).Rows[0].Cells.Cast<DataGridViewCell>().Take(6).Select(c => c.Value));
         Assert.Equal(Enumerable.Range(1, 10), Ranks(Grid<HoFGuild>(window)));
         Assert.NotEqual(Color.Gray, Servers(window).Items.Cast<ListViewItem>().Single(i => i.Tag == Hof).ForeColor);
     }

@@ -4,6 +4,7 @@ namespace TorleLix.Common;
 public enum ClassType
 {
     None = 0,
+    ClassUnknown = None,
     Warrior = 1,
     Mage = 2,
     Scout = 3,

@@ -4,13 +4,13 @@ namespace TorleLix.Common;
 public class EquipCommand : Command
 {
     public EquipCommand(BagPosition from, Item item) : base("equip", new { from = from.RawIndex }) { }
-    public EquipCommand(BagPosition from, Gem gem, ItemType target) : base("equip", new { from = from.RawIndex, target = target.ToString() }) { }
+    public EquipCommand(BagPosition from, Gem gem, ItemType target) : base("equip", new { from = from.RawIndex, target = target.EquipPosition().ToString() }) { }
 }
 
 public class EquipCompanionCommand : Command
 {
     public EquipCompanionCommand(BagPosition from, ClassType companion, Item item) : base("equip", new { from = from.RawIndex, companion = companion.ToString() }) { }
-    public EquipCompanionCommand(BagPosition from, ClassType companion, Gem gem, ItemType target) : base("equip", new { from = from.RawIndex, companion = companion.ToString(), target = target.ToString() }) { }
+    public EquipCompanionCommand(BagPosition from, ClassType companion, Gem gem, ItemType target) : base("equip", new { from = from.RawIndex, companion = companion.ToString(), target = target.EquipPosition().ToString() }) { }
 }
 
 /// <summary>Takes off the item of a slot into a free bag slot.</summary>
@@ -60,7 +60,7 @@ public class WitchDropCommand : Command
 
 public class EnchantCommand : Command
 {
-    public EnchantCommand(ItemType slot, ClassType? companion) : base("enchant", new { slot = slot.ToString(), companion = companion?.ToString() }) { }
+    public EnchantCommand(ItemType slot, ClassType? companion) : base("enchant", new { slot = slot.EquipPosition().ToString(), companion = companion?.ToString() }) { }
 }
 
 public class SkillUpCommand : Command

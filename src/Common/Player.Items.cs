@@ -32,8 +32,6 @@ public partial class Player : IEquippable, IFightable
     /// <summary>The attributes with the worn items' (and their gems') bonus.</summary>
     [JsonIgnore] public SkillValues BonusAttributes => WithEquipment(BaseAttributes, Equipment, ((IEquippable)this).Class);
 
-    ClassType IEquippable.Class => ClassTypeExtensions.ParseClass(Class);
-    ClassType IFightable.Class => ClassTypeExtensions.ParseClass(Class);
 
     [JsonIgnore] public RawWeapon? FirstWeapon => (Equipment[ItemEquipPos.Weapon] as Weapon)?.Raw;
     [JsonIgnore] public RawWeapon? SecondWeapon => null;

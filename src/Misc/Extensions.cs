@@ -36,7 +36,7 @@ namespace TorleLix.GUI.Misc
         {
             if (o is GuildRaidType raidType)
             {
-                string lts = EnumExtensions.ToLocalizedString(raidType);
+                string lts = GuildRaidTypeExtensions.ToLocalizedString(raidType);
                 if (lts == o.ToString())
                 {
                     string s = rm.GetString(o.ToString());

@@ -4,10 +4,10 @@ namespace TorleLix.Common;
 public partial class PotionTasker
 {
     /// <summary>The potion of the class's main attribute.</summary>
-    public static PotionType MainPotion(string characterClass) => characterClass switch
+    public static PotionType MainPotion(ClassType characterClass) => characterClass switch
     {
-        "Mage" => PotionType.Intelligence,
-        "Scout" => PotionType.Dexterity,
+        ClassType.Mage => PotionType.Intelligence,
+        ClassType.Scout => PotionType.Dexterity,
         _ => PotionType.Strength
     };
 

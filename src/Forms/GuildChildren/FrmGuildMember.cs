@@ -440,8 +440,8 @@ namespace TorleLix.GUI.Forms.GuildChildren
             if (chooseGuildForm == null) return;
 
             var form = chooseGuildForm;
-            this.InvokeIfRequired(form.Close);
             this.InvokeIfRequired(() => form.getHallOfFameComponent<FormParts.HallOfFamePages.HoFGuild>().OnSelectedItem -= FrmGuildMember_OnSelectedItem);
+            this.InvokeIfRequired(form.Close);
             chooseGuildForm = null;
         }
 
