@@ -79,7 +79,7 @@ public class AccountWindowTests : IDisposable
         var ulla = LoggedIn("Ulla", "ulla");
         using var window = Shown(ulla);
         var tabs = Find<TabControl>(window, "tc_pages");
-        Assert.Equal(new[] { Res("Overview"), Res("Character"), "Dungeons" }, tabs.TabPages.Cast<TabPage>().Select(t => t.Text));
+        Assert.Equal(new[] { Res("Overview"), Res("Character"), Res("BetterItems"), "Dungeons" }, tabs.TabPages.Cast<TabPage>().Select(t => t.Text));
         Assert.IsType<AccountOverview>(tabs.TabPages[0].Controls[0]);
         Assert.Equal("Ulla", Text(window, "lbl_main_accname_value"));
         Assert.Equal("9", Text(window, "lbl_main_level_value"));

@@ -5,7 +5,7 @@ namespace TorleLix.Common;
 
 /// <summary>The account's bag: a row of slots, each empty or holding an item; sent by the server as an array (null for a free slot).</summary>
 [JsonConverter(typeof(BagConverter))]
-public class Bag
+public partial class Bag
 {
     private readonly Item?[] _slots;
 

@@ -4,7 +4,7 @@ namespace TorleLix.Common;
 
 /// <summary>The account's three companions, by class; the server's answers refresh them in place.</summary>
 [JsonObject(MemberSerialization.OptIn)]
-public class Companions
+public partial class Companions
 {
     private Account? _account;
 

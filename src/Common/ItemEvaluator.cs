@@ -1,7 +1,7 @@
 namespace TorleLix.Common;
 
 /// <summary>Who may wear an item and how good it is.</summary>
-public static class ItemEvaluator
+public static partial class ItemEvaluator
 {
     /// <summary>An item is worn by the class it names (any class when it names none); gems and consumables are not worn.</summary>
     public static bool CanEquipItem(IEquippable equippable, Item item) =>

@@ -18,7 +18,7 @@ public enum PotionSize
 }
 
 /// <summary>A potion: in a potion slot until it Expires, or in the bag or the shop (with its Price).</summary>
-public class Potion : Item
+public partial class Potion : Item
 {
     public PotionType Type { get; set; }
     public PotionSize Size { get; set; }

@@ -3,7 +3,7 @@ using Newtonsoft.Json;
 namespace TorleLix.Common;
 
 /// <summary>A shop's six offers; the server's answers refresh them in place and OnOfferChanged tells of it.</summary>
-public abstract class Shop
+public abstract partial class Shop
 {
     private List<Item?> _offers = new();
 

@@ -11,7 +11,6 @@ using TorleLix.Common;
 using TorleLix.GUI.CustomControls;
 using TorleLix.GUI.Misc;
 using TorleLix.GUI.Utilities;
-using Log = TorleLix.Common.Log.GeneralLog;
 
 #endregion
 
@@ -91,7 +90,7 @@ namespace TorleLix.GUI.Forms
                 // Reads the changed property by reflection only for the log text. A null or
                 // unknown name logs an empty value.
                 var val = _char.GetType().GetProperty(e.PropertyName ?? "")?.GetValue(_char, null);
-                Log.writeLog(
+                Log.GeneralLog.writeLog(
                     $"Exception in NotifyPropertyChanged!\r\nName of property: {e.PropertyName}, Value: {val}",
                     LogWeight.Warning, LogSource.Gui, exc);
             }
@@ -119,23 +118,23 @@ namespace TorleLix.GUI.Forms
             };
             _lblName.Text = name;
 
-            ShowEquipmentSlot(_char.Equipment[ItemEquipPos.helmet], pb_inventory_s1, "slot1");
-            ShowEquipmentSlot(_char.Equipment[ItemEquipPos.breastplate], pb_inventory_s2, "slot2");
-            ShowEquipmentSlot(_char.Equipment[ItemEquipPos.gloves], pb_inventory_s3, "slot3");
-            ShowEquipmentSlot(_char.Equipment[ItemEquipPos.breeches], pb_inventory_s4, "slot4");
-            ShowEquipmentSlot(_char.Equipment[ItemEquipPos.belt], pb_inventory_s5, "slot5");
-            ShowEquipmentSlot(_char.Equipment[ItemEquipPos.boots], pb_inventory_s6, "slot6");
-            ShowEquipmentSlot(_char.Equipment[ItemEquipPos.amulett], pb_inventory_s7, "slot7");
-            ShowEquipmentSlot(_char.Equipment[ItemEquipPos.ring], pb_inventory_s8, "slot8");
+            ShowEquipmentSlot(_char.Equipment[ItemEquipPos.Helmet], pb_inventory_s1, "slot1");
+            ShowEquipmentSlot(_char.Equipment[ItemEquipPos.Armor], pb_inventory_s2, "slot2");
+            ShowEquipmentSlot(_char.Equipment[ItemEquipPos.Gloves], pb_inventory_s3, "slot3");
+            ShowEquipmentSlot(_char.Equipment[ItemEquipPos.Shield], pb_inventory_s4, "slot4");
+            ShowEquipmentSlot(_char.Equipment[ItemEquipPos.Amulet], pb_inventory_s5, "slot5");
+            ShowEquipmentSlot(_char.Equipment[ItemEquipPos.Boots], pb_inventory_s6, "slot6");
+            ShowEquipmentSlot(_char.Equipment[ItemEquipPos.Necklace], pb_inventory_s7, "slot7");
+            ShowEquipmentSlot(_char.Equipment[ItemEquipPos.Ring], pb_inventory_s8, "slot8");
             // The empty weapon slot picture depends on the weapon class.
-            ShowEquipmentSlot(_char.Equipment[ItemEquipPos.firstWeapon],
+            ShowEquipmentSlot(_char.Equipment[ItemEquipPos.Weapon],
                 pb_inventory_s9, _char.Class.WeaponClass() switch
                 {
                     ClassType.Warrior => "slot9_2",
                     ClassType.Mage => "slot9_3",
                     _ => "slot9_1"
                 });
-            ShowEquipmentSlot(_char.Equipment[ItemEquipPos.tal], pb_inventory_s10, "slot10");
+            ShowEquipmentSlot(_char.Equipment[ItemEquipPos.Helpingtool], pb_inventory_s10, "slot10");
 
             pb_charImage.Image = CharacterImage;
             Text = name + (_char is Account acc ? $" ({acc.Server})" : "");
@@ -155,7 +154,7 @@ namespace TorleLix.GUI.Forms
             // The Tag carries the item. An empty slot stores null, and clicks on it are ignored.
             pb.Tag = item;
             iconSlots.ShowEquipmentSlot(pb, item, slot);
-            itemTooltips.Show(pb, item == null ? null : ItemTooltip.For(item, _char));
+            itemTooltips.Show(pb, item == null ? null : ItemTooltip.For(item, _char, false));
         }
 
         private void pb_inventory_Click(object sender, EventArgs e)
@@ -197,7 +196,7 @@ namespace TorleLix.GUI.Forms
             SetText(_lblLuck, item, item.Luck, GemType.Luck);
             SetText(_lblStamina, item, item.Constitution, GemType.Constitution);
             // All-attribute gems have no base value, so the label shows "0" or "0 +bonus".
-            SetText(_lblAllAttributes, item, 0, GemType.AllAttributes);
+            SetText(_lblAllAttributes, item, 0, GemType.Choice);
 
             _lblArmor.Text = $"{item.Armor}";
             // Adds group separators, so 12345 shows as "12,345" with an English culture.
@@ -229,7 +228,7 @@ namespace TorleLix.GUI.Forms
             {
                 _lblEnchantment.Text = Properties.Resources.Nein;
                 btn_enchant.Enabled = _char is Account || item_chosen.All(
-                    it => it.Position == ItemType.Waffe || item.Position == ItemType.Handschuhe);
+                    it => it.Position == ItemType.Weapon || it.Position == ItemType.Gloves);
             }
         }
 

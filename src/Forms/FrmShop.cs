@@ -1,3 +1,5 @@
+using TorleLix.GUI.Misc;
+
 namespace TorleLix.GUI.Forms;
 
 /// <summary>
@@ -77,7 +79,7 @@ public sealed partial class FrmShop : BaseForm
     private void UpdateShop()
     {
         // No refresh while the first weapon slot has no item type or while a purchase runs.
-        if(_weaponStore[new(0)].Position is Common.ItemType.None || _executing)
+        if(_weaponStore[new(0)]?.Position is Common.ItemType.None || _executing)
             return;
 
         foreach(var picbox in _gbWeaponStore.Controls.OfType<PictureBox>())
@@ -113,7 +115,7 @@ public sealed partial class FrmShop : BaseForm
 
         var image = (Bitmap?)Rm.GetObject(key) ?? Properties.GameImg.itm_notfound;
         if(item.HasSocket)
-            picbox.Image = Misc.MergeImage.MergeImages([image, Properties.GameImg.ovl_gem_socket], false, 90, 90, true, true, 4);
+            picbox.Image = Misc.MergeImage.MergeImages([image, Properties.GameImg.ovl_gem_socket], new Size(90, 90), 90, 4, 90);
         else
             picbox.Image = image;
         // The tag pairs the item with its one-based slot; the click and buy handlers read both
@@ -126,7 +128,7 @@ public sealed partial class FrmShop : BaseForm
         if(sender is not PictureBox picbox)
             return;
 
-        if(picbox.Tag is not KeyValuePair<Common.Item?, int> (item, _))
+        if(picbox.Tag is not KeyValuePair<Common.Item?, int> { Key: var item })
             return;
         _item = item;
 
@@ -153,7 +155,7 @@ public sealed partial class FrmShop : BaseForm
         UpdateItemInformation(_item);
         // Sum of the sell prices of all selected boxes in this shop, e.g. 300 + 450 = 750 enables
         // buying with 800 gold; with nothing selected the sum is 0.
-        var price = pb_chosen[shop].Sum(item => item.Tag is KeyValuePair<Common.Item?, int> (a, _) ? a.SellPrice : 0.0);
+        var price = pb_chosen[shop].Sum(item => item.Tag is KeyValuePair<Common.Item?, int> { Key: var a } ? a.SellPrice : 0.0);
         if(shop == _charmStore)
             btnBuyCharm.Enabled = price <= shop.Account.Gold;
         else
@@ -189,7 +191,7 @@ public sealed partial class FrmShop : BaseForm
             for(var i = 0; i < pbArray.Length; i++)
             {
                 var pb = pbArray[i];
-                if(pb.Tag is not KeyValuePair<Common.Item?, int> (_, pbIndex))
+                if(pb.Tag is not KeyValuePair<Common.Item?, int> { Value: var pbIndex })
                     continue;
 
                 // The tag stores the slot one-based, so it is turned back into a zero-based shop
@@ -314,7 +316,7 @@ public sealed partial class FrmShop : BaseForm
                 case Common.PotionType.Strength: _lblStrength.Text = $"+ {(int)p.PotionSize}%"; break;
                 case Common.PotionType.Dexterity: _lblDexterity.Text = $"+ {(int)p.PotionSize}%"; break;
                 case Common.PotionType.Intelligence: _lblIntelligence.Text = $"+ {(int)p.PotionSize}%"; break;
-                case Common.PotionType.Stamina: _lblStamina.Text = $"+ {(int)p.PotionSize}%"; break;
+                case Common.PotionType.Constitution: _lblStamina.Text = $"+ {(int)p.PotionSize}%"; break;
                 case Common.PotionType.Luck: _lblLuck.Text = $"+ {(int)p.PotionSize}%"; break;
             }
     }
