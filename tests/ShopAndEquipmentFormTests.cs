@@ -48,6 +48,7 @@ public class ShopAndEquipmentFormTests
         form.Show();
         Click(form, "pb_inventory_s1");
         Assert.Equal("100%", Find<Label>(form, "_lblItemBoost").Text);
+        Assert.Equal("(No)", Find<Label>(form, "lblEnchantDiff").Text);
 
         Find<Button>(form, "btnBuyWeapon").PerformClick();
         Pump(() => yara.Bag[new BagPosition(0)] != null && Find<PictureBox>(form, "pb_inventory_s1").Tag == null);

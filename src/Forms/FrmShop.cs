@@ -273,7 +273,7 @@ public sealed partial class FrmShop : BaseForm
             }
             _lblEnchantment.Text = i.Enchantment is Common.Enchantment.None ? Properties.Resources.Nein : Properties.Resources.Ja;
         }
-        lblEnchantDiff.Text = "(" + (equippedItem?.Enchantment is Common.Enchantment.None ? Properties.Resources.Nein : Properties.Resources.Ja) + ")";
+        lblEnchantDiff.Text = "(" + (equippedItem?.Enchantment is null or Common.Enchantment.None ? Properties.Resources.Nein : Properties.Resources.Ja) + ")";
         SetItemInfo(_lblStrength, lblStrengthDiff, equippedItem?.Strength, i.Strength);
         SetItemInfo(_lblDexterity, lblDexterityDiff, equippedItem?.Dexterity, i.Dexterity);
         SetItemInfo(_lblIntelligence, lblIntelligenceDiff, equippedItem?.Intelligence, i.Intelligence);
