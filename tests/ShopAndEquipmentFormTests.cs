@@ -68,9 +68,9 @@ public class ShopAndEquipmentFormTests
         var wes = LoggedIn("Wes");
         using var form = new FrmEquipment(wes, null!);
         form.Show();
-        Pump(() => Find<PictureBox>(form, "pb_inventory_s9").Tag != null);
+        PictureBox weapon = Find<PictureBox>(form, "pb_inventory_s9"), gloves = Find<PictureBox>(form, "pb_inventory_s3");
+        Pump(() => weapon.Tag != null);
         Click(form, "pb_inventory_s9");
-        Assert.NotNull(Find<PictureBox>(form, "pb_inventory_s9").Tag);
         Assert.True(Find<Button>(form, "btn_enchant").Enabled, "enchant");
         Find<Button>(form, "btn_enchant").PerformClick();
         Pump(() => wes.Equipment[ItemEquipPos.Weapon]?.Enchantment == Enchantment.SwordOfVengeance);
@@ -78,10 +78,25 @@ public class ShopAndEquipmentFormTests
 
         Click(form, "pb_inventory_s3");
         Find<Button>(form, "btn_toinventory").PerformClick();
-        Pump(() => Find<PictureBox>(form, "pb_inventory_s3").Tag == null);
+        Pump(() => gloves.Tag == null);
         var fresh = LoggedIn("Wes");
         Assert.Null(fresh.Equipment[ItemEquipPos.Gloves]);
         Assert.Equal("Wool gloves", fresh.Bag[new BagPosition(0)]?.Name);
-        Assert.Null(Find<PictureBox>(form, "pb_inventory_s3").Tag);
+        Assert.Null(gloves.Tag);
+    }
+
+    [Fact]
+    public void ACompanionsChosenSlotsAreEnchantedOnlyWhenAllAreWeaponsOrGloves()
+    {
+        var wade = LoggedIn("Wes").Companions!.Warrior!;
+        using var form = new FrmEquipment(wade, null!);
+        form.Show();
+        Pump(() => Find<PictureBox>(form, "pb_inventory_s3").Tag != null);
+        Click(form, "pb_inventory_s3");
+        Assert.True(Find<Button>(form, "btn_enchant").Enabled);
+        Click(form, "pb_inventory_s4");
+        Click(form, "pb_inventory_s3");
+        Click(form, "pb_inventory_s3");
+        Assert.False(Find<Button>(form, "btn_enchant").Enabled);
     }
 }
