@@ -16,21 +16,6 @@ public class GlobalSettingsActionsTests
 {
     private readonly GameServerStandIn _server = GameServerStandIn.Shared;
 
-    private static T Page<T>(FrmSettings window) where T : SettingsBase
-    {
-        if (!window.Visible)
-            window.Show();
-        var tree = Find<TreeView>(window, "tv_settingslist");
-        var node = Nodes(tree.Nodes).First(n => n.Tag is T);
-        typeof(FrmSettings).GetMethod("tv_settingslist_NodeMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)!
-            .Invoke(window, [tree, new TreeNodeMouseClickEventArgs(node, MouseButtons.Left, 1, 0, 0)]);
-        Application.DoEvents();
-        return (T)node.Tag;
-    }
-
-    private static IEnumerable<TreeNode> Nodes(TreeNodeCollection nodes) =>
-        nodes.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(Nodes(n.Nodes)));
-
     private static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true)[0];
 
     private static void Click(Control parent, string button) => Find<Button>(parent, button).PerformClick();
@@ -58,7 +43,7 @@ public class GlobalSettingsActionsTests
     {
         Program.DeleteAutoStart();
         using var window = new FrmSettings();
-        var box = Find<CheckBox>(Page<SettingStartStop>(window), "ckbStartWithWindows");
+        var box = Find<CheckBox>(SettingsTests.Page<SettingStartStop>(window), "ckbStartWithWindows");
         Assert.False(box.Checked);
         var run = Registry.CurrentUser.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run")!;
         box.CheckState = CheckState.Checked;
@@ -75,7 +60,7 @@ public class GlobalSettingsActionsTests
         GlobalSettings.Settings.ApiUrl = url;
         GlobalSettings.Settings.UpdateChannel = Updater.UpdateChannel.Beta;
         using var window = new FrmSettings();
-        var general = Page<SettingGeneral>(window);
+        var general = SettingsTests.Page<SettingGeneral>(window);
         Assert.Equal("You are using the newest version. No update is available.", ClickForMessage(general, "_btnCheckForUpdates"));
         Assert.Contains("updates Beta", api.StandardOutputText());
         api.Kill();
@@ -96,7 +81,7 @@ public class GlobalSettingsActionsTests
         int busyPort = ((IPEndPoint)busy.LocalEndpoint).Port;
         int port = FreePort();
         using var window = new FrmSettings();
-        var page = Page<SettingRemoteAccess>(window);
+        var page = SettingsTests.Page<SettingRemoteAccess>(window);
         try
         {
             Find<CheckBox>(page, "_ckbEnableRemoting").CheckState = CheckState.Checked;

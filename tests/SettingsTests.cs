@@ -24,7 +24,7 @@ public class SettingsTests
     }
 
     /// <summary>Shows the window and the page of type T as a click on its tree node does.</summary>
-    private static T Page<T>(FrmSettings window) where T : SettingsBase
+    internal static T Page<T>(FrmSettings window) where T : SettingsBase
     {
         if (!window.Visible)
             window.Show();
