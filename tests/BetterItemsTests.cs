@@ -17,16 +17,6 @@ public class BetterItemsTests
 
     private static T Find<T>(Control page, string name) where T : Control => (T)page.Controls.Find(name, true)[0];
 
-    private static void Pump(Func<bool> done, int seconds = 10)
-    {
-        var until = DateTime.Now.AddSeconds(seconds);
-        while (!done() && DateTime.Now < until)
-        {
-            Application.DoEvents();
-            Thread.Sleep(20);
-        }
-    }
-
     private static string[] Rows(ListView list) => list.Items.Cast<ListViewItem>().Select(i => i.Text).ToArray();
 
     [Fact]
@@ -46,7 +36,7 @@ public class BetterItemsTests
         Assert.Equal(100d, Find<Label>(page, "_lblOverallBoost").Tag);
 
         Find<Button>(page, "_btnBuyBetterItem").PerformClick();
-        Pump(() => Rows(list).Contains("Gloves"));
+        CharacterPageTests.Pump(() => Rows(list).Contains("Gloves"));
         Assert.Equal(new[] { "Weapon", "Gloves", "Ring (Magic shop)" }, Rows(list));
         var fresh = LoggedIn("Uma");
         Assert.Equal("Wool gloves", fresh.Bag[new BagPosition(1)]?.Name);

@@ -57,7 +57,8 @@ public class CharacterPageTests
 
     private static T Find<T>(Control page, string name) where T : Control => (T)page.Controls.Find(name, true)[0];
 
-    private static void Pump(Func<bool> done, int seconds = 10)
+    /// <summary>Lets the forms handle their messages until done or the time is up.</summary>
+    internal static void Pump(Func<bool> done, int seconds = 10)
     {
         var until = DateTime.Now.AddSeconds(seconds);
         while (!done() && DateTime.Now < until)

@@ -6,14 +6,13 @@ namespace TorleLix.Tests;
 
 public class GuildTests
 {
-    private readonly GameServerStandIn _server = GameServerStandIn.Shared;
-
-    private Account Own(string name)
+    /// <summary>The own server's account of that name (its password the name in lower case), added once.</summary>
+    internal static Account Own(string name)
     {
-        var account = Bot.CurrentBot.findAccount(Account.getIdentifier(_server.Server, name));
+        var account = Bot.CurrentBot.findAccount(Account.getIdentifier(GameServerStandIn.Shared.Server, name));
         if (account != null)
             return account;
-        account = new Account(_server.Server, name, name.ToLowerInvariant());
+        account = new Account(GameServerStandIn.Shared.Server, name, name.ToLowerInvariant());
         Assert.True(Bot.CurrentBot.addAccount(account).Item1);
         return account;
     }

@@ -9,19 +9,8 @@ namespace TorleLix.Tests;
 /// <summary>The guild window as a whole (FrmGuild with its parts), on the guild Otters of Rhea.</summary>
 public class GuildWindowTests
 {
-    private readonly GameServerStandIn _server = GameServerStandIn.Shared;
 
     private static readonly System.Resources.ResourceManager Strings = new("TorleLix.GUI.Properties.Resources", typeof(FrmGuild).Assembly);
-
-    private Account Own(string name)
-    {
-        var account = Bot.CurrentBot.findAccount(Account.getIdentifier(_server.Server, name));
-        if (account != null)
-            return account;
-        account = new Account(_server.Server, name, name.ToLowerInvariant());
-        Assert.True(Bot.CurrentBot.addAccount(account).Item1);
-        return account;
-    }
 
     private static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true)[0];
 
@@ -66,7 +55,7 @@ public class GuildWindowTests
     [Fact]
     public void TheOverviewsGuildButtonOpensTheGuildWindowWithMembersChatAndDetails()
     {
-        var rhea = Own("Rhea");
+        var rhea = GuildTests.Own("Rhea");
         FrmAccount.ShowCharacter(rhea);
         using var account = Application.OpenForms.OfType<FrmAccount>().Last(f => f.Player == rhea);
         Find<Button>(account, "btn_guild").PerformClick();
@@ -84,7 +73,7 @@ public class GuildWindowTests
     [Fact]
     public void TheMemberListShowsAMembersDetailsPromotesKicksAndInvites()
     {
-        var rhea = Own("Rhea");
+        var rhea = GuildTests.Own("Rhea");
         var otters = rhea.Guild!;
         var window = Window(otters);
 
@@ -110,7 +99,7 @@ public class GuildWindowTests
     [Fact]
     public void AGuildPickedForTheAttackIsFoughtAfterTheChanceIsConfirmedAndTheLeaderRegisters()
     {
-        var rhea = Own("Rhea");
+        var rhea = GuildTests.Own("Rhea");
         var otters = rhea.Guild!;
         var moles = Guild.Get(otters.Server, "Moles");
         var window = Window(otters);
@@ -142,7 +131,7 @@ public class GuildWindowTests
     [Fact]
     public void TheChanceLeavesUnknownMembersOutUnlessItEstimatesThemByLevel()
     {
-        var otters = Own("Rhea").Guild!;
+        var otters = GuildTests.Own("Rhea").Guild!;
         var moles = Guild.Get(otters.Server, "Moles");
         moles.UpdateGuild();
         var simulator = new FightSimulator();

@@ -30,16 +30,6 @@ public class ShopAndEquipmentFormTests
     private static void Click(Form form, string box) =>
         form.GetType().GetMethod("pb_inventory_Click", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(form, new object[] { Find<PictureBox>(form, box), EventArgs.Empty });
 
-    private static void Pump(Func<bool> done, int seconds = 10)
-    {
-        var until = DateTime.Now.AddSeconds(seconds);
-        while (!done() && DateTime.Now < until)
-        {
-            Application.DoEvents();
-            Thread.Sleep(20);
-        }
-    }
-
     [Fact]
     public void TheShopBuysTheChosenOfferAndBrowses()
     {
@@ -51,12 +41,12 @@ public class ShopAndEquipmentFormTests
         Assert.Equal("(No)", Find<Label>(form, "lblEnchantDiff").Text);
 
         Find<Button>(form, "btnBuyWeapon").PerformClick();
-        Pump(() => yara.Bag[new BagPosition(0)] != null && Find<PictureBox>(form, "pb_inventory_s1").Tag == null);
+        CharacterPageTests.Pump(() => yara.Bag[new BagPosition(0)] != null && Find<PictureBox>(form, "pb_inventory_s1").Tag == null);
         Assert.Equal("Wool gloves", LoggedIn("Yara").Bag[new BagPosition(0)]?.Name);
         Assert.Null(Find<PictureBox>(form, "pb_inventory_s1").Tag);
 
         Find<Button>(form, "btnBrowse").PerformClick();
-        Pump(() => yara.Mushrooms == 4);
+        CharacterPageTests.Pump(() => yara.Mushrooms == 4);
         var fresh = LoggedIn("Yara");
         Assert.Equal(4, fresh.Mushrooms);
         Assert.Equal("Swift boots", fresh.WeaponStore!.Offers[0]?.Name);
@@ -69,16 +59,16 @@ public class ShopAndEquipmentFormTests
         using var form = new FrmEquipment(wes, null!);
         form.Show();
         PictureBox weapon = Find<PictureBox>(form, "pb_inventory_s9"), gloves = Find<PictureBox>(form, "pb_inventory_s3");
-        Pump(() => weapon.Tag != null);
+        CharacterPageTests.Pump(() => weapon.Tag != null);
         Click(form, "pb_inventory_s9");
         Assert.True(Find<Button>(form, "btn_enchant").Enabled, "enchant");
         Find<Button>(form, "btn_enchant").PerformClick();
-        Pump(() => wes.Equipment[ItemEquipPos.Weapon]?.Enchantment == Enchantment.SwordOfVengeance);
+        CharacterPageTests.Pump(() => wes.Equipment[ItemEquipPos.Weapon]?.Enchantment == Enchantment.SwordOfVengeance);
         Assert.Equal(Enchantment.SwordOfVengeance, LoggedIn("Wes").Equipment[ItemEquipPos.Weapon]?.Enchantment);
 
         Click(form, "pb_inventory_s3");
         Find<Button>(form, "btn_toinventory").PerformClick();
-        Pump(() => gloves.Tag == null);
+        CharacterPageTests.Pump(() => gloves.Tag == null);
         var fresh = LoggedIn("Wes");
         Assert.Null(fresh.Equipment[ItemEquipPos.Gloves]);
         Assert.Equal("Wool gloves", fresh.Bag[new BagPosition(0)]?.Name);
@@ -91,7 +81,7 @@ public class ShopAndEquipmentFormTests
         var wade = LoggedIn("Wes").Companions!.Warrior!;
         using var form = new FrmEquipment(wade, null!);
         form.Show();
-        Pump(() => Find<PictureBox>(form, "pb_inventory_s3").Tag != null);
+        CharacterPageTests.Pump(() => Find<PictureBox>(form, "pb_inventory_s3").Tag != null);
         Click(form, "pb_inventory_s3");
         Assert.True(Find<Button>(form, "btn_enchant").Enabled);
         Click(form, "pb_inventory_s4");
