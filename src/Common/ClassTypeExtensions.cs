@@ -19,9 +19,6 @@ public static class ClassTypeExtensions
         var main => main
     };
 
-    /// <summary>A class's name as the game's server sends it ("Warrior"); unknown names give None.</summary>
-    public static ClassType ParseClass(string name) => Enum.TryParse(name, true, out ClassType type) ? type : ClassType.None;
-
     extension(ClassType type)
     {
         public ClassConfiguration Config => ClassConfigurationProvider.Config(type);

@@ -13,7 +13,7 @@ public partial class Player
     public long Luck { get => Get<long?>(null) ?? BonusAttributes[Skilltype.Luck]; set => Set<long?>(value); }
     public long Health
     {
-        get => Get<long?>(null) ?? Constitution * (Level + 1) * ClassConfigurationProvider.Config(((IEquippable)this).Class).HealthMultiplier;
+        get => Get<long?>(null) ?? Constitution * (Level + 1) * ClassConfigurationProvider.Config(Class).HealthMultiplier;
         set => Set<long?>(value);
     }
     public int Armor { get => Get<int?>(null) ?? Equipment.Items.Sum(i => i.Armor); set => Set<int?>(value); }

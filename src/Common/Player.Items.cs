@@ -30,8 +30,7 @@ public partial class Player : IEquippable, IFightable
     [JsonIgnore] public double ExperiencePercentage => ExperienceInPercent;
 
     /// <summary>The attributes with the worn items' (and their gems') bonus.</summary>
-    [JsonIgnore] public SkillValues BonusAttributes => WithEquipment(BaseAttributes, Equipment, ((IEquippable)this).Class);
-
+    [JsonIgnore] public SkillValues BonusAttributes => WithEquipment(BaseAttributes, Equipment, Class);
 
     [JsonIgnore] public RawWeapon? FirstWeapon => (Equipment[ItemEquipPos.Weapon] as Weapon)?.Raw;
     [JsonIgnore] public RawWeapon? SecondWeapon => null;
