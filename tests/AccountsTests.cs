@@ -1,4 +1,7 @@
+using System.ComponentModel;
+using System.Reflection;
 using TorleLix.Common;
+using TorleLix.GUI.FormParts.Main;
 using TorleLix.GUI.Forms;
 using TorleLix.GUI.Forms.FrmMainControls;
 
@@ -14,6 +17,29 @@ public class AccountsTests
         var (ok, response) = Bot.CurrentBot.addAccount(account);
         Assert.True(ok, response.Error);
         return account;
+    }
+
+    /// <summary>The account, added once and with no action running.</summary>
+    private Account Listed(string name, string password)
+    {
+        var account = Bot.CurrentBot.findAccount(Account.getIdentifier(_server.Server, name)) ?? Added(name, password);
+        account.CancelAction();
+        return account;
+    }
+
+    /// <summary>Hosts an account list in a shown form and fills it as FrmMain does.</summary>
+    private static Form Hosted(UserControl list)
+    {
+        var form = new Form();
+        list.Dock = DockStyle.Fill;
+        form.Controls.Add(list);
+        form.Show();
+        var component = (IAccountListViewComponent)list;
+        component.prepareComponents();
+        component.LoadSettings();
+        component.InitializeAccounts();
+        component.InitializeEvents();
+        return form;
     }
 
     [Fact]
@@ -69,15 +95,9 @@ public class AccountsTests
     [Fact]
     public void TheGridListsTheAccountsAndFollowsTheirState()
     {
-        var erin = Bot.CurrentBot.findAccount(Account.getIdentifier(_server.Server, "Erin")) ?? Added("Erin", "erin");
-        erin.CancelAction();
-        using var form = new Form();
-        var grid = new AccountListViewDGV { Dock = DockStyle.Fill };
-        form.Controls.Add(grid);
-        form.Show();
-        grid.prepareComponents();
-        grid.InitializeAccounts();
-        grid.InitializeEvents();
+        var erin = Listed("Erin", "erin");
+        var grid = new AccountListViewDGV();
+        using var form = Hosted(grid);
         var view = (DataGridView)grid.Controls.Find("_dgvAccounts", true)[0];
         object Cell(string property) => view.Rows.Cast<DataGridViewRow>().Single(r => r.DataBoundItem == erin)
             .Cells.Cast<DataGridViewCell>().Single(c => c.OwningColumn.DataPropertyName == property).Value;
@@ -92,6 +112,53 @@ public class AccountsTests
         finally
         {
             Bot.CurrentBot.Unsubscribe(grid);
+        }
+    }
+
+    [Fact]
+    public void TheListViewGroupsTheAccountsByCountryAndFollowsTheirState()
+    {
+        var nell = Listed("Nell", "nell");
+        var list = new AccountListViewNW();
+        using var form = Hosted(list);
+        var view = (ListView)list.Controls.Find("lv_accounts", true)[0];
+        ListViewItem row = view.Items.Cast<ListViewItem>().Single(i => i.Tag == nell);
+        string Cell(string header) => row.SubItems[view.Columns.Cast<ColumnHeader>().Single(c => c.Text == header).Index].Text;
+        try
+        {
+            Assert.Equal(nell.Server.ServerCountry.GetCountryCode(), row.Group.Name);
+            Assert.Equal(view.Columns.Count - 1, row.SubItems.Count);
+            Assert.Equal(("Nell", "900", "Iron sword +2", "Tigers"), (Cell("Name"), Cell("Gold"), Cell("Weapon"), Cell("Guild")));
+            nell.StartCityGuard(2);
+            Pump(() => Cell("Action") == "Work");
+            list.ToggleAllSelections();
+            Assert.Contains(nell, list.SelectedAccounts);
+
+            foreach (var (header, window) in new[] { ("Guild", typeof(FrmGuild)), ("Mailbox", typeof(FrmMessages)) })
+            {
+                ((AccountListViewItem)row).HandleClick(row.SubItems[view.Columns.Cast<ColumnHeader>().Single(c => c.Text == header).Index]);
+                Pump(() => Application.OpenForms.Cast<Form>().Any(f => f.GetType() == window));
+                Application.OpenForms.Cast<Form>().First(f => f.GetType() == window).Close();
+            }
+
+            // Hiding every column leaves none listed as visible.
+            var menu = view.ContextMenuStrip;
+            foreach (var toggle in menu.Items.OfType<ToolStripButton>().Concat(menu.Items.OfType<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.OfType<ToolStripButton>())).Where(t => t.Checked).ToList())
+                toggle.PerformClick();
+            Assert.Equal("", IniFile.Instance.GetKeyValue("GUI", "FrmMain.VISIBLE"));
+        }
+        finally
+        {
+            nell.CancelAction();
+            Bot.CurrentBot.Unsubscribe(list);
+            // The rows stay subscribed to their accounts for the program's life and post their refreshes to the
+            // context they were built on; a refresh run under another test's context posts itself again forever.
+            // So the rows are unsubscribed and what they posted is handled while this test's context is current.
+            var handler = typeof(AccountListViewItem).GetMethod("Acc_PropertyChanged", BindingFlags.NonPublic | BindingFlags.Instance)!;
+            foreach (AccountListViewItem item in view.Items)
+                item.Data.PropertyChanged -= (PropertyChangedEventHandler)Delegate.CreateDelegate(typeof(PropertyChangedEventHandler), item, handler);
+            var drained = DateTime.Now.AddSeconds(1);
+            Pump(() => DateTime.Now > drained);
         }
     }
 

@@ -122,6 +122,13 @@ public partial class Account : GuildPlayer
     public double AverageSendDelay { get => Get(0d); private set => Set(value); }
 
     // ---- shown forms of the state ----
+    /// <summary>Shown forms read from several properties or from objects filled in place: announced after each state, as the list view refreshes a cell only by its property's name.</summary>
+    private static readonly string[] ShownForms =
+    [
+        nameof(CurrentActionString), nameof(EffectiveGold), nameof(ExperienceStr), nameof(ExperienceInPercent), nameof(GuildRankComputed),
+        nameof(Tavern), nameof(Toilet), nameof(Mailbox), nameof(Amulet), nameof(Belt), nameof(Hand), nameof(Helmet), nameof(Ring),
+        nameof(Shoes), nameof(Torso), nameof(Shield), nameof(Weapon),
+    ];
     public string GuildNameComputed => GuildName;
     public string GuildRankComputed => string.IsNullOrEmpty(GuildName) ? "" : GuildRank.ToLocalizedString();
     public string CurrentActionString => IsLoggedIn ? CurrentAction.ToString() : "";
@@ -246,7 +253,8 @@ public partial class Account : GuildPlayer
         {
             using var reader = state.CreateReader();
             StateReader.Populate(reader, this);
-            OnPropertyChanged(nameof(CurrentActionString));
+            foreach (var name in ShownForms)
+                OnPropertyChanged(name);
             OnStateApplied();
         }
     }

@@ -39,4 +39,6 @@ public class Item
     public double getCurrentMaxProfit(Account account) => SellPrice;
 
     public override string ToString() => string.IsNullOrEmpty(Name) ? Position.ToString() : Name;
+    /// <summary>The item as a list cell shows it: its name and how often it was upgraded.</summary>
+    public string ToShortString() => UpgradeCount > 0 ? $"{this} +{UpgradeCount}" : ToString();
 }

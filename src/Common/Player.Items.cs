@@ -29,6 +29,17 @@ public partial class Player : IEquippable, IFightable
 
     [JsonIgnore] public double ExperiencePercentage => ExperienceInPercent;
 
+    // The worn items by the account lists' column names.
+    [JsonIgnore] public Item? Amulet => Equipment[ItemEquipPos.Necklace];
+    [JsonIgnore] public Item? Belt => Equipment[ItemEquipPos.Amulet];
+    [JsonIgnore] public Item? Hand => Equipment[ItemEquipPos.Gloves];
+    [JsonIgnore] public Item? Helmet => Equipment[ItemEquipPos.Helmet];
+    [JsonIgnore] public Item? Ring => Equipment[ItemEquipPos.Ring];
+    [JsonIgnore] public Item? Shoes => Equipment[ItemEquipPos.Boots];
+    [JsonIgnore] public Item? Torso => Equipment[ItemEquipPos.Armor];
+    [JsonIgnore] public Item? Shield => Equipment[ItemEquipPos.Shield];
+    [JsonIgnore] public Item? Weapon => Equipment[ItemEquipPos.Weapon];
+
     /// <summary>The attributes with the worn items' (and their gems') bonus.</summary>
     [JsonIgnore] public SkillValues BonusAttributes => WithEquipment(BaseAttributes, Equipment, Class);
 

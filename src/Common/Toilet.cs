@@ -8,4 +8,5 @@ public class Toilet : Trackable
     public int AuraLevel { get => Get(0); set => Set(value); }
     public int ManaNow { get => Get(0); set => Set(value); }
     public int ManaMaximum { get => Get(0); set => Set(value); }
+    public override string ToString() => $"{AuraLevel} ({ManaNow}/{ManaMaximum})";
 }

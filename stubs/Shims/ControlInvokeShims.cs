@@ -9,3 +9,8 @@ partial class AccountListViewDGV
 {
     public T Invoke<T>(Func<T> method) => InvokeRequired ? (T)base.Invoke(method) : method();
 }
+
+partial class AccountListViewNW
+{
+    public T Invoke<T>(Func<T> method) => InvokeRequired ? (T)base.Invoke(method) : method();
+}

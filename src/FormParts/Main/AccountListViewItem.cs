@@ -240,7 +240,7 @@ namespace TorleLix.GUI.FormParts.Main
         private string UpdateEquipmentCircle()
         {
             // An empty slot returns null and leaves the cell blank.
-            return Data.Equipment[ItemEquipPos.NeckAccessory]?.ToShortString();
+            return Data.Equipment[ItemEquipPos.Necklace]?.ToShortString();
         }
         private string UpdateEquipmentShield()
         {
@@ -248,11 +248,11 @@ namespace TorleLix.GUI.FormParts.Main
         }
         private string UpdateEquipmentHelmet()
         {
-            return Data.Equipment[ItemEquipPos.Helm]?.ToShortString();
+            return Data.Equipment[ItemEquipPos.Helmet]?.ToShortString();
         }
         private string UpdateEquipmentBreastplate()
         {
-            return Data.Equipment[ItemEquipPos.Breastplate]?.ToShortString();
+            return Data.Equipment[ItemEquipPos.Armor]?.ToShortString();
         }
         private string UpdateEquipmentGloves()
         {
@@ -268,7 +268,7 @@ namespace TorleLix.GUI.FormParts.Main
         }
         private string UpdateEquipmentBelt()
         {
-            return Data.Equipment[ItemEquipPos.Belt]?.ToShortString();
+            return Data.Equipment[ItemEquipPos.Amulet]?.ToShortString();
         }
         private string UpdateEquipmentRing()
         {

@@ -70,6 +70,7 @@ namespace TorleLix.GUI.Forms.FrmMainControls
         {
             Bot.CurrentBot.OnAddAccount += this.CurrentBot_OnAddAccount;
             Bot.CurrentBot.OnRemoveAccount += this.CurrentBot_OnRemoveAccount;
+            Bot.CurrentBot.OnAccountStatusChanged += this.CurrentBot_OnAccountStatusChanged;
 
             this.lv_accounts.SelectedIndexChanged += this.Lv_accounts_SelectedIndexChanged;
         }
@@ -165,7 +166,7 @@ namespace TorleLix.GUI.Forms.FrmMainControls
             IniFile.Instance.SetKeyValue(
                 "GUI",
                 "FrmMain.VISIBLE",
-                this.visibleColumns.Aggregate((s1, s2) => s1 + "," + s2));
+                string.Join(",", this.visibleColumns));
         }
 
         private void CurrentBot_OnRemoveAccount(object sender, GenericEventArgs<Common.Account> e)
@@ -246,10 +247,9 @@ namespace TorleLix.GUI.Forms.FrmMainControls
         private void addAccountToList(Account a)
         {
             var g = this.lv_accounts.Groups[a.Server.ServerCountry.GetCountryCode()];
-            var AccountToBeAdded = new AccountListViewItem(a) { Group = g, Tag = a };
-
+            // The row is built on the list's thread: it posts its refreshes to the context it is built on.
             this.lv_accounts.InvokeIfRequired(() =>
-                this.lv_accounts.Items.Add(AccountToBeAdded)
+                this.lv_accounts.Items.Add(new AccountListViewItem(a) { Group = g, Tag = a })
             );
 
             this.lv_accounts.InvokeIfRequired(() =>
