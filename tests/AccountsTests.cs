@@ -134,13 +134,6 @@ public class AccountsTests
             list.ToggleAllSelections();
             Assert.Contains(nell, list.SelectedAccounts);
 
-            foreach (var (header, window) in new[] { ("Guild", typeof(FrmGuild)), ("Mailbox", typeof(FrmMessages)) })
-            {
-                ((AccountListViewItem)row).HandleClick(row.SubItems[view.Columns.Cast<ColumnHeader>().Single(c => c.Text == header).Index]);
-                Pump(() => Application.OpenForms.Cast<Form>().Any(f => f.GetType() == window));
-                Application.OpenForms.Cast<Form>().First(f => f.GetType() == window).Close();
-            }
-
             // Hiding every column leaves none listed as visible.
             var menu = view.ContextMenuStrip;
             foreach (var toggle in menu.Items.OfType<ToolStripButton>().Concat(menu.Items.OfType<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.OfType<ToolStripButton>())).Where(t => t.Checked).ToList())

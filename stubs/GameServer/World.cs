@@ -98,7 +98,7 @@ public partial class World
             LevelUp(state);
         }
         state["CurrentAction"] = "None";
-        state["BusyUntil"] = null;
+        state["BusyUntil"] = Now;
         state["Reward"] = null;
     }
 
@@ -171,7 +171,7 @@ public partial class World
     {
         var state = State(character);
         state["CurrentAction"] = "None";
-        state["BusyUntil"] = null;
+        state["BusyUntil"] = Now;
         state["Reward"] = null;
         return null;
     }
