@@ -128,7 +128,7 @@ public class AccountsTests
         {
             Assert.Equal(nell.Server.ServerCountry.GetCountryCode(), row.Group.Name);
             Assert.Equal(view.Columns.Count - 1, row.SubItems.Count);
-            Assert.Equal(("Nell", "900", "Iron sword +2", "Tigers"), (Cell("Name"), Cell("Gold"), Cell("Weapon"), Cell("Guild")));
+            Assert.Equal(("Nell", "900", "Iron sword +2", "Herons"), (Cell("Name"), Cell("Gold"), Cell("Weapon"), Cell("Guild")));
             nell.StartCityGuard(2);
             Pump(() => Cell("Action") == "Work");
             list.ToggleAllSelections();
