@@ -63,7 +63,8 @@ public class ShopAndEquipmentFormTests
         Click(form, "pb_inventory_s9");
         Assert.True(Find<Button>(form, "btn_enchant").Enabled, "enchant");
         Find<Button>(form, "btn_enchant").PerformClick();
-        CharacterPageTests.Pump(() => wes.Equipment[ItemEquipPos.Weapon]?.Enchantment == Enchantment.SwordOfVengeance);
+        // The slot's Tag is redrawn only when the run has ended and deselected the weapon.
+        CharacterPageTests.Pump(() => (weapon.Tag as Item)?.Enchantment == Enchantment.SwordOfVengeance);
         Assert.Equal(Enchantment.SwordOfVengeance, LoggedIn("Wes").Equipment[ItemEquipPos.Weapon]?.Enchantment);
 
         Click(form, "pb_inventory_s3");
