@@ -60,6 +60,7 @@ public class AccountsTests
 
         (ok, response) = Bot.CurrentBot.addAccount(new Account("localhost:1", "Nobody", "x"));
         Assert.Equal(ErrorType.ServerNotFound, response.ErrorType);
+        Assert.DoesNotContain(Account.getIdentifier("localhost:1", "Nobody"), IniFile.Instance.Sections);
     }
 
     [Fact]

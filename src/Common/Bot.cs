@@ -101,7 +101,13 @@ public class Bot
         {
             var (ok, response) = account.login(false);
             if (!ok)
+            {
+                // A refused new account leaves no section in the ini. Forced adds keep theirs: their
+                // callers copied it there and may log in with it again.
+                if (!force)
+                    IniFile.Instance.RemoveSection(account.Settings.Block);
                 return (false, response);
+            }
         }
         lock (_accounts)
         {
