@@ -36,8 +36,10 @@ public class BetterItemsTests
         Assert.Equal(100d, Find<Label>(page, "_lblOverallBoost").Tag);
 
         Find<Button>(page, "_btnBuyBetterItem").PerformClick();
-        CharacterPageTests.Pump(() => Rows(list).Contains("Gloves"));
-        Assert.Equal(new[] { "Weapon", "Gloves", "Ring (Magic shop)" }, Rows(list));
+        // The list is redrawn after each changed property; the last redraw has the bag and the shop of the new state.
+        string[] bought = { "Weapon", "Gloves", "Ring (Magic shop)" };
+        CharacterPageTests.Pump(() => Rows(list).SequenceEqual(bought));
+        Assert.Equal(bought, Rows(list));
         var fresh = LoggedIn("Uma");
         Assert.Equal("Wool gloves", fresh.Bag[new BagPosition(1)]?.Name);
         Assert.Equal(940, fresh.Gold);
