@@ -10,7 +10,6 @@ public class DialogTests
     [Fact]
     public void ProgressBoxIsRefusedOffWindowsAndAMessageBoxAnswersAtItsTimeout()
     {
-        TestHome.Use();
         typeof(Program).GetProperty(nameof(Program.ProgramInstance))!.SetValue(null, Activator.CreateInstance(typeof(Program), true));
         // Another test's windows may have made the box already; this one starts from none.
         ProgressBox.Instance = null;
@@ -26,7 +25,6 @@ public class DialogTests
     [Fact]
     public void HelpOpensOnItsHelpTabWithTheBrowserAndOnceHowOftenItIsAskedFor()
     {
-        TestHome.Use();
         using (var page = new FrmHelp("http://localhost:1/help"))
         {
             Assert.Equal(new System.Resources.ResourceManager("TorleLix.GUI.Properties.Resources", typeof(FrmHelp).Assembly).GetString("HelpTitle"), page.Text);

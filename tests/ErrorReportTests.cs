@@ -9,7 +9,6 @@ public class ErrorReportTests
     [Fact]
     public void ErrorEntriesBringUpTheErrorWindowAndSendReachesTheWebApi()
     {
-        TestHome.Use();
         using var api = TestHome.StartWebApi(out string url);
         GlobalSettings.Settings.ApiUrl = url;
         GlobalSettings.Settings.SendErrorMessages = SendErrorMessage.Ask;

@@ -16,7 +16,6 @@ public sealed class GameServerStandIn
 
     private GameServerStandIn(string worldFile)
     {
-        TestHome.Use();
         var listener = new TcpListener(IPAddress.Loopback, 0);
         listener.Start();
         Port = ((IPEndPoint)listener.LocalEndpoint).Port;

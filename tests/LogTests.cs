@@ -11,7 +11,6 @@ public class LogTests
     [Fact]
     public void LogWindowShowsTheGeneralLogLiveInTheLegacyView()
     {
-        TestHome.Use();
         Log.GeneralLog.writeLog("before the window", LogWeight.Action, LogSource.Program);
         new FrmLog().LoadLog(Log.GeneralLog).Show();
         var legacy = TestHome.Pump(() => Application.OpenForms.OfType<FrmLogLegacy>().SingleOrDefault(), 20);
@@ -27,7 +26,6 @@ public class LogTests
     [Fact]
     public void LegacyViewTakesAManualEntryForAnAccount()
     {
-        TestHome.Use();
         var account = new Account("localhost", "scribe", "secret");
         Bot.CurrentBot.Accounts.Add(account);
         using var legacy = new FrmLogLegacy(account.Log);
@@ -47,7 +45,6 @@ public class LogTests
     [Fact]
     public void LegacyViewSavesTheShownEntriesAsAnExcerpt()
     {
-        TestHome.Use();
         var log = new Log("excerpt");
         log.writeLog("worth keeping", LogWeight.Action, LogSource.CORE);
         using var legacy = new FrmLogLegacy(log);
@@ -75,7 +72,6 @@ public class LogTests
     [Fact]
     public void SearchAndHiddenTracesFilterTheList()
     {
-        TestHome.Use();
         var log = new Log("filtered");
         log.writeLog("alpha happened", LogWeight.Action, LogSource.CORE);
         log.writeLog("beta failed", LogWeight.ERROR, LogSource.CORE, Thrown());

@@ -9,7 +9,6 @@ public class StartTests
     [Fact]
     public void FirstStartAsksForTheLanguageAndKeepsIt()
     {
-        TestHome.Use();
         using var dialog = new FrmLanguage();
         dialog.Show();
         var german = dialog.Controls.Find("tlpLanguages", true)[0].Controls.OfType<Button>().Single(b => (string)b.Tag == "de");

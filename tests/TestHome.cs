@@ -15,11 +15,8 @@ public static class TestHome
 {
     private static readonly Dictionary<Process, StringBuilder> Output = new();
 
-    /// <summary>Runs Use when the tests are loaded, so no test reads the ini beside the test assembly.</summary>
+    /// <summary>Points this test process at a fresh folder when the tests are loaded, before anything reads the ini.</summary>
     [System.Runtime.CompilerServices.ModuleInitializer]
-    internal static void UseFromTheStart() => Use();
-
-    /// <summary>Points this test process at a fresh folder before anything reads the ini.</summary>
     public static void Use()
     {
         if (string.IsNullOrEmpty(Environment.GetEnvironmentVariable("TORLELIX_HOME")))
