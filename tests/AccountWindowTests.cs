@@ -5,20 +5,9 @@ using TorleLix.GUI.FormParts.AccountPages;
 
 namespace TorleLix.Tests;
 
-public class AccountWindowTests : IDisposable
+public class AccountWindowTests
 {
     private readonly GameServerStandIn _server = GameServerStandIn.Shared;
-
-    private static readonly PropertyInfo UiContext = typeof(Trackable).GetProperty("UiContext", BindingFlags.Static | BindingFlags.NonPublic)!;
-
-    /// <summary>As in the program, the characters' changes reach the window on its thread.</summary>
-    public AccountWindowTests()
-    {
-        using (new Control())
-            UiContext.SetValue(null, SynchronizationContext.Current);
-    }
-
-    public void Dispose() => UiContext.SetValue(null, null);
 
     private static readonly System.Resources.ResourceManager Strings = new("TorleLix.GUI.Properties.Resources", typeof(FrmAccount).Assembly);
 

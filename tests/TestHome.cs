@@ -7,6 +7,7 @@ using TorleLix.Common;
 
 // The started programs share one IPC pipe name and the in-process windows share one display.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
+[assembly: TorleLix.Tests.UiThread]
 
 namespace TorleLix.Tests;
 
@@ -162,4 +163,19 @@ public static class TestHome
     [DllImport("libX11")] private static extern int XGetWindowAttributes(IntPtr display, IntPtr window, byte[] attributes);
     [DllImport("libX11")] private static extern int XFetchName(IntPtr display, IntPtr window, out IntPtr name);
     [DllImport("libX11")] private static extern int XFree(IntPtr data);
+}
+
+/// <summary>As in the program, the accounts' changes made on other threads reach the windows on the
+/// thread that made them: the tests' thread is given the UI context before each test.</summary>
+[AttributeUsage(AttributeTargets.Assembly)]
+public sealed class UiThreadAttribute : Xunit.Sdk.BeforeAfterTestAttribute
+{
+    private static readonly System.Reflection.PropertyInfo UiContext =
+        typeof(Trackable).GetProperty("UiContext", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)!;
+
+    public override void Before(System.Reflection.MethodInfo methodUnderTest)
+    {
+        using (new Control())
+            UiContext.SetValue(null, SynchronizationContext.Current);
+    }
 }

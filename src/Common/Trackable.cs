@@ -32,13 +32,24 @@ public abstract class Trackable : INotifyPropertyChanged
         OnPropertyChanged(name);
     }
 
-    /// <summary>The UI thread's context; changes made on other threads are posted to it (without waiting, so no lock is held across it).</summary>
-    internal static SynchronizationContext? UiContext { get; set; }
+    private static SynchronizationContext? _uiContext;
+    private static Thread? _uiThread;
+
+    /// <summary>The UI thread's context, set on that thread; changes made on other threads are posted to it (without waiting, so no lock is held across it).</summary>
+    internal static SynchronizationContext? UiContext
+    {
+        get => _uiContext;
+        set
+        {
+            _uiContext = value;
+            _uiThread = Thread.CurrentThread;
+        }
+    }
 
     protected void OnPropertyChanged(string name)
     {
         var context = UiContext;
-        if (context != null && SynchronizationContext.Current != context)
+        if (context != null && Thread.CurrentThread != _uiThread)
             context.Post(_ => PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(name)), null);
         else
             PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(name));
