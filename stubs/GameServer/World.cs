@@ -93,7 +93,7 @@ public partial class World
         var reward = state["Reward"] as JObject;
         if (reward != null)
         {
-            state["Gold"] = (long?)state["Gold"] + ((long?)reward["Gold"] ?? 0);
+            state["Gold"] = ((long?)state["Gold"] ?? 0) + ((long?)reward["Gold"] ?? 0);
             state["Experience"] = ((long?)state["Experience"] ?? 0) + ((long?)reward["Experience"] ?? 0);
             LevelUp(state);
         }
