@@ -222,13 +222,21 @@ public partial class World
     private static JArray Offers(JObject state, string? shop) =>
         (JArray)(((JObject)(state[shop == "charm" ? "CharmStore" : "WeaponStore"] ??= new JObject()))["Offers"] ??= new JArray());
 
-    /// <summary>New goods for one mushroom: the first offer goes to the end of the row.</summary>
+    private static readonly string[] PotionKinds = { "Strength", "Dexterity", "Intelligence", "Constitution", "Luck", "Life" };
+
+    /// <summary>New goods for one mushroom: the first offer goes to the end of the row; in the potion shop ("potion") each offer turns into the next kind, of the same size and price.</summary>
     public JToken? Cmd_browseShop(JObject character, JObject request)
     {
         var state = State(character);
         if (Number(state, "Mushrooms") < 1)
             return Error("NoMushrooms");
         state["Mushrooms"] = Number(state, "Mushrooms") - 1;
+        if ((string?)request["shop"] == "potion")
+        {
+            foreach (var potion in ((JArray)(state["PotionShop"] ??= new JArray())).OfType<JObject>())
+                potion["Type"] = PotionKinds[(Array.IndexOf(PotionKinds, (string?)potion["Type"]) + 1) % PotionKinds.Length];
+            return null;
+        }
         var offers = Offers(state, (string?)request["shop"]);
         if (offers.Count > 0)
         {

@@ -31,7 +31,7 @@ public partial class World
         return null;
     }
 
-    /// <summary>Buys the shop's potion {"index"} for its price in gold; it goes into "Potions".</summary>
+    /// <summary>Buys the shop's potion {"index"} for its price in gold (and its "MushroomPrice"); it goes into "Potions".</summary>
     public JToken? Cmd_buypotion(JObject character, JObject request)
     {
         var state = State(character);
@@ -44,7 +44,11 @@ public partial class World
         long gold = (long?)state["Gold"] ?? 0;
         if (gold < price)
             return Error("ERR_PLAYER_NO_MONEY");
+        long mushrooms = (long?)offer["MushroomPrice"] ?? 0;
+        if (((long?)state["Mushrooms"] ?? 0) < mushrooms)
+            return Error("NoMushrooms");
         state["Gold"] = gold - price;
+        state["Mushrooms"] = ((long?)state["Mushrooms"] ?? 0) - mushrooms;
         shop.RemoveAt(index);
         ((JArray)(state["Potions"] ??= new JArray())).Add(new JObject { ["Type"] = offer["Type"], ["Size"] = offer["Size"], ["Identifier"] = offer["Identifier"] });
         return null;
