@@ -16,7 +16,7 @@ public class CityTasker
     {
         var settings = _account.Settings;
         if (settings.BuyMount && settings.Mount is { } mount && (_account.Mount == null || _account.MountEnd < DateTime.Now))
-            BuyMount(mount);
+            BuyMount(settings.MinMushMount > mount ? settings.MinMushMount.Value : mount);
         while (settings.LuckyTurn && _account.IsStarted && _account.WheelOfFortuneSpins < settings.MaxLuckyTurnsPerDay)
         {
             bool free = _account.WheelOfFortuneSpins == 0 || _account.LuckyCoins > settings.MinLuckyCoins;
@@ -32,13 +32,14 @@ public class CityTasker
 
     /// <summary>
     /// Buys the mount, with the gold beyond KeepGold (all of it with ExcludeMountFromSave); when the
-    /// server refuses it for want of mushrooms, with BuyLowerMountWhenMushroomsTooLow the next lower ones.
+    /// server refuses it for want of mushrooms, with BuyLowerMountWhenMushroomsTooLow the next lower ones;
+    /// none below MinMushMount (which is bought instead of a lower Mount).
     /// </summary>
     public void BuyMount(Mount mount)
     {
         var settings = _account.Settings;
         long maxGold = settings.ExcludeMountFromSave ? _account.Gold : _account.EffectiveGold;
-        for (var next = mount; next >= Mount.Cow && _account.IsStarted; next--)
+        for (var next = mount; next >= (settings.MinMushMount ?? Mount.Cow) && _account.IsStarted; next--)
         {
             _account.Defer();
             var response = _account.Send(new Command("buymount", new { mount = next.ToString(), maxGold }));

@@ -11,7 +11,8 @@ public class TavernTasker
     /// Chooses a quest: item quests are left out with SkipItemQuest (while others are offered);
     /// the first kind of PreferPriority that an offer has decides: XP, gold or time (the shortest),
     /// with that kind's secondary choice between equal ones; Items takes a quest with an item, by
-    /// SmartPrimary, then SmartSecondary.
+    /// SmartPrimary, then SmartSecondary. An offer's gold counts its item's worth in gold with
+    /// CalcGoldWithItems and its item's gem value with CalcGemWithItems.
     /// </summary>
     public static Quest? Choose(IEnumerable<Quest> offers, Settings settings)
     {
@@ -29,9 +30,12 @@ public class TavernTasker
             };
             var candidates = prefer == QuestPreferMode.Items ? quests.Where(q => q.Item).ToList() : quests;
             if (candidates.Count > 0)
-                return candidates.OrderByDescending(q => q.Value(primary)).ThenByDescending(q => q.Value(secondary)).First();
+                return candidates.OrderByDescending(q => Value(q, primary)).ThenByDescending(q => Value(q, secondary)).First();
         }
         return null;
+
+        double Value(Quest quest, QuestSelectionMode mode) => quest.Value(mode)
+            + (mode == QuestSelectionMode.Gold ? (settings.CalcGoldWithItems ? quest.ItemGold : 0) + (settings.CalcGemWithItems ? quest.ItemGem : 0) : 0);
     }
 
     /// <summary>
