@@ -94,19 +94,27 @@ public class CharacterTasker
                 yield return (companion, _account.Settings.EquipRestrictionCompanion.Value);
     }
 
-    /// <summary>How much better the item is than what the wearer has in its slot, in percent (any item beats an empty slot by 100 %).</summary>
-    private static double Boost(IEquippable wearer, Item item)
+    /// <summary>The item's score, its socketed gem counted by GemValueForBetterItemEnabled: not at all (Disabled), by its value (Automatic) or by GemValueForBetterItemsCheck (Enabled).</summary>
+    private double Score(Item item) => ItemEvaluator.Score(item) - (item.Gem?.Value ?? 0) + (item.Gem == null ? 0 : _account.Settings.GemValueForBetterItemEnabled switch
+    {
+        GemValueForBetterItemState.Automatic => item.Gem.Value,
+        GemValueForBetterItemState.Enabled => _account.Settings.GemValueForBetterItemsCheck,
+        _ => 0
+    });
+
+    /// <summary>How much better the item is than what the wearer has in its slot, in percent (any item that scores beats an empty slot by 100 %).</summary>
+    private double Boost(IEquippable wearer, Item item)
     {
         var worn = wearer.Equipment[item.Position];
-        double now = worn == null ? 0 : ItemEvaluator.Score(worn);
-        return now <= 0 ? 100 : (ItemEvaluator.Score(item) - now) * 100 / now;
+        double now = worn == null ? 0 : Score(worn);
+        return now <= 0 ? (Score(item) > 0 ? 100 : 0) : (Score(item) - now) * 100 / now;
     }
 
-    /// <summary>The first wearer that the item beats its worn one for by at least the boost, as its equipment restriction allows.</summary>
+    /// <summary>The first wearer that may wear the item and that it beats its worn one for by at least the boost, as its equipment restriction allows.</summary>
     private IEquippable? BetterFor(Item item, double minBoost, bool companions) =>
         Wearers(companions).FirstOrDefault(w =>
             !(w.Restriction == EquipmentRestriction.OnlyEpics && !item.isEpic) && !(w.Restriction == EquipmentRestriction.NoEpics && item.isEpic)
-            && _account.Bag.IsBetterFor(w.Wearer, item) && Boost(w.Wearer, item) >= minBoost).Wearer;
+            && item.CanEqip && ItemEvaluator.CanEquipItem(w.Wearer, item) && Boost(w.Wearer, item) is var boost && boost > 0 && boost >= minBoost).Wearer;
 
     /// <summary>Puts the bag item on the wearer: the player, or a companion.</summary>
     private bool PutOn(IEquippable wearer, BagPosition position, Item item)
