@@ -5,5 +5,9 @@ namespace TorleLix.Common;
 public enum EventEffect
 {
     None = 0,
-    SatyrDance = 1
+    SatyrDance = 1,
+    /// <summary>The gold event: the city guard pays double.</summary>
+    Gold = 2,
+    /// <summary>The fortress event: gathering brings double.</summary>
+    Fortress = 4
 }

@@ -80,10 +80,10 @@ public partial class World
         return Math.Min(Number(resource, "MaxInBuilding"), (long)(Number(resource, "PerHour") * hours));
     }
 
-    /// <summary>Moves what the building holds to a stock (Saved up to MaxSave) or to the character (its key); what does not fit stays.</summary>
+    /// <summary>Moves what the building holds to a stock (Saved up to MaxSave) or to the character (its key); what does not fit stays. The fortress event ("Fortress") doubles it.</summary>
     private static void Gather(JObject resource, JObject state, string? characterKey)
     {
-        long produced = InBuilding(resource);
+        long produced = InBuilding(resource) * (EventOn(state, "Fortress") ? 2 : 1);
         long moved = characterKey != null ? produced : Math.Min(produced, Number(resource, "MaxSave") - Number(resource, "Saved"));
         if (characterKey != null)
             state[characterKey] = Number(state, characterKey) + moved;

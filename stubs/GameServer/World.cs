@@ -151,7 +151,10 @@ public partial class World
         return null;
     }
 
-    /// <summary>City guard: {"hours": n}, 1 to 10 hours, paid 10 gold an hour times the level.</summary>
+    /// <summary>The state's "EventEffects" (e.g. "Gold, Fortress") name the running event's effect.</summary>
+    public static bool EventOn(JObject state, string effect) => ((string?)state["EventEffects"] ?? "").Split(',').Any(e => e.Trim() == effect);
+
+    /// <summary>City guard: {"hours": n}, 1 to 10 hours, paid 10 gold an hour times the level (double during the gold event, "Gold").</summary>
     public JToken? Cmd_work(JObject character, JObject request)
     {
         var state = State(character);
@@ -161,7 +164,7 @@ public partial class World
         if (hours < 1 || hours > 10)
             return Error("BadHours");
         int level = (int?)state["Level"] ?? 1;
-        Busy(state, "Work", TimeSpan.FromHours(hours), 10L * hours * level, 0);
+        Busy(state, "Work", TimeSpan.FromHours(hours), 10L * hours * level * (EventOn(state, "Gold") ? 2 : 1), 0);
         state["WorkHours"] = hours;
         return null;
     }

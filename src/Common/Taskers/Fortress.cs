@@ -27,7 +27,8 @@ public class FortressTasker
 
     /// <summary>
     /// Gathers the resources of GatherFortressItems once a day from GatherFortressTime on (what was
-    /// last gathered before that time), not from GatherStopFrom until GatherStopUntil.
+    /// last gathered before that time), not from GatherStopFrom until GatherStopUntil; with
+    /// FortressGatherEventAware at each turn during the fortress event, without waiting for that time.
     /// </summary>
     public void Gather()
     {
@@ -37,7 +38,7 @@ public class FortressTasker
         var until = settings.GatherStopUntil;
         if (from != until && (from < until ? now.TimeOfDay >= from && now.TimeOfDay < until : now.TimeOfDay >= from || now.TimeOfDay < until))
             return;
-        var due = now.Date + settings.GatherFortressTime;
+        var due = settings.FortressGatherEventAware && _account.EventEffects.HasFlag(EventEffect.Fortress) ? now : now.Date + settings.GatherFortressTime;
         if (now < due)
             return;
         foreach (var resource in Fortress.Resources.Values.ToList())

@@ -93,15 +93,22 @@ public class TavernTasker
         return true;
     }
 
-    /// <summary>The city guard for TownWatchHours, when TownWatch is on and the time of day is within TownWatchFrom to TownWatchUntil.</summary>
+    /// <summary>
+    /// The city guard for TownWatchHours, when TownWatch is on and the time of day is within TownWatchFrom
+    /// to TownWatchUntil (at any time during the gold event with TownWatchEventAware); with
+    /// FortressSearchGemsLongGuard for the hours until a running gem search ends (1 to 10).
+    /// </summary>
     public bool GuardCity()
     {
         var settings = _account.Settings;
-        var now = DateTime.Now.TimeOfDay;
-        if (!settings.TownWatch || now < settings.TownWatchFrom || now > settings.TownWatchUntil)
+        var now = DateTime.Now;
+        bool goldEvent = settings.TownWatchEventAware && _account.EventEffects.HasFlag(EventEffect.Gold);
+        if (!settings.TownWatch || (!goldEvent && (now.TimeOfDay < settings.TownWatchFrom || now.TimeOfDay > settings.TownWatchUntil)))
             return false;
+        var search = _account.Fortress.GemSearchFinish;
+        int hours = settings.FortressSearchGemsLongGuard && search > now ? Math.Clamp((int)Math.Ceiling((search - now).TotalHours), 1, 10) : settings.TownWatchHours;
         _account.Defer();
-        _account.StartCityGuard(settings.TownWatchHours);
+        _account.StartCityGuard(hours);
         return _account.CurrentAction == ActionType.Work;
     }
 }
