@@ -11,7 +11,8 @@ public class TavernTasker
     /// Chooses a quest: item quests are left out with SkipItemQuest (while others are offered);
     /// the first kind of PreferPriority that an offer has decides: XP, gold or time (the shortest),
     /// with that kind's secondary choice between equal ones; Items takes a quest with an item, by
-    /// SmartPrimary, then SmartSecondary.
+    /// SmartPrimary, then SmartSecondary. An offer's gold counts its item's worth in gold with
+    /// CalcGoldWithItems and its item's gem value with CalcGemWithItems.
     /// </summary>
     public static Quest? Choose(IEnumerable<Quest> offers, Settings settings)
     {
@@ -29,9 +30,12 @@ public class TavernTasker
             };
             var candidates = prefer == QuestPreferMode.Items ? quests.Where(q => q.Item).ToList() : quests;
             if (candidates.Count > 0)
-                return candidates.OrderByDescending(q => q.Value(primary)).ThenByDescending(q => q.Value(secondary)).First();
+                return candidates.OrderByDescending(q => Value(q, primary)).ThenByDescending(q => Value(q, secondary)).First();
         }
         return null;
+
+        double Value(Quest quest, QuestSelectionMode mode) => quest.Value(mode)
+            + (mode == QuestSelectionMode.Gold ? (settings.CalcGoldWithItems ? quest.ItemGold : 0) + (settings.CalcGemWithItems ? quest.ItemGem : 0) : 0);
     }
 
     /// <summary>
@@ -89,15 +93,22 @@ public class TavernTasker
         return true;
     }
 
-    /// <summary>The city guard for TownWatchHours, when TownWatch is on and the time of day is within TownWatchFrom to TownWatchUntil.</summary>
+    /// <summary>
+    /// The city guard for TownWatchHours, when TownWatch is on and the time of day is within TownWatchFrom
+    /// to TownWatchUntil (at any time during the gold event with TownWatchEventAware); with
+    /// FortressSearchGemsLongGuard for the hours until a running gem search ends (1 to 10).
+    /// </summary>
     public bool GuardCity()
     {
         var settings = _account.Settings;
-        var now = DateTime.Now.TimeOfDay;
-        if (!settings.TownWatch || now < settings.TownWatchFrom || now > settings.TownWatchUntil)
+        var now = DateTime.Now;
+        bool goldEvent = settings.TownWatchEventAware && _account.EventEffects.HasFlag(EventEffect.Gold);
+        if (!settings.TownWatch || (!goldEvent && (now.TimeOfDay < settings.TownWatchFrom || now.TimeOfDay > settings.TownWatchUntil)))
             return false;
+        var search = _account.Fortress.GemSearchFinish;
+        int hours = settings.FortressSearchGemsLongGuard && search > now ? Math.Clamp((int)Math.Ceiling((search - now).TotalHours), 1, 10) : settings.TownWatchHours;
         _account.Defer();
-        _account.StartCityGuard(settings.TownWatchHours);
+        _account.StartCityGuard(hours);
         return _account.CurrentAction == ActionType.Work;
     }
 }
