@@ -36,9 +36,15 @@ public partial class Account
         if (IsStarted)
             CityTasker.Work();
         if (IsStarted)
+            new RewardTasker(this).Work();
+        if (IsStarted)
             Taskers.Potion.DoPotions();
         if (IsStarted)
             CharacterTasker.Work();
+        if (IsStarted)
+            new BlacksmithTasker(this).Work();
+        if (IsStarted)
+            new MannequinTasker(this).Dress();
         if (IsStarted && Settings.SkillTimeMode == SkillTimeMode.None)
             CharacterTasker.RaiseAttributes();
         if (!IsStarted || (IsBusy && !TavernTasker.SkipQuest()))
@@ -49,6 +55,7 @@ public partial class Account
             return;
         if (Taskers.Guild.FightPortal() || !IsStarted)
             return;
+        new MannequinTasker(this).SwapRunes();
         if (TavernTasker.DoQuest() || !IsStarted)
             return;
         if (Settings.SkillTimeMode.HasFlag(SkillTimeMode.BeforeWork))

@@ -21,6 +21,7 @@ public class Mail : Trackable
         Receiver = new Player(box.Account.Server) { Name = (string?)header["receiver"] ?? box.Account.Name };
         Subject = (string?)header["subject"] ?? "";
         Set((bool?)header["read"] ?? false, nameof(IsRead));
+        HasReward = header["reward"] is JObject;
     }
 
     public int Id { get; }
@@ -31,6 +32,8 @@ public class Mail : Trackable
     public Player Sender { get; }
     public Player Receiver { get; }
     public string Subject { get; }
+    /// <summary>A reward mail: opening it gives its reward.</summary>
+    public bool HasReward { get; }
     /// <summary>The mail's text, empty until load().</summary>
     public string Message { get => Get(""); private set => Set(value); }
     public bool IsLoaded { get; private set; }
