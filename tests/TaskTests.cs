@@ -4,7 +4,7 @@ using static TorleLix.Tests.AccountsTests;
 namespace TorleLix.Tests;
 
 /// <summary>What a started account's loop does by its settings, each job with its own character of tests/world.json.</summary>
-public class TaskTests
+public partial class TaskTests
 {
     private readonly GameServerStandIn _server = GameServerStandIn.Shared;
 

@@ -2,6 +2,9 @@ namespace TorleLix.Common;
 
 public partial class Account
 {
+    /// <summary>Fights of the guild's hydra left today (GuildNextFreePetBattle: when the next one is free).</summary>
+    public int GuildHydraFightsLeft { get => Get(0); set => Set(value); }
+
     [ThreadStatic]
     private static bool _loadingGuild;
 

@@ -32,7 +32,15 @@ public partial class Account
             return;
         FortressTasker.Work();
         if (IsStarted)
+            FortressTasker.UpgradeUnits();
+        if (IsStarted)
             Taskers.Guild.Work();
+        if (IsStarted)
+            Taskers.Guild.FightHydra();
+        if (IsStarted)
+            CityTasker.RideHellevator();
+        if (IsStarted)
+            DungeonTasker.SellKeys();
         if (IsStarted)
             CityTasker.Work();
         if (IsStarted)

@@ -31,5 +31,7 @@ public enum ItemType
     Resource = 19,
     PetItem = 20,
     MagicPotion = 21,
+    /// <summary>Opens a dungeon; sold by the dungeon settings' DungeonSellKeyLevel.</summary>
+    DungeonKey = 22,
     Unknown = 99
 }

@@ -1,7 +1,7 @@
 // Stand-in for the game's fortress and underworld: the character's state holds a "Fortress" and an
 // "Underworld" object (keys as the program's Fortress and Underworld read them); each command is
 // applied by the plainest rule: costs paid, the level raised once the time has passed and the
-// upgrade is finished, what a building produced moved to the stock.
+// upgrade is finished (a unit's level at once), what a building produced moved to the stock.
 using Newtonsoft.Json.Linq;
 
 namespace GameServer;
@@ -189,6 +189,30 @@ public partial class World
             stock[key] = Number(stock, key) - count * Number(costs, cost);
         }
         unit["Count"] = Number(unit, "Count") + count;
+        return null;
+    }
+
+    /// <summary>{"unit"}: pays the unit's UpgradeCosts (wood, stone, gold); its level rises and the next level costs in proportion, as the underworld's units.</summary>
+    public JToken? Cmd_fortress_unit(JObject character, JObject request)
+    {
+        if (Part(character, "Fortress") is not { } f)
+            return Error("NoFortress");
+        string name = (string?)request["unit"] ?? "";
+        if ((f["Units"] as JObject)?[name] is not JObject unit || unit["UpgradeCosts"] is not JObject costs)
+            return Error("NoUnit", name);
+        var pay = FortressCosts(character, f);
+        foreach (var (cost, stock) in pay)
+            if (Number(stock, cost == "Gold" ? "Gold" : "Saved") < Number(costs, cost))
+                return Error("NotEnough", cost);
+        foreach (var (cost, stock) in pay)
+        {
+            string key = cost == "Gold" ? "Gold" : "Saved";
+            stock[key] = Number(stock, key) - Number(costs, cost);
+        }
+        long level = Number(unit, "Level");
+        unit["Level"] = level + 1;
+        foreach (var cost in costs.Properties().ToList())
+            cost.Value = (long)cost.Value * (level + 2) / (level + 1);
         return null;
     }
 

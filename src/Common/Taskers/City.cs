@@ -1,7 +1,7 @@
 namespace TorleLix.Common;
 
 /// <summary>The city's work of a started account: the lucky wheel and the mount, as the city settings say.</summary>
-public class CityTasker
+public partial class CityTasker
 {
     private readonly Account _account;
 

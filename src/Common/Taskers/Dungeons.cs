@@ -1,7 +1,7 @@
 namespace TorleLix.Common;
 
 /// <summary>The dungeon fights of a started account: its own portal once a day, a free dungeon, as the dungeon settings say.</summary>
-public class DungeonTasker
+public partial class DungeonTasker
 {
     private readonly Account _account;
 

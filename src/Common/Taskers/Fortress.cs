@@ -1,7 +1,7 @@
 namespace TorleLix.Common;
 
 /// <summary>The fortress's work of a started account: gathering, the building upgrades, units, the gem search, as the fortress settings say.</summary>
-public class FortressTasker
+public partial class FortressTasker
 {
     private static readonly FortressBuildingType[] UnitBuildings = { FortressBuildingType.Barracks, FortressBuildingType.ArcheryGuild, FortressBuildingType.MagesTower };
 
