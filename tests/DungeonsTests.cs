@@ -60,6 +60,26 @@ public class DungeonsTests
     }
 
     [Fact]
+    public void TheChanceToWinADungeonFoughtWithCompanionsCountsThem()
+    {
+        var kim = LoggedIn("Kim");
+        var monster = new Monster { Class = ClassType.Warrior, Strength = 1000, Health = 3000 };
+        kim.DungeonCollection = new DungeonCollection { Dungeons =
+        {
+            [DungeonType.Cellar] = new Dungeon { Type = DungeonType.Cellar, IsOpen = true, CurrentMonster = monster },
+            [DungeonType.ToverTheClockRoofTower] = new Dungeon { Type = DungeonType.ToverTheClockRoofTower, IsOpen = true, CurrentMonster = monster }
+        } };
+        var (form, list) = Shown<ListBox>(kim, "_lbxAvailableDungeons");
+        using (form)
+        {
+            list.SelectedItem = list.Items.Cast<Dungeon>().Single(d => d.Type == DungeonType.Cellar);
+            Assert.Equal("0%", Text(form, "_lblDungeonChance"));
+            list.SelectedItem = list.Items.Cast<Dungeon>().Single(d => d.Type == DungeonType.ToverTheClockRoofTower);
+            Assert.Equal("100%", Text(form, "_lblDungeonChance"));
+        }
+    }
+
+    [Fact]
     public void AWonFightAdvancesTheDungeonAndALostOneStartsTheCooldown()
     {
         var dora = LoggedIn("Dora");

@@ -11,17 +11,21 @@ public partial class FightSimulator
 
     private readonly Random _random = new();
 
-    /// <param name="withCompanions">The companions' values are not in the state: the character fights alone.</param>
+    /// <param name="withCompanions">The companions fight beside the character: their health and hits add to its.</param>
     /// <param name="iterations">Fights to simulate; null for DefaultIterations.</param>
     public SimulationResult SimulateDungeon(Account player, Monster monster, bool withCompanions, int? iterations)
     {
         int count = iterations ?? DefaultIterations;
-        long playerDamage = MainAttribute(player.Class, player.Strength, player.Dexterity, player.Intelligence);
+        long playerDamage = MainAttribute(player.Class, player.Strength, player.Dexterity, player.Intelligence), playerHealth = player.Health;
+        if (withCompanions && player.Companions is { } companions)
+            foreach (var (_, companion) in companions)
+                if (companion != null)
+                    (playerHealth, playerDamage) = (playerHealth + companion.Health, playerDamage + MainAttribute(companion.Class, companion.Strength, companion.Dexterity, companion.Intelligence));
         long monsterDamage = MainAttribute(monster.Class, monster.Strength, monster.Dexterity, monster.Intelligence);
         int won = 0;
         for (int i = 0; i < count; i++)
         {
-            if (Fight(player.Health, playerDamage, monster.Health, monsterDamage))
+            if (Fight(playerHealth, playerDamage, monster.Health, monsterDamage))
                 won++;
         }
         return new SimulationResult(won, count);
