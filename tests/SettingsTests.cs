@@ -225,4 +225,15 @@ public class SettingsTests
         Assert.Equal("20", afterRestart.GetKeyValue("Global", "MaxLogMBCount"));
         Assert.Equal("Agent 7", afterRestart.GetKeyValue("Global", "UserAgent"));
     }
+
+    [Fact]
+    public void TheHttpsSettingAsksTheServerWithHttpsAndPlainHttpIsTheDefault()
+    {
+        var zora = new Account(_server.Server, "Zora", "zora");
+        Assert.True(zora.login(false).Item1);
+        zora.Settings.HTTPS = true;
+        var (ok, response) = zora.login(false);
+        Assert.False(ok);
+        Assert.StartsWith("https://", response.Error);
+    }
 }

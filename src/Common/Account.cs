@@ -171,7 +171,7 @@ public partial class Account : GuildPlayer
                     return (false, new Response(ErrorType.WrongPassword, "sign-in account " + Settings.LoginSsoAccountId));
                 credentials = new JObject { ["name"] = Settings.User, ["sso"] = sfAccount.LoggedInInfo!.Token };
             }
-            var answer = GameClient.Post(Server.BaseUri + "api/login", credentials);
+            var answer = GameClient.Post(Server.BaseUri(Settings.HTTPS) + "api/login", credentials);
             response = Response.FromAnswer(answer);
             if (!response.IsError)
                 Apply(answer);
@@ -231,7 +231,7 @@ public partial class Account : GuildPlayer
         {
             var body = (JObject)command.Arguments.DeepClone();
             body["session"] = SessionID;
-            var answer = GameClient.Post(Server.BaseUri + "api/" + command.Name, body);
+            var answer = GameClient.Post(Server.BaseUri(Settings.HTTPS) + "api/" + command.Name, body);
             var response = Response.FromAnswer(answer);
             response.Server = Server;
             if (!response.IsError)

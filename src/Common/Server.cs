@@ -116,16 +116,15 @@ public partial class Server : IComparable<Server>, IComparable
     /// <summary>The region the server list gives the server; a server it does not list is one's own.</summary>
     public ServerCountry ServerCountry => ServerList.Find(Url)?.Country ?? ServerCountry.Own;
 
-    /// <summary>Where the server answers: the address the server list maps its domain to, else the address itself.</summary>
-    public string BaseUri
+    /// <summary>Where the server answers: the address the server list maps its domain to, else the address itself; with https when asked for.</summary>
+    public string BaseUri(bool https)
     {
-        get
-        {
-            string address = ServerList.Find(Url)?.Url is { Length: > 0 } mapped ? mapped : Url;
-            if (!address.Contains("://"))
-                address = "http://" + address;
-            return address.TrimEnd('/') + "/";
-        }
+        string address = ServerList.Find(Url)?.Url is { Length: > 0 } mapped ? mapped : Url;
+        if (!address.Contains("://"))
+            address = "http://" + address;
+        if (https)
+            address = "https" + address.Substring(address.IndexOf("://"));
+        return address.TrimEnd('/') + "/";
     }
 
     public int CompareTo(Server? other) => string.Compare(Url, other?.Url, StringComparison.OrdinalIgnoreCase);
