@@ -29,12 +29,11 @@ public abstract partial class Shop
     public Item? this[ShopPosition position] =>
         position.RawIndex >= 0 && position.RawIndex < _offers.Count ? _offers[position.RawIndex] : null;
 
-    /// <summary>New offers for one mushroom.</summary>
-    public void Browse()
+    /// <summary>New offers for one mushroom; null when the server refused it.</summary>
+    public Response? Browse()
     {
         var response = Account!.Send(new BrowseShopCommand(Kind));
-        if (response.IsError)
-            throw new InvalidOperationException(response.Error);
+        return response.IsError ? null : response;
     }
 
     /// <summary>Buys an offer into a bag slot; null when the server refused it.</summary>

@@ -219,12 +219,12 @@ public sealed partial class FrmShop : BaseForm
 
     private void btnBrowse_Click(object sender, EventArgs e)
     {
-        Common.ThreadManager.NewThread(_weaponStore.Browse, nameof(btnBrowse_Click))?.Start();
+        Common.ThreadManager.NewThread(() => _weaponStore.Browse(), nameof(btnBrowse_Click))?.Start();
     }
 
     private void btnBrowseCharmStore_Click(object sender, EventArgs e)
     {
-        Common.ThreadManager.NewThread(_charmStore.Browse, nameof(btnBrowseCharmStore_Click))?.Start();
+        Common.ThreadManager.NewThread(() => _charmStore.Browse(), nameof(btnBrowseCharmStore_Click))?.Start();
     }
 
     private void FrmShop_FormClosing(object sender, FormClosingEventArgs e)

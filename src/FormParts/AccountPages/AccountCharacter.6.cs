@@ -125,12 +125,15 @@ public partial class AccountCharacter : AccountPageBase
 
     private async Task BrowseStoreAsync(Shop store, Control gate)
     {
+        bool refused = false;
         await RunGuardedBackgroundAsync(gate,
-            store.Browse);
+            () => refused = store.Browse() == null);
         // The control may have been disposed while the browse ran in the background.
         if (IsDisposed || Disposing) return;
         RefreshShop();
         UpdateShopButtons();
+        if (refused)
+            ReportFailed();
     }
 
     private void UpdateShopButtons()
