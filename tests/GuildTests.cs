@@ -130,7 +130,7 @@ public class GuildTests
         Assert.Equal("3100", Find<Label>(details, "lblHonorValue").Text);
         Assert.Equal("8", Find<Label>(details, "lblKnightHallValue").Text);
         Assert.Equal("2", Find<Label>(details, "lblFortressValue").Text);
-        Assert.Equal("Guild portal", Find<Label>(details, "lblPortalValue").Text);
+        Assert.Equal("6 / 50", Find<Label>(details, "lblPortalValue").Text);
         Assert.Equal("Gwen: None", Find<Label>(details, "lblAccountValue").Text);
     }
 }

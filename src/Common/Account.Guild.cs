@@ -21,7 +21,8 @@ public partial class Account
                 try { guild.UpdateGuild(this); }
                 finally { _loadingGuild = false; }
             }
-            guild.Portal = GuildPortal;
+            if (guild.Portal.Monsters == 0)
+                guild.Portal = GuildPortal;
             return guild;
         }
     }

@@ -45,7 +45,7 @@ public partial class Guild : Trackable
     public long Gold { get => Get(0L); private set => Set(value); }
     public int KnightHall { get => Get(0); private set => Set(value); }
     public int Fortress { get => Get(0); private set => Set(value); }
-    /// <summary>The portal, as the state of the member that read the guild last tells it.</summary>
+    /// <summary>The portal, as the guild's answer tells it, else as the state of the member that read the guild last does.</summary>
     public GuildPortal Portal { get; internal set; } = new();
     public GuildPlayer[] Member { get => Get(new GuildPlayer[0]); private set => Set(value); }
 
@@ -115,6 +115,8 @@ public partial class Guild : Trackable
         NextDefense = Time(data["nextDefense"]);
         IsRaid = (bool?)data["isRaid"] ?? false;
         NextRaid = Enum.TryParse((string?)data["nextRaid"], out GuildRaidType raid) ? raid : GuildRaidType.Raid;
+        if (data["portal"] is JObject portal)
+            Portal = new GuildPortal { Level = (int?)portal["monster"] ?? 0, Monsters = (int?)portal["monsters"] ?? 0, isCompleted = (int?)portal["monster"] >= (int?)portal["monsters"] };
         ApplyMembers(data["members"] as JArray ?? new JArray());
         ApplyMessages(data["messages"] as JArray ?? new JArray());
         IsLoaded = true;

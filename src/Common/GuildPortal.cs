@@ -9,6 +9,8 @@ public class GuildPortal : IOpponentCollectionBase
     public int Level { get; set; }
     public bool isCompleted { get; set; }
     public Monster? CurrentMonster { get; set; }
+    /// <summary>Count of its monsters, where the guild's answer tells it (else 0).</summary>
+    public int Monsters { get; set; }
 
     public override string ToString() => TorleLix.Properties.Resources.GuildPortalName;
 

@@ -75,7 +75,7 @@ public sealed class FrmGuildDetails : Form
             old.Dispose();
         pnlGuild.Controls.Add(new GuildLarge(g) { Dock = DockStyle.Fill });
         lblFortressValue.Text = g.Fortress.ToString();
-        lblPortalValue.Text = g.Portal.ToString();
+        lblPortalValue.Text = $"{g.Portal.Level}{(g.Portal.Monsters > 0 ? " / " + g.Portal.Monsters : "")}{(g.Portal.CurrentMonster is { } monster ? $" ({monster.Name})" : "")}";
         lblFightValue.Text = g.AttackedGuild != null && !g.IsRaid && g.NextFight > DateTime.Now
             ? $"{g.AttackedGuild.Name} ({g.NextFight:dd.MM.yyyy HH:mm})" : "--";
         lblDefenseValue.Text = g.AttackingGuild != null && g.NextDefense > DateTime.Now
