@@ -79,7 +79,12 @@ public class GuildWindowTests
 
         Act(window, "Saul", "tsmDetails");
         using (var saul = Application.OpenForms.OfType<FrmAccount>().Last())
+        {
             Assert.Equal("Saul", Find<Label>(saul, "lbl_main_accname_value").Text);
+            Assert.Equal("Otters", Find<Label>(saul, "lbl_main_guild_value").Text);
+            Assert.Equal("640", Find<Label>(saul, "lbl_arena_honor_value").Text);
+            Assert.Equal("90", Find<Label>(saul, "lbl_main_armor_value").Text);
+        }
         Act(window, "Saul", "tsmPromote");
         TestHome.Pump(() => otters.Member.Any(m => m.Name == "Saul" && m.GuildRank == GuildRank.GuildSecondLeader), 20);
         Act(window, "Theo", "tsmKick");

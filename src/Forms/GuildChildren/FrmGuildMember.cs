@@ -337,7 +337,11 @@ namespace TorleLix.GUI.Forms.GuildChildren
             cmnuMemberActions.Hide();
 
             if (SelectedMember != null)
+            {
+                // The guild tells little of a member: its character as the server has it, as the hall of fame's player page asks for it.
+                SelectedMember.UpdateWithOther(SelectedMember.Server.GetRandomAccount()?.Send(new CharacterCommand(SelectedMember.Name)).OtherPlayer);
                 FrmAccount.ShowCharacter(SelectedMember);
+            }
         }
 
         private void tsmPromote_Click(object sender, EventArgs e)
