@@ -163,6 +163,7 @@ namespace TorleLix.GUI
             // The remote-access service runs from the start when it is enabled (its page shows an error otherwise).
             if (GlobalSettings.Settings.EnableRemoteAccess)
                 TorleLix.Remote.ServiceImplementation.Start();
+            Notifier.Start();
             UpdateStatus(Resources.StartupProgram, Resources.StartupMainWindow, 51d, false);
             frmMain = new FrmMain();
             Invoker = Invoke;

@@ -304,4 +304,22 @@ public class TaskTests
             nora.stop();
         }
     }
+
+    [Fact]
+    public void TheDungeonRuleRaisesAttributesByRatiosThatTheGlobalDungeonModifierTurnsFromEvenTo60To40()
+    {
+        // SkillModDungeon 0.5: strength (the warrior's main attribute) 40, constitution 30, the others 10.
+        GlobalSettings.Settings.SkillModDungeon = 0.5;
+        var tess = Started("Tess", s => { s.Skills = true; s.SkillType = "UNIVERSAL_DUNGEON"; s.SkillTimeMode = SkillTimeMode.None; });
+        try
+        {
+            Pump(() => tess.Gold == 0 && tess.BaseAttributes[Skilltype.Luck] == 3, 20);
+            Assert.Equal(new long[] { 12, 3, 3, 10, 3 }, new[] { Skilltype.Strength, Skilltype.Dexterity, Skilltype.Intelligence, Skilltype.Constitution, Skilltype.Luck }.Select(s => tess.BaseAttributes[s]));
+        }
+        finally
+        {
+            tess.stop();
+            GlobalSettings.Settings.SkillModDungeon = 1;
+        }
+    }
 }

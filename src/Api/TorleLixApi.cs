@@ -1,4 +1,7 @@
+using System.Net;
 using System.Net.Http;
+using System.Text;
+using Newtonsoft.Json;
 using TorleLix.Common;
 
 namespace TorleLix.Api;
@@ -41,5 +44,19 @@ public static partial class TorleLixApi
                 return UpdateCheckResult.Error;
             }
         });
+    }
+
+    public static class Notifications
+    {
+        /// <summary>
+        /// Has the web API mail the text to the address (POST notify, {"To", "Subject", "Text"}): the
+        /// program has no mail server of its own. Throws a WebException when the API does not take it.
+        /// </summary>
+        public static void Mail(string to, string subject, string text)
+        {
+            using var client = new WebClient { Encoding = Encoding.UTF8 };
+            client.Headers[HttpRequestHeader.ContentType] = "application/json";
+            client.UploadString(new Uri(new Uri(GlobalSettings.Settings.ApiUrl), "notify"), JsonConvert.SerializeObject(new { To = to, Subject = subject, Text = text }));
+        }
     }
 }

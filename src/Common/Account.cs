@@ -231,6 +231,8 @@ public partial class Account : GuildPlayer
         {
             var body = (JObject)command.Arguments.DeepClone();
             body["session"] = SessionID;
+            if (GlobalSettings.Settings.LogSentCommands)
+                Log.writeLog("Sent: " + command.Name + " " + command.Arguments.ToString(Newtonsoft.Json.Formatting.None), LogWeight.INFORMATIONAL, LogSource.CORE);
             var answer = GameClient.Post(Server.BaseUri + "api/" + command.Name, body);
             var response = Response.FromAnswer(answer);
             response.Server = Server;

@@ -163,7 +163,7 @@ public class ExceptionEntry
 
 /// <summary>
 /// A named log (the program's general log or an account's): its entries in memory, each also
-/// appended to logs/NAME.log under the program's folder.
+/// appended to logs/NAME.log under the program's folder (moved aside at the global settings' size).
 /// </summary>
 public class Log : ILogger
 {
@@ -208,21 +208,46 @@ public class Log : ILogger
             return;
         var entry = new LogEntry(Name, message, weight, source, exception);
         lock (_lock)
+        {
             _entries.Add(entry);
-        try
-        {
-            string dir = Path.Combine(BaseProgram.AppRoot, "logs");
-            Directory.CreateDirectory(dir);
-            File.AppendAllText(Path.Combine(dir, SafeFileName(Name) + ".log"), entry + Environment.NewLine, Encoding.UTF8);
-        }
-        catch (IOException)
-        {
+            try
+            {
+                string dir = Path.Combine(BaseProgram.AppRoot, "logs");
+                Directory.CreateDirectory(dir);
+                string file = Path.Combine(dir, SafeFileName(Name) + ".log");
+                MoveAside(file);
+                File.AppendAllText(file, entry + Environment.NewLine, Encoding.UTF8);
+            }
+            catch (IOException)
+            {
+            }
         }
         if (!notify)
             return;
         var args = new GenericEventArgs<LogEntry>(entry);
         OnNewEntry?.Invoke(this, args);
         OnAnyNewEntry?.Invoke(this, args);
+    }
+
+    /// <summary>
+    /// A log file that has reached GlobalSettings.MaxLogMBCount MB is moved aside as NAME.1.log, the
+    /// older ones a number up; at most MaxHistoryLogFileCount moved-aside files are kept.
+    /// </summary>
+    private static void MoveAside(string file)
+    {
+        var settings = GlobalSettings.Settings;
+        if (!File.Exists(file) || new FileInfo(file).Length < settings.MaxLogMBCount * 1024L * 1024)
+            return;
+        string Aside(int n) => Path.ChangeExtension(file, n + ".log");
+        for (int n = Math.Max(1, settings.MaxHistoryLogFileCount); File.Exists(Aside(n)); n++)
+            File.Delete(Aside(n));
+        for (int n = settings.MaxHistoryLogFileCount - 1; n >= 1; n--)
+            if (File.Exists(Aside(n)))
+                File.Move(Aside(n), Aside(n + 1));
+        if (settings.MaxHistoryLogFileCount > 0)
+            File.Move(file, Aside(1));
+        else
+            File.Delete(file);
     }
 
     public void writeLog(Exception exception)
@@ -237,7 +262,7 @@ public class Log : ILogger
         File.WriteAllLines(fileName, entries.Select(e => e.ToString()), Encoding.UTF8);
     }
 
-    private static string SafeFileName(string name) => string.Concat(name.Select(c => Path.GetInvalidFileNameChars().Contains(c) ? '_' : c));
+    internal static string SafeFileName(string name) => string.Concat(name.Select(c => Path.GetInvalidFileNameChars().Contains(c) ? '_' : c));
 }
 
 public static class LoggerExtensionsWithOptionalParameters

@@ -1,9 +1,11 @@
-// Stand-in for the maker's web API (error reports, update checks): a plain HTTP listener on this
+// Stand-in for the maker's web API (error reports, update checks, notification mails): a plain HTTP listener on this
 // machine, at the address GlobalSettings.ApiUrl points at.
 //   mono stubs/WebApi/bin/Debug/net48/WebApi.exe [prefix] [version]
 //   (prefix default http://localhost:8470/, version: the newest release, default 1.0.0)
 // POST {prefix}errorreport takes an error report (JSON, as LogEntry.send posts it), writes it as one
 // line "errorreport {json}" to standard output and answers "ok".
+// POST {prefix}notify takes a mail to send (JSON {"To","Subject","Text"}, as TorleLixApi.Notifications.Mail
+// posts it) and, instead of mailing it, writes it as one line "notify {json}" to standard output.
 // GET {prefix}updates?channel=... answers {"version": "<version>"} for every channel.
 // Anything else gets 404.
 using System.Net;
@@ -31,6 +33,11 @@ public static class Program
                 case "POST errorreport":
                     using (var reader = new StreamReader(context.Request.InputStream, Encoding.UTF8))
                         Console.WriteLine("errorreport " + reader.ReadToEnd().Replace("\r", "").Replace("\n", " "));
+                    Reply(context, 200, "ok");
+                    break;
+                case "POST notify":
+                    using (var reader = new StreamReader(context.Request.InputStream, Encoding.UTF8))
+                        Console.WriteLine("notify " + reader.ReadToEnd().Replace("\r", "").Replace("\n", " "));
                     Reply(context, 200, "ok");
                     break;
                 case "GET updates":

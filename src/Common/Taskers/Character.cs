@@ -49,38 +49,61 @@ public class CharacterTasker
     }
 
     /// <summary>
-    /// With Skills on, spends the gold beyond KeepGold on attributes: with SkillType RATIO one point
-    /// at a time on the attribute whose bought points lag most behind its ratio; otherwise through
-    /// the SkillTrainer (the cheapest attribute first).
+    /// With Skills on, spends the gold beyond KeepGold on attributes: with SkillType RATIO,
+    /// UNIVERSAL_DUNGEON or SIMULATION one point at a time on the attribute whose bought points lag
+    /// most behind its ratio (RATIO: the settings' ratios; the others: RuleRatios, SIMULATION with at
+    /// most the global SmartMod's share of that gold per turn); otherwise through the SkillTrainer
+    /// (the cheapest attribute first).
     /// </summary>
     public void RaiseAttributes()
     {
         var settings = _account.Settings;
         if (!settings.Skills)
             return;
-        if (settings.SkillType != "RATIO")
+        if (settings.SkillType is not ("RATIO" or "UNIVERSAL_DUNGEON" or "SIMULATION"))
         {
             if (new SkillTrainer(_account).Skill(_account.EffectiveGold, int.MaxValue, false).Raised is int raised and > 0)
                 _account.Log.writeLog($"Attributes: {raised} points bought", LogWeight.Action, LogSource.CORE);
             return;
         }
-        var ratios = new Dictionary<Skilltype, int>
+        var ratios = settings.SkillType != "RATIO" ? RuleRatios(settings.SkillType) : new Dictionary<Skilltype, double>
         {
             [Skilltype.Strength] = settings.SkillRatioStrength, [Skilltype.Dexterity] = settings.SkillRatioDexterity,
             [Skilltype.Intelligence] = settings.SkillRatioIntelligence, [Skilltype.Constitution] = settings.SkillRatioEndurance,
             [Skilltype.Luck] = settings.SkillRatioLuck
         };
+        double budget = settings.SkillType == "SIMULATION" ? _account.EffectiveGold * GlobalSettings.Settings.SmartMod : double.MaxValue;
         while (_account.IsStarted)
         {
             var skill = Attributes.Where(s => ratios[s] > 0 && _account.AttributePrices[s] > 0)
-                .OrderBy(s => (double)_account.BaseAttributes[s] / ratios[s]).FirstOrDefault();
-            if (skill == Skilltype.None || _account.AttributePrices[skill] > _account.EffectiveGold)
+                .OrderBy(s => _account.BaseAttributes[s] / ratios[s]).FirstOrDefault();
+            if (skill == Skilltype.None || _account.AttributePrices[skill] > Math.Min(_account.EffectiveGold, budget))
                 return;
+            budget -= _account.AttributePrices[skill];
             _account.Defer();
             if (_account.skillUp(skill, 1).IsError)
                 return;
             _account.Log.writeLog("Attributes: a point of " + skill.ToLocalizedString(), LogWeight.Action, LogSource.CORE);
         }
+    }
+
+    /// <summary>
+    /// The ratios of the rules that the global attribute modifiers shape. UNIVERSAL_DUNGEON ("evenly,
+    /// then 60/40 for dungeons"): each attribute 20, turned by SkillModDungeon (0 to 1) towards the
+    /// dungeons' main attribute 60 : constitution 40. SIMULATION: the dungeons' 60 : 40 times
+    /// SkillModDungeon plus the arena's main attribute, constitution and luck evenly times SkillModArena.
+    /// </summary>
+    private Dictionary<Skilltype, double> RuleRatios(string rule)
+    {
+        var global = GlobalSettings.Settings;
+        var main = ClassConfigurationProvider.Config(_account.Class).MainAttribute;
+        var ratios = Attributes.ToDictionary(s => s, _ => rule == "UNIVERSAL_DUNGEON" ? 20 * (1 - global.SkillModDungeon) : 0);
+        ratios[main] += 60 * global.SkillModDungeon;
+        ratios[Skilltype.Constitution] += 40 * global.SkillModDungeon;
+        if (rule == "SIMULATION")
+            foreach (var skill in new[] { main, Skilltype.Constitution, Skilltype.Luck })
+                ratios[skill] += 100.0 / 3 * global.SkillModArena;
+        return ratios;
     }
 
     /// <summary>The player and, when asked for, the account's companions, each with the equipment restriction the settings give it.</summary>
