@@ -52,7 +52,7 @@ public static class Notifier
     {
         _icon ??= new NotifyIcon { Icon = SystemIcons.Information, Text = "TorleLix" };
         _icon.Visible = true;
-        _icon.ShowBalloonTip(10000, entry.Name, entry.Entry, entry.Weight >= LogWeight.ERROR ? ToolTipIcon.Error : ToolTipIcon.Warning);
+        _icon.ShowBalloonTip(10000, entry.Name, entry.Entry, entry.Weight >= LogWeight.ERROR ? ToolTipIcon.Error : entry.Weight >= LogWeight.Warning ? ToolTipIcon.Warning : ToolTipIcon.Info);
     }
 
     /// <summary>Once per interval: the gathered entries and, with SendProgress, the accounts' progress, each as one mail.</summary>
