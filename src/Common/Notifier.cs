@@ -76,7 +76,7 @@ public static class Notifier
                     TorleLixApi.Notifications.Mail(settings.NotifyEmail, "TorleLix: progress", progress);
             }
         }
-        catch (Exception ex) when (ex is System.Net.WebException or IOException)
+        catch (Exception ex)
         {
             Log.GeneralLog.writeLog("Notification not sent: " + ex.Message, LogWeight.Warning, LogSource.CORE);
         }
