@@ -55,6 +55,8 @@ public partial class Account : GuildPlayer
     public int Mushrooms { get => Get(0); set => Set(value); }
     public int Thirst { get => Get(0); set => Set(value); }
     public int UnreadMessages { get => Get(0); set => Set(value); }
+    /// <summary>The unread mails that players sent (not the game's own).</summary>
+    public int UnreadPlayerMessages { get => Get(0); set => Set(value); }
     public int LuckyCoins { get => Get(0); set => Set(value); }
     public int QuickSandGlassAmount { get => Get(0); set => Set(value); }
     public string EventString { get => Get(""); set => Set(value); }

@@ -27,7 +27,8 @@ public class MailBox
         }
     }
 
-    public int UnreadMessages => Account.UnreadMessages;
+    /// <summary>Every unread mail with CountAllUnreadMessages, else only those players sent.</summary>
+    public int UnreadMessages => GlobalSettings.Settings.CountAllUnreadMessages ? Account.UnreadMessages : Account.UnreadPlayerMessages;
 
     /// <summary>Raised with the number of mails when it changes.</summary>
     public event EventHandler<GenericEventArgs<int>>? OnMailCountChanged;

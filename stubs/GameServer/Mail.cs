@@ -11,9 +11,13 @@ public partial class World
     private static JObject? FindMail(JObject character, JObject request) =>
         Mails(character).OfType<JObject>().FirstOrDefault(m => (int?)m["id"] == (int?)request["id"]);
 
-    /// <summary>The unread count goes with the character's state.</summary>
-    private static void CountUnread(JObject character) =>
-        State(character)["UnreadMessages"] = Mails(character).Count(m => (bool?)m["read"] != true);
+    /// <summary>The unread counts go with the character's state: all, and those of the kinds that players send.</summary>
+    private static void CountUnread(JObject character)
+    {
+        var unread = Mails(character).Where(m => (bool?)m["read"] != true).ToList();
+        State(character)["UnreadMessages"] = unread.Count;
+        State(character)["UnreadPlayerMessages"] = unread.Count(m => (string?)m["type"] is "DirectMessage" or "GuildMessage" or "GuildInvitation");
+    }
 
     /// <summary>The headers of the character's mails (all but their text).</summary>
     public JToken Cmd_mails(JObject character, JObject request)

@@ -73,6 +73,7 @@ public partial class World
         _sessions[session] = character;
         Advance(character);
         State(character)["SessionID"] = session;
+        CountUnread(character);
         return new JObject { ["session"] = session, ["state"] = State(character) };
     }
 

@@ -266,6 +266,9 @@ namespace TorleLix.GUI.Forms.FrmMainControls
             // The tooltip on the available-gold column shows the account's Savings text.
             if(e.ColumnIndex == availableGoldDataGridViewTextBoxColumn.Index && e.Value != null)
                 _dgvAccounts.Rows[e.RowIndex].Cells[e.ColumnIndex].ToolTipText = ((Account)_dgvAccounts.Rows[e.RowIndex].DataBoundItem).Savings;
+            // The mail column counts as the mailbox does (CountAllUnreadMessages).
+            if (e.ColumnIndex == ColMails.Index && _dgvAccounts.Rows[e.RowIndex].DataBoundItem is Account account)
+                e.Value = account.Mailbox.UnreadMessages;
         }
 
         private void item_Click(object sender, EventArgs e)
