@@ -50,6 +50,37 @@ public class ProgramSettingsTests
     }
 
     [Fact]
+    public void WithAutoShutdownTheNightPauseStopsTheAccountUntilItEnds()
+    {
+        var una = Listed("Una", "una");
+        var now = DateTime.Now.TimeOfDay;
+        GlobalSettings.Settings.SleepNightStart = now - TimeSpan.FromMinutes(1);
+        GlobalSettings.Settings.SleepNightEnd = now + TimeSpan.FromMinutes(10);
+        try
+        {
+            // Without the box the account only does nothing during the night pause.
+            GlobalSettings.Settings.AutoShutdown = false;
+            una.start();
+            TestHome.WaitFor(() => una.AverageCyclicTime > 0, 10);
+            Assert.True(una.IsStarted);
+            una.stop();
+            Thread.Sleep(300);
+
+            GlobalSettings.Settings.AutoShutdown = true;
+            una.start();
+            TestHome.WaitFor(() => !una.IsStarted, 10);
+            GlobalSettings.Settings.SleepNightEnd = GlobalSettings.Settings.SleepNightStart;
+            TestHome.WaitFor(() => una.IsStarted, 10);
+        }
+        finally
+        {
+            una.stop();
+            GlobalSettings.Settings.AutoShutdown = false;
+            GlobalSettings.Settings.SleepNightStart = GlobalSettings.Settings.SleepNightEnd = TimeSpan.Zero;
+        }
+    }
+
+    [Fact]
     public void TheMailColumnCountsThePlayersUnreadMailsOrAllOfThem()
     {
         var una = Listed("Una", "una");

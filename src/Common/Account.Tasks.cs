@@ -24,12 +24,16 @@ public partial class Account
     /// items) first, then, while it is free (a running quest skipped as the tavern settings allow), a
     /// fight (dungeon, portal, guild portal), else a quest, else the city guard. The attributes are
     /// raised by SkillTimeMode: at each turn (None), when the character is free (AfterQuest), before
-    /// the city guard (BeforeWork). Nothing during the night pause of the global settings.
+    /// the city guard (BeforeWork). Nothing during the night pause of the global settings (with AutoShutdown the account is stopped for it).
     /// </summary>
     private void DoTasks()
     {
         if (IsNightPause(DateTime.Now.TimeOfDay))
+        {
+            if (GlobalSettings.Settings.AutoShutdown)
+                StopForTheNight();
             return;
+        }
         FortressTasker.Work();
         if (IsStarted)
             Taskers.Guild.Work();
