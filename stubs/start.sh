@@ -17,4 +17,5 @@ export TORLELIX_HOME=${TORLELIX_HOME:-$HOME/.torlelix} MONO_IOMAP=all
 mkdir -p "$TORLELIX_HOME"
 # Windows always has the current user's Run key (the autostart entry); Mono's emulated registry starts without it.
 mkdir -p "$HOME/.mono/registry/CurrentUser/software/microsoft/windows/currentversion/run"
-mono src/bin/Debug/net48/TorleLix.exe
+# The shutdown stand-in (stubs/Shutdown) is found before the system's shutdown command.
+PATH=$PWD/stubs/Shutdown:$PATH mono src/bin/Debug/net48/TorleLix.exe

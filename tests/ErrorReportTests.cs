@@ -12,6 +12,7 @@ public class ErrorReportTests
         using var api = TestHome.StartWebApi(out string url);
         GlobalSettings.Settings.ApiUrl = url;
         GlobalSettings.Settings.SendErrorMessages = SendErrorMessage.Ask;
+        GlobalSettings.Settings.HideCloseQuestion = true;
         Program.ShowSplashScreen();
         using var main = new FrmMain();
         main.Show();

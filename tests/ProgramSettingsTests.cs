@@ -50,6 +50,56 @@ public class ProgramSettingsTests
     }
 
     [Fact]
+    public void TheWindowIsHiddenAfterTheStartClosingAsksAndTheComputerIsShutDownAfterTheCityGuard()
+    {
+        // From the program's start: the window hidden with the note that the program still runs, and the
+        // system's shutdown command (the stand-in first on the PATH) once the accounts are in the city guard.
+        string home = TestHome.NewFolder();
+        File.WriteAllText(Path.Combine(home, "torlelix.ini"), "[Global]\nLanguage=en\nHideWindow=True\nAutoShutdownPC=True\nCheckHourlyUpdates=False\n");
+        string root = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(new Uri(typeof(ProgramSettingsTests).Assembly.CodeBase).LocalPath)!, "../../../.."));
+        string path = Environment.GetEnvironmentVariable("PATH")!;
+        Environment.SetEnvironmentVariable("PATH", Path.Combine(root, "stubs", "Shutdown") + Path.PathSeparator + path);
+        try
+        {
+            using var program = TestHome.StartProgram(home);
+            TestHome.WaitFor(() => TestHome.ShownWindows().Any(w => w.StartsWith("TorleLix still runs")), 60, program);
+            Assert.DoesNotContain("TorleLix " + typeof(Program).Assembly.GetName().Version!.ToString(3), TestHome.ShownWindows());
+            Assert.DoesNotContain("shutdown", program.StandardOutputText());
+            using (TestHome.StartProgram(home, "cityguard10")) { }
+            TestHome.WaitFor(() => program.StandardOutputText().Contains("shutdown -h +1"), 30, program);
+            TestHome.StartProgram(home, "exit").WaitForExit(30000);
+            Assert.True(program.WaitForExit(30000));
+        }
+        finally
+        {
+            Environment.SetEnvironmentVariable("PATH", path);
+        }
+
+        // The tray icon shows the hidden window again; closing it asks unless HideCloseQuestion is set.
+        GlobalSettings.Settings.HideWindow = true;
+        GlobalSettings.Settings.CheckHourlyUpdates = false;
+        GlobalSettings.Settings.HideCloseQuestion = false;
+        try
+        {
+            var main = ShownMain();
+            TestHome.Pump(() => !main.Visible, 10);
+            var tray = (NotifyIcon)typeof(FrmMain).GetField("_tray", BindingFlags.NonPublic | BindingFlags.Instance)!.GetValue(main);
+            tray.ContextMenuStrip.Items[0].PerformClick();
+            Assert.True(main.Visible);
+            Assert.Equal("Do you really want to close TorleLix?", Told(main.Close));
+            Assert.False(main.IsDisposed);
+            GlobalSettings.Settings.HideCloseQuestion = true;
+            Assert.Equal("", Told(main.Close, 1));
+            Assert.True(main.IsDisposed);
+        }
+        finally
+        {
+            GlobalSettings.Settings.HideWindow = false;
+            GlobalSettings.Settings.CheckHourlyUpdates = true;
+        }
+    }
+
+    [Fact]
     public void WithAutoShutdownTheNightPauseStopsTheAccountUntilItEnds()
     {
         var una = Listed("Una", "una");
@@ -77,6 +127,40 @@ public class ProgramSettingsTests
             una.stop();
             GlobalSettings.Settings.AutoShutdown = false;
             GlobalSettings.Settings.SleepNightStart = GlobalSettings.Settings.SleepNightEnd = TimeSpan.Zero;
+        }
+    }
+
+    [Fact]
+    public void TheUpdateCheckTellsOfANewerVersionAtTheStartUnlessHidden()
+    {
+        using var api = TestHome.StartWebApi(out string url, "9.9.9");
+        string before = GlobalSettings.Settings.ApiUrl;
+        GlobalSettings.Settings.ApiUrl = url;
+        GlobalSettings.Settings.HideUpdateInfo = false;
+        try
+        {
+            FrmMain? main = null;
+            Assert.Equal("Version 9.9.9 is available.", Told(() => main = ShownMain()));
+            main!.Dispose();
+
+            // With HideUpdateInfo the automatic check tells nothing, the one asked for still does.
+            GlobalSettings.Settings.HideUpdateInfo = true;
+            Assert.Equal("", Told(() => Assert.Equal(UpdateCheckResult.Success, TorleLixApi.Updates.CheckAsync(false).Result), 1));
+            Assert.Equal("Version 9.9.9 is available.", Told(() => TorleLixApi.Updates.CheckAsync(true).Wait()));
+
+            // Without CheckHourlyUpdates the main window asks nothing.
+            int asked = api.StandardOutputText().Split('\n').Count(l => l.StartsWith("updates"));
+            GlobalSettings.Settings.CheckHourlyUpdates = false;
+            using (ShownMain())
+                TestHome.Pump(() => false, 1.5);
+            Assert.Equal(asked, api.StandardOutputText().Split('\n').Count(l => l.StartsWith("updates")));
+        }
+        finally
+        {
+            GlobalSettings.Settings.ApiUrl = before;
+            GlobalSettings.Settings.HideUpdateInfo = false;
+            GlobalSettings.Settings.CheckHourlyUpdates = true;
+            api.Kill();
         }
     }
 

@@ -37,14 +37,14 @@ public static class TestHome
     public static Process StartProgram(string home, string argument = "") =>
         StartMono(typeof(TorleLix.GUI.Program), home, argument);
 
-    /// <summary>Starts the web API stand-in (stubs/WebApi) on a free port and waits until it listens.</summary>
-    public static Process StartWebApi(out string url)
+    /// <summary>Starts the web API stand-in (stubs/WebApi) on a free port, answering the version given (else its own), and waits until it listens.</summary>
+    public static Process StartWebApi(out string url, string version = "")
     {
         var probe = new TcpListener(IPAddress.Loopback, 0);
         probe.Start();
         url = $"http://localhost:{((IPEndPoint)probe.LocalEndpoint).Port}/";
         probe.Stop();
-        var api = StartMono(typeof(TorleLix.WebApi.Program), NewFolder(), url);
+        var api = StartMono(typeof(TorleLix.WebApi.Program), NewFolder(), url + " " + version);
         WaitFor(() => api.StandardOutputText().Contains("listening"), 20, api);
         return api;
     }

@@ -22,7 +22,8 @@ public static partial class TorleLixApi
     {
         /// <summary>
         /// Asks the web API for the newest version of the chosen update channel (GET updates?channel=...,
-        /// answer {"version": "x.y.z"}): Success when it is newer than this program, NoUpdateAvailable
+        /// answer {"version": "x.y.z"}): Success when it is newer than this program (the user is told so,
+        /// unless HideUpdateInfo is set for an automatic check), NoUpdateAvailable
         /// when not, CheckError when the answer holds no version, Error when the API does not answer.
         /// </summary>
         public static Task<UpdateCheckResult> CheckAsync(bool manual) => Task.Run(() =>
@@ -33,7 +34,12 @@ public static partial class TorleLixApi
                 if (!Version.TryParse((string?)answer["version"], out Version? newest))
                     return UpdateCheckResult.CheckError;
                 Version own = typeof(TorleLixApi).Assembly.GetName().Version!;
-                return newest > own ? UpdateCheckResult.Success : UpdateCheckResult.NoUpdateAvailable;
+                if (newest <= own)
+                    return UpdateCheckResult.NoUpdateAvailable;
+                // The user is told on the UI thread, without waiting (the button's handler waits for this check there).
+                if (manual || !GlobalSettings.Settings.HideUpdateInfo)
+                    Trackable.UiContext?.Post(_ => BaseProgram.Instance.ShowMessage(string.Format(TorleLix.Properties.Resources.UpdateAvailable, newest), BaseProgram.VersionIdentifier, false), null);
+                return UpdateCheckResult.Success;
             }
             catch (Exception ex)
             {

@@ -169,6 +169,12 @@ public class Bot
     {
         foreach (var account in ThreadSafeAccounts.Where(a => a.IsLoggedIn))
             account.StartCityGuard(hours);
+        // AutoShutdownPC: all is done once the accounts are in the city guard; the system's shutdown command ends the computer.
+        if (GlobalSettings.Settings.AutoShutdownPC)
+        {
+            Log.GeneralLog.writeLog("Shutting down the computer", LogWeight.Action, LogSource.CORE);
+            System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("shutdown", OperatingSystem.IsWindows() ? "/s /t 60" : "-h +1") { UseShellExecute = false });
+        }
     }
 
     /// <summary>Removes the handlers an object (a closed window's list) holds on the bot's events.</summary>

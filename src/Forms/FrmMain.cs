@@ -17,6 +17,9 @@ public class FrmMain : BaseForm
     private FrmNewAccount? _newAccount;
     private FrmHelp? _help;
     private FrmHallOfFame? _hallOfFame;
+    /// <summary>The icon in the notification area: it shows the window again when it is hidden, and ends the program.</summary>
+    private readonly NotifyIcon _tray = new();
+    private readonly System.Windows.Forms.Timer _updateTimer = new() { Interval = 60 * 60 * 1000 };
 
     public FrmMain() : base(nameof(FrmMain), true)
     {
@@ -67,6 +70,36 @@ public class FrmMain : BaseForm
         Controls.Add(_menu);
         MainMenuStrip = _menu;
         Log.OnAnyNewEntry += Log_OnAnyNewEntry;
+
+        _tray.Icon = Icon;
+        _tray.Text = "TorleLix";
+        _tray.ContextMenuStrip = new ContextMenuStrip();
+        _tray.ContextMenuStrip.Items.Add(Resources.MenuShowWindow, null, (_, _) => ShowWindow());
+        _tray.ContextMenuStrip.Items.Add(Resources.MenuExit, null, (_, _) => Close());
+        _tray.DoubleClick += (_, _) => ShowWindow();
+        _tray.Visible = true;
+        _updateTimer.Tick += (_, _) => CheckForUpdates();
+    }
+
+    /// <summary>Hides the window (the program goes on); unless HideStillRunningInfo is set, the tray icon tells so.</summary>
+    public void HideWindow()
+    {
+        Hide();
+        if (!GlobalSettings.Settings.HideStillRunningInfo)
+            _tray.ShowBalloonTip(10000, "TorleLix", Resources.StillRunningInfo, ToolTipIcon.Info);
+    }
+
+    public void ShowWindow()
+    {
+        Show();
+        Activate();
+    }
+
+    /// <summary>The automatic update check: at the start and every hour, while CheckHourlyUpdates is set.</summary>
+    private static void CheckForUpdates()
+    {
+        if (GlobalSettings.Settings.CheckHourlyUpdates)
+            _ = Api.TorleLixApi.Updates.CheckAsync(false);
     }
 
     /// <summary>The help window hides itself when the user closes it, so one copy is kept and shown again.</summary>
@@ -148,6 +181,10 @@ public class FrmMain : BaseForm
         Program.HideSplashScreen();
         Activate();
         Log.GeneralLog.writeLog($"Main window shown ({System.Globalization.CultureInfo.CurrentUICulture.TwoLetterISOLanguageName})", LogWeight.cool, LogSource.Program);
+        if (GlobalSettings.Settings.HideWindow)
+            HideWindow();
+        CheckForUpdates();
+        _updateTimer.Start();
     }
 
     protected override void Dispose(bool disposing)
@@ -156,12 +193,21 @@ public class FrmMain : BaseForm
         {
             Bot.CurrentBot.Unsubscribe(_accountList);
             Log.OnAnyNewEntry -= Log_OnAnyNewEntry;
+            _updateTimer.Dispose();
+            _tray.Dispose();
         }
         base.Dispose(disposing);
     }
 
     protected override void OnFormClosing(FormClosingEventArgs e)
     {
+        // The user's close asks first unless HideCloseQuestion is set; a restart (new language) does not ask.
+        if (e.CloseReason == CloseReason.UserClosing && !GlobalSettings.Settings.HideCloseQuestion && !BaseProgram.RestartAfterClose
+            && MessageBox.Show(this, Resources.CloseQuestion, Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+        {
+            e.Cancel = true;
+            return;
+        }
         _accountList.SaveSettings();
         base.OnFormClosing(e);
     }
