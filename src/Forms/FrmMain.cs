@@ -112,9 +112,12 @@ public class FrmMain : BaseForm
 
     private void ShowNewAccount()
     {
-        // The window hides on close and is shown again; it lists the accounts it saw when it was made.
-        if (_newAccount == null || _newAccount.IsDisposed)
+        // The window hides on close; a hidden one is made anew, so that it lists the accounts added since.
+        if (_newAccount == null || _newAccount.IsDisposed || !_newAccount.Visible)
+        {
+            _newAccount?.Dispose();
             _newAccount = new FrmNewAccount();
+        }
         _newAccount.Show(this);
         _newAccount.BringToFront();
     }

@@ -22,7 +22,7 @@ public partial class FrmNewAccount : BaseForm
     {
         SaveWindowChanges = false;
         InitializeComponent();
-        // Built once here, so accounts added while this instance is reused are not listed.
+        // Built once here: the main window shows a new instance each time, so the accounts added until then are listed.
         var item = (from a in Bot.CurrentBot.ThreadSafeAccounts select new KeyValuePair<string, Account>(a.Name + " @ " + a.Server, a)).ToList();
         cbx_accountlist.DisplayMember = "Key";
         cbx_accountlist.ValueMember = "Value";
