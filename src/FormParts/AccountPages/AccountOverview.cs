@@ -48,13 +48,11 @@ namespace TorleLix.GUI.FormParts.AccountPages
             lbl_main_currentaction_value.AddCustomBinding("Text", acc, "CurrentActionString", new ConvertEventHandler(CurrentActionChanged));
             lbl_main_adventure_value.DataBindings.Add("Text", acc, "ALUString", true);
 
-            // The lambdas below read these captured locals, not the live properties. For example,
+            // The lambdas below read the live properties at each change. For example,
             // xp 1500 and maxXp 6000 give "… / … - 25%" and a bar value of 25.
-            long xp = acc.Experience;
-            long maxXp = acc.ExperienceForNextLevel;
-            lbl_main_exp_value.AddCustomBinding("Text", acc, "ExperienceStr", () => $"{xp.Pretty()} / {maxXp.Pretty()} - {Math.Round((double)xp / maxXp * 100, 0)}%");
+            lbl_main_exp_value.AddCustomBinding("Text", acc, "ExperienceStr", () => $"{acc.Experience.Pretty()} / {acc.ExperienceForNextLevel.Pretty()} - {Math.Round((double)acc.Experience / acc.ExperienceForNextLevel * 100, 0)}%");
             bar_adventure.DataBindings.Add("Value", acc, "ALU", true);
-            bar_experience.AddCustomBinding("Value", acc, "Experience", () => (int)(((double)xp / maxXp) * 100));
+            bar_experience.AddCustomBinding("Value", acc, "Experience", () => (int)(((double)acc.Experience / acc.ExperienceForNextLevel) * 100));
             lbl_main_gold_value.DataBindings.Add("Text", acc, "Gold", true, DataSourceUpdateMode.OnPropertyChanged, "0", "#,##0.##");
             lbl_main_mush_value.DataBindings.Add("Text", acc, "Mushrooms", true, DataSourceUpdateMode.OnPropertyChanged, "0", "#,##0.##");
 
@@ -69,8 +67,7 @@ namespace TorleLix.GUI.FormParts.AccountPages
             lbl_main_accname_value.DataBindings.Add("Text", acc, "Name", true);
             lbl_main_class_value.DataBindings.Add("Text", acc, "ClassString", true);
 
-            var toilet = acc.Toilet;
-            lbl_main_aura_value.AddCustomBinding("Text", acc, "Toilet", () => $"{toilet.AuraLevel} ({toilet.ManaNow}/{toilet.ManaMaximum})");
+            lbl_main_aura_value.AddCustomBinding("Text", acc, "Toilet", () => $"{acc.Toilet.AuraLevel} ({acc.Toilet.ManaNow}/{acc.Toilet.ManaMaximum})");
             lbl_sa_value.DataBindings.Add("Text", acc, "AlbumString", true);
 
             setControlToolTip("btn", btn_buy_mush, AccountPageBase.rmRes.GetString("BuyBeer"), "", ToolTipIcon.Info);
