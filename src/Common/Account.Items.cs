@@ -41,9 +41,10 @@ public partial class Account
     }
 
     [JsonProperty(ObjectCreationHandling = ObjectCreationHandling.Replace)]
-    public Toilet Toilet { get; } = new();
+    public Toilet Toilet { get; private set; } = new();
 
     /// <summary>The server's witch, as this account's last answer told.</summary>
+    [JsonProperty(ObjectCreationHandling = ObjectCreationHandling.Replace)]
     public Witch Witch { get => Server.Witch; set => Server.Witch = value; }
 
     public EventEffect EventEffects { get => Get(EventEffect.None); set => Set(value); }

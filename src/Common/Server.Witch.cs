@@ -1,7 +1,7 @@
 namespace TorleLix.Common;
 
-public partial class Server
+public partial class Server : Trackable
 {
-    /// <summary>The witch of this server, as the last answer of one of its accounts told.</summary>
-    public Witch Witch { get; set; } = new();
+    /// <summary>The witch of this server, as the last answer of one of its accounts told; a new answer tells "Witch".</summary>
+    public Witch Witch { get => Get(new Witch()); set => Set(value); }
 }
