@@ -21,8 +21,8 @@ public partial class Account
     /// <summary>End of the cooldown after a lost dungeon fight.</summary>
     public DateTime NextFreeDungeon { get => Get(DateTime.MinValue); set => Set(value); }
 
-    /// <summary>The day of the last fight in the own portal; null while the server has not told it.</summary>
-    public DateTime? LastClassPortalAttackDay { get => Get<DateTime?>(null); set => Set(value); }
+    /// <summary>The day of the last fight in the own portal; null while the server has not told it. HasDoneDemonPortal follows it.</summary>
+    public DateTime? LastClassPortalAttackDay { get => Get<DateTime?>(null); set { Set(value); HasDoneDemonPortal = value?.Date == DateTime.Today; } }
 
     /// <summary>The portal can be fought once a day: from the day after the last fight.</summary>
     public DateTime NextClassPortalAttempt() => LastClassPortalAttackDay?.Date.AddDays(1) ?? DateTime.MinValue;
