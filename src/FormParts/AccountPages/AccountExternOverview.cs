@@ -270,6 +270,7 @@ namespace TorleLix.GUI.FormParts.AccountPages
             resources.ApplyResources(btn_guild, "btn_guild");
             btn_guild.Name = "btn_guild";
             btn_guild.UseVisualStyleBackColor = true;
+            btn_guild.Click += btn_guild_Click;
             // 
             // bar_experience
             // 
@@ -425,6 +426,7 @@ namespace TorleLix.GUI.FormParts.AccountPages
             lbl_main_guild_value.ForeColor = SystemColors.HotTrack;
             lbl_main_guild_value.Name = "lbl_main_guild_value";
             lbl_main_guild_value.TabStop = true;
+            lbl_main_guild_value.Click += lbl_main_guild_value_LinkClicked;
             // 
             // lbl_main_guild_honor_value
             // 
