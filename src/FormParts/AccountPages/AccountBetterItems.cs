@@ -290,9 +290,8 @@ public class AccountBetterItems : AccountPageBase
 
         foreach (ListViewItem row in _lvwBetterItems.Items)
         {
-            // Matching is by reference on Item, Shop and Equippable plus the raw position. If the
-            // store hands out a new Item instance for the same offer, the old selection is not
-            // restored.
+            // Matching is by reference on Shop and Equippable, by name on Item, plus the raw
+            // position: each state hands out new Item instances for the same offers.
             if (row.Tag is BetterItemEntry candidate && SameEntry(wanted, candidate))
             {
                 // Selecting the row raises SelectedIndexChanged again, which sets the Buy button
@@ -305,7 +304,7 @@ public class AccountBetterItems : AccountPageBase
 
     private static bool SameEntry(BetterItemEntry left, BetterItemEntry right)
     {
-        return ReferenceEquals(left.Item, right.Item)
+        return left.Item?.Name == right.Item?.Name
                && ReferenceEquals(left.Shop, right.Shop)
                && ReferenceEquals(left.Equippable, right.Equippable)
                && left.Position == right.Position;
