@@ -1,3 +1,4 @@
+// Stand-in for the game server's account overview actions: beer, potions, founding a guild, other players (part of the game's server stand-in).
 using System.Text.RegularExpressions;
 using Newtonsoft.Json.Linq;
 

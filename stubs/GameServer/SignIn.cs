@@ -1,3 +1,4 @@
+// Stand-in for the game's sign-in service: sign-in accounts holding characters on several servers (part of the game's server stand-in).
 using Newtonsoft.Json.Linq;
 
 namespace GameServer;

@@ -1,3 +1,4 @@
+// Stand-in for the game's server: its world (servers, characters and their state), the routing of commands and the character's basic commands (part of the game's server stand-in).
 using System.Reflection;
 using Newtonsoft.Json.Linq;
 
