@@ -136,6 +136,40 @@ public class AccountWindowTests
     }
 
     [Fact]
+    public void TheOpenOverviewFollowsTheExperienceTheToiletAndTheWitch()
+    {
+        var vick = LoggedIn("Vick", "vick");
+        using var window = Shown(vick);
+        Assert.StartsWith("100 / ", Text(window, "lbl_main_exp_value"));
+        Assert.Equal("4 (55/120)", Text(window, "lbl_main_aura_value"));
+        Assert.Equal(Res("Nein"), Text(window, "lbl_main_toilet_used_value"));
+        Assert.Contains("50", Text(window, "lbl_witch_need_value"));
+
+        Assert.False(vick.Send(new QuestCommand(0)).IsError);
+        Thread.Sleep(1100);
+        vick.Send(new PollCommand());
+        Assert.True(Witch.DropItem(vick, new[] { new BagPosition(0) }));
+        Assert.False(vick.Send(new PutWCCommand(new BagPosition(1))).IsError);
+        AccountsTests.Pump(() => Text(window, "lbl_main_toilet_used_value") == Res("Ja"));
+        Assert.StartsWith("270 / ", Text(window, "lbl_main_exp_value"));
+        Assert.Contains("75", Text(window, "lbl_witch_need_value"));
+    }
+
+    [Fact]
+    public void AnotherPlayersGuildButtonAndGuildLabelOpenItsGuild()
+    {
+        var vera = LoggedIn("Ulla", "ulla").Send(new CharacterCommand("Vera")).OtherPlayer!;
+        using var window = Shown(vera);
+        Find<Button>(window, "btn_guild").PerformClick();
+        var guild = Application.OpenForms.OfType<FrmGuild>().Single();
+        Assert.Contains("Owls", guild.Text);
+        guild.Close();
+        Raise(Find<Label>(window, "lbl_main_guild_value"), "OnClick", EventArgs.Empty);
+        using var again = Application.OpenForms.OfType<FrmGuild>().Single();
+        Assert.Contains("Owls", again.Text);
+    }
+
+    [Fact]
     public void TheServerRefusesABeerWithoutMushroomsATakenGuildNameAndAnUnknownPlayer()
     {
         var wim = LoggedIn("Wim", "wim");

@@ -94,6 +94,54 @@ public class AccountsTests
     }
 
     [Fact]
+    public void AddAccountOpenedAgainOffersTheAccountsAddedMeanwhileToCopyTheirSettings()
+    {
+        using var main = new FrmMain();
+        var add = ((ToolStripMenuItem)main.MainMenuStrip.Items[1]).DropDownItems[0];
+        add.PerformClick();
+        Application.OpenForms.OfType<FrmNewAccount>().Single(f => f.Visible).Close();
+        var toby = Listed("Toby", "toby");
+        toby.Settings.KeepGold = 4321;
+
+        add.PerformClick();
+        using var window = Application.OpenForms.OfType<FrmNewAccount>().Single(f => f.Visible);
+        var accounts = (ComboBox)window.Controls.Find("cbx_accountlist", true)[0];
+        accounts.SelectedIndex = accounts.Items.Cast<KeyValuePair<string, Account>>().ToList().FindIndex(i => i.Value == toby);
+        ((CheckBox)window.Controls.Find("cb_applysettings", true)[0]).Checked = true;
+        var country = (ComboBox)window.Controls.Find("cbx_country", true)[0];
+        var server = (ComboBox)window.Controls.Find("cbx_server", true)[0];
+        country.SelectedIndex = ((IList<(ServerCountry, string)>)country.DataSource).ToList().FindIndex(c => c.Item1 == ServerCountry.DE);
+        Pump(() => server.Items.Count > 0);
+        server.SelectedIndex = 0;
+        window.Controls.Find("tb_name", true)[0].Text = "Ugo";
+        window.Controls.Find("tb_pass", true)[0].Text = "ugo";
+        ((Button)window.Controls.Find("bt_okay", true)[0]).PerformClick();
+        Pump(() => Bot.CurrentBot.findAccount("Ugo@s1.test.de") != null);
+        Assert.Equal(4321, Bot.CurrentBot.findAccount("Ugo@s1.test.de")!.Settings.KeepGold);
+    }
+
+    [Fact]
+    public void TheGridsPortalColumnIsCheckedOnceTheOwnPortalIsFought()
+    {
+        var pola = Listed("Pola", "pola");
+        var grid = new AccountListViewDGV();
+        using var form = Hosted(grid);
+        var view = (DataGridView)grid.Controls.Find("_dgvAccounts", true)[0];
+        object Cell() => view.Rows.Cast<DataGridViewRow>().Single(r => r.DataBoundItem == pola)
+            .Cells.Cast<DataGridViewCell>().Single(c => c.OwningColumn.DataPropertyName == "HasDoneDemonPortal").Value;
+        try
+        {
+            Assert.Equal(false, Cell());
+            pola.DungeonCollection.Dungeons[DungeonType.Portal].enterManual();
+            Pump(() => Equals(Cell(), true));
+        }
+        finally
+        {
+            Bot.CurrentBot.Unsubscribe(grid);
+        }
+    }
+
+    [Fact]
     public void TheGridListsTheAccountsAndFollowsTheirState()
     {
         var erin = Listed("Erin", "erin");

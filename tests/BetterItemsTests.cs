@@ -46,6 +46,25 @@ public class BetterItemsTests
     }
 
     [Fact]
+    public void TheChosenOfferStaysChosenThroughANewStateAndIsBought()
+    {
+        var xavi = LoggedIn("Xavi");
+        using var form = new Form { Size = new Size(900, 600) };
+        var page = new AccountBetterItems(xavi, form) { Dock = DockStyle.Fill };
+        form.Controls.Add(page);
+        form.Show();
+        var list = Find<ListView>(page, "_lvwBetterItems");
+        list.Items.Cast<ListViewItem>().Single(i => i.Text == "Gloves (Weapon shop)").Selected = true;
+
+        // A started account's poll brings a new state with new offers; the list is built anew.
+        xavi.Send(new PollCommand());
+        Assert.Equal("Gloves (Weapon shop)", list.SelectedItems.Cast<ListViewItem>().Single().Text);
+        Find<Button>(page, "_btnBuyBetterItem").PerformClick();
+        CharacterPageTests.Pump(() => Rows(list).Contains("Gloves"));
+        Assert.Equal("Wool gloves", LoggedIn("Xavi").Bag[new BagPosition(0)]?.Name);
+    }
+
+    [Fact]
     public void TheBoostIsTheGainOverTheWornItemInPercent()
     {
         var uma = LoggedIn("Uma");
