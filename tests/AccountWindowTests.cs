@@ -158,15 +158,16 @@ public class AccountWindowTests
     [Fact]
     public void AnotherPlayersGuildButtonAndGuildLabelOpenItsGuild()
     {
-        var vera = LoggedIn("Ulla", "ulla").Send(new CharacterCommand("Vera")).OtherPlayer!;
-        using var window = Shown(vera);
+        var wren = LoggedIn("Ulla", "ulla").Send(new CharacterCommand("Wren")).OtherPlayer!;
+        using var window = Shown(wren);
         Find<Button>(window, "btn_guild").PerformClick();
         var guild = Application.OpenForms.OfType<FrmGuild>().Single();
-        Assert.Contains("Owls", guild.Text);
+        Assert.Contains("Wrens", guild.Text);
         guild.Close();
         Raise(Find<Label>(window, "lbl_main_guild_value"), "OnClick", EventArgs.Empty);
-        using var again = Application.OpenForms.OfType<FrmGuild>().Single();
-        Assert.Contains("Owls", again.Text);
+        guild = Application.OpenForms.OfType<FrmGuild>().Single();
+        Assert.Contains("Wrens", guild.Text);
+        guild.Close();
     }
 
     [Fact]
