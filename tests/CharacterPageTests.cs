@@ -260,6 +260,22 @@ public class CharacterPageTests
     }
 
     [Fact]
+    public void AnOfferDraggedBeforeANewStateIsBoughtWhenDroppedAfterIt()
+    {
+        var xena = LoggedIn("Xena");
+        var (form, page) = Show(xena);
+        using var _ = form;
+        Find<Button>(page, "_btnShops").PerformClick();
+        var offer = Find<Control>(page, "_weaponStoreGrid").Controls.Find("pb_weaponstore_s1", false)[0].Tag!;
+        // A started account's poll brings a new state, with new items, while the offer is dragged.
+        xena.Send(new PollCommand());
+        var data = new DataObject(offer.GetType().FullName, offer);
+        Call(page, "OnBagDragDrop", BagBox(page, 0), new DragEventArgs(data, 0, 0, 0, DragDropEffects.Move, DragDropEffects.None));
+        Pump(() => xena.Bag[new BagPosition(0)] != null);
+        Assert.Equal("Wool gloves", Fresh("Xena").Bag[new BagPosition(0)]?.Name);
+    }
+
+    [Fact]
     public void TooltipsCompareWithTheWornItemAndIconsComeFromTheBundledArt()
     {
         var ivy = LoggedIn("Ivy");

@@ -220,9 +220,9 @@ public partial class AccountCharacter : AccountPageBase
         await RunGuardedBackgroundAsync(gate, () =>
         {
             Shop? store = offer.WeaponStore ? acc.WeaponStore : acc.CharmStore;
-            // The offer is re-checked on the background thread. If the shop changed since the
-            // drag, it returns without reporting a failure.
-            if (store is null || !object.Equals(store[offer.Position], offer.Item)) return;
+            // The offer is re-checked on the background thread, by name: each state brings new
+            // items. If the shop changed since the drag, it returns without reporting a failure.
+            if (store is null || store[offer.Position]?.Name != offer.Item.Name) return;
 
             // An occupied explicit target is reported with the same reason as a full bag.
             if (target is { } t && acc.Bag[t] is not null)
