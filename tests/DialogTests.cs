@@ -18,8 +18,11 @@ public class DialogTests
         Assert.Contains(Log.GeneralLog.GetEntries(), e => e.Entry.Contains("unsupported action on non-windows OS") && e.Weight == LogWeight.omg);
         ProgressBox.finish();
 
+        using var open = new Form();
+        open.Show();
         var answer = new CustomMessageBox().ShowDialog("Go on?", null, MessageBoxButtons.YesNo, 300, DialogResult.No);
         Assert.Equal(DialogResult.No, answer);
+        Assert.True(open.Enabled);
     }
 
     [Fact]

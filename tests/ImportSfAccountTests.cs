@@ -114,7 +114,10 @@ public class ImportSfAccountTests
 
         string home = TestHome.NewFolder();
         IniFile.Instance.Close(); // writes what is pending, as the program does at its exit
-        File.Copy(IniFile.Instance.Path, Path.Combine(home, "torlelix.ini"));
+        // The restarted program lists only the imported accounts: the other tests' accounts, all logged in
+        // at its start, would only make it slower.
+        File.WriteAllText(Path.Combine(home, "torlelix.ini"), System.Text.RegularExpressions.Regex.Replace(File.ReadAllText(IniFile.Instance.Path),
+            @"(?m)^Accounts=\[.*\]\r?$", "Accounts=[\"Ivy@s1.test.de\",\"Jon@s1.test.de\"]"));
         using var program = TestHome.StartProgram(home);
         try
         {

@@ -111,16 +111,16 @@ public class ProgramSettingsTests
             // Without the box the account only does nothing during the night pause.
             GlobalSettings.Settings.AutoShutdown = false;
             una.start();
-            TestHome.WaitFor(() => una.AverageCyclicTime > 0, 10);
+            TestHome.Pump(() => una.AverageCyclicTime > 0, 10);
             Assert.True(una.IsStarted);
             una.stop();
             Thread.Sleep(300);
 
             GlobalSettings.Settings.AutoShutdown = true;
             una.start();
-            TestHome.WaitFor(() => !una.IsStarted, 10);
+            TestHome.Pump(() => !una.IsStarted, 10);
             GlobalSettings.Settings.SleepNightEnd = GlobalSettings.Settings.SleepNightStart;
-            TestHome.WaitFor(() => una.IsStarted, 10);
+            TestHome.Pump(() => una.IsStarted, 10);
         }
         finally
         {

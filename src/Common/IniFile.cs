@@ -143,13 +143,17 @@ public class IniFile
     private void Save()
     {
         lock (_saveLock)
-            SaveNow();
+            if (!SaveNow())
+                return;
+        // Told outside the lock: a handler that waits for the UI thread (a settings page) must not
+        // hold up a save that the UI thread asks for meanwhile (Close).
+        OnSave?.Invoke(this, EventArgs.Empty);
     }
 
-    private void SaveNow()
+    private bool SaveNow()
     {
         if (!_dirty)
-            return;
+            return false;
         var text = new StringBuilder();
         lock (_lock)
         {
@@ -170,7 +174,7 @@ public class IniFile
         if (File.Exists(Path))
             File.Delete(Path);
         File.Move(temp, Path);
-        OnSave?.Invoke(this, EventArgs.Empty);
+        return true;
     }
 
     private static string Escape(string value) => value.Replace("\\", "\\\\").Replace("\r", "\\r").Replace("\n", "\\n");

@@ -124,9 +124,10 @@ namespace TorleLix.GUI.Misc
                 formCloseTimer.Tick += (a, b) =>
                 {
                     timeout = true;
-                    // Hiding ends the modal loop. The flag marks the close as a timeout so the
-                    // answer below can be replaced.
-                    form.Hide();
+                    // Closing ends the modal loop (under Mono a hidden one left the other windows
+                    // disabled). The flag marks the close as a timeout so the answer below can be
+                    // replaced.
+                    form.Close();
                 };
                 formCloseTimer.Start();
 
@@ -138,11 +139,11 @@ namespace TorleLix.GUI.Misc
                 timer.Start();
             }
 
-            // Blocks until a button is pressed or the close timer hides the form.
+            // Blocks until a button is pressed or the close timer closes the form.
             DialogResult result = form.ShowDialog();
             if (timeout)
             {
-                // result is always Cancel when hiding a form
+                // result is always Cancel when closing a form
                 result = timeoutDefaultResponse;
             }
 
