@@ -72,10 +72,14 @@ public class DungeonsTests
         var (form, list) = Shown<ListBox>(kim, "_lbxAvailableDungeons");
         using (form)
         {
-            list.SelectedItem = list.Items.Cast<Dungeon>().Single(d => d.Type == DungeonType.Cellar);
-            Assert.Equal("0%", Text(form, "_lblDungeonChance"));
-            list.SelectedItem = list.Items.Cast<Dungeon>().Single(d => d.Type == DungeonType.ToverTheClockRoofTower);
-            Assert.Equal("100%", Text(form, "_lblDungeonChance"));
+            // The simulated fights are random: alone Kim nearly always loses, with the companions she nearly always wins.
+            double Chance(DungeonType type)
+            {
+                list.SelectedItem = list.Items.Cast<Dungeon>().Single(d => d.Type == type);
+                return double.Parse(Text(form, "_lblDungeonChance").TrimEnd('%'));
+            }
+            Assert.InRange(Chance(DungeonType.Cellar), 0, 10);
+            Assert.InRange(Chance(DungeonType.ToverTheClockRoofTower), 90, 100);
         }
     }
 
