@@ -1,6 +1,5 @@
 using System.Net;
 using System.Net.Sockets;
-using System.Reflection;
 using Microsoft.Win32;
 using TorleLix.Common;
 using TorleLix.GUI;
@@ -21,22 +20,7 @@ public class GlobalSettingsActionsTests
     private static void Click(Control parent, string button) => Find<Button>(parent, button).PerformClick();
 
     /// <summary>Clicks the button and returns the text of the message box it shows, closing the box.</summary>
-    private static string ClickForMessage(Control parent, string button)
-    {
-        string text = "";
-        using var timer = new System.Windows.Forms.Timer { Interval = 100 };
-        timer.Tick += (_, _) =>
-        {
-            if (Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm") is not { } box)
-                return;
-            timer.Stop();
-            text = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)!.GetValue(box);
-            box.Close();
-        };
-        timer.Start();
-        Click(parent, button);
-        return text;
-    }
+    private static string ClickForMessage(Control parent, string button) => ProgramSettingsTests.Told(() => Click(parent, button));
 
     [Fact]
     public void TheStartStopPageWritesAndRemovesTheAutostartEntry()

@@ -21,7 +21,7 @@ public class ProgramSettingsTests
     }
 
     /// <summary>Runs the action and returns the text of the message box shown meanwhile ("" if none in the time), closing the box.</summary>
-    private static string Told(Action action, double seconds = 20)
+    internal static string Told(Action action, double seconds = 20)
     {
         string text = "";
         using var timer = new System.Windows.Forms.Timer { Interval = 100 };
