@@ -169,6 +169,7 @@ namespace TorleLix.GUI
             Invoker = Invoke;
             // Blocks until the main window closes.
             Application.Run(frmMain);
+            Notifier.Stop();
         }
         private void Invoke(Action act)
         {

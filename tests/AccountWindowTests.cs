@@ -121,6 +121,9 @@ public class AccountWindowTests
         Assert.Equal("21", Text(window, "lbl_main_level_value"));
         Assert.Equal("Owls", Text(window, "lbl_main_guild_value"));
         Assert.Equal("777", Text(window, "lbl_arena_honor_value"));
+        Assert.True(Find<Button>(window, "btn_guild").Enabled);
+        using (var guildless = Shown(ulla.Send(new CharacterCommand("Tara")).OtherPlayer!))
+            Assert.False(Find<Button>(guildless, "btn_guild").Enabled);
 
         object[]? offered = null;
         Answer(Res("ChooseAccountTitle"), form =>

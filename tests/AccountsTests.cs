@@ -11,18 +11,18 @@ public class AccountsTests
 {
     private readonly GameServerStandIn _server = GameServerStandIn.Shared;
 
-    private Account Added(string name, string password)
+    private static Account Added(string name, string password)
     {
-        var account = new Account(_server.Server, name, password);
+        var account = new Account(GameServerStandIn.Shared.Server, name, password);
         var (ok, response) = Bot.CurrentBot.addAccount(account);
         Assert.True(ok, response.Error);
         return account;
     }
 
     /// <summary>The account, added once and with no action running.</summary>
-    private Account Listed(string name, string password)
+    internal static Account Listed(string name, string password)
     {
-        var account = Bot.CurrentBot.findAccount(Account.getIdentifier(_server.Server, name)) ?? Added(name, password);
+        var account = Bot.CurrentBot.findAccount(Account.getIdentifier(GameServerStandIn.Shared.Server, name)) ?? Added(name, password);
         account.CancelAction();
         return account;
     }
@@ -155,7 +155,7 @@ public class AccountsTests
         try
         {
             erin.StartCityGuard(2);
-            Pump(() => Equals(Cell("CurrentActionString"), "Work"));
+            Pump(() => Equals(Cell("CurrentActionString"), "Working"));
             erin.CancelAction();
         }
         finally
@@ -179,7 +179,7 @@ public class AccountsTests
             Assert.Equal(view.Columns.Count - 1, row.SubItems.Count);
             Assert.Equal(("Nell", "900", "Iron sword +2", "Herons"), (Cell("Name"), Cell("Gold"), Cell("Weapon"), Cell("Guild")));
             nell.StartCityGuard(2);
-            Pump(() => Cell("Action") == "Work");
+            Pump(() => Cell("Action") == "Working");
             list.ToggleAllSelections();
             Assert.Contains(nell, list.SelectedAccounts);
 

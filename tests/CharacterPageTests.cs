@@ -302,20 +302,7 @@ public class CharacterPageTests
         using var _ = form;
         Find<Button>(page, "_btnShops").PerformClick();
         int errors = Log.GeneralLog.GetEntries().Count(e => e.Weight == LogWeight.Exception);
-        string? shown = null;
-        using var timer = new System.Windows.Forms.Timer { Interval = 100 };
-        timer.Tick += (_, _) =>
-        {
-            if (Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm") is not { } box)
-                return;
-            timer.Stop();
-            shown = (string?)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)!.GetValue(box);
-            box.Close();
-        };
-        timer.Start();
-        Find<Button>(page, "_btnBrowseWeapons").PerformClick();
-        Pump(() => shown != null);
-        Assert.Equal("This cannot be done right now.", shown);
+        Assert.Equal("This cannot be done right now.", ProgramSettingsTests.Told(Find<Button>(page, "_btnBrowseWeapons").PerformClick));
         Assert.Equal(errors, Log.GeneralLog.GetEntries().Count(e => e.Weight == LogWeight.Exception));
     }
 

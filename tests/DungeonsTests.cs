@@ -127,7 +127,7 @@ public class DungeonsTests
         var (form, list) = Shown<ListBox>(gus, "_lbxAvailableDungeons");
         using (form)
         {
-            Assert.Same(gus.GuildPortal, list.Items[0]);
+            Assert.Equal(gus.GuildPortal, list.Items[0]);  // the guild answer's portal, with the state's current monster
             list.SelectedIndex = 0;
             Assert.Equal("100%", Text(form, "_lblDungeonChance"));
 

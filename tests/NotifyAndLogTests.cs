@@ -6,39 +6,26 @@ namespace TorleLix.Tests;
 /// <summary>The logging and notification settings of Global settings, through a started account of tests/world.json.</summary>
 public class NotifyAndLogTests
 {
-    private readonly GameServerStandIn _server = GameServerStandIn.Shared;
-
-    private Account Added(string name)
-    {
-        if (Bot.CurrentBot.findAccount(Account.getIdentifier(_server.Server, name)) is { } old)
-            Bot.CurrentBot.deleteAccount(old);
-        var account = new Account(_server.Server, name, name.ToLowerInvariant());
-        var (ok, response) = Bot.CurrentBot.addAccount(account);
-        Assert.True(ok, response.Error);
-        return account;
-    }
-
     [Fact]
     public void SentCommandsAreLoggedAndAFullLogIsMovedAsideKeepingTheSetNumberOfOldFiles()
     {
         var global = GlobalSettings.Settings;
+        var old = (global.MinWaitTime, global.MaxWaitTime, global.LogSentCommands, global.MaxHistoryLogFileCount, global.MaxLogMBCount);
         global.MinWaitTime = global.MaxWaitTime = 0;
         global.LogSentCommands = true;
         global.MaxHistoryLogFileCount = 2;
-        var lena = Added("Lena");
+        // 0 MB: every file with an entry has reached it, so each entry begins a new file.
+        global.MaxLogMBCount = 0;
+        var lena = TaskTests.Started("Lena", _ => { });
         string log = Path.Combine(BaseProgram.AppRoot, "logs", lena.Settings.Block);
         try
         {
-            // 0 MB: every file with an entry has reached it, so each entry begins a new file.
-            global.MaxLogMBCount = 0;
-            lena.start();
             Pump(() => lena.Log.GetEntries().Count(e => e.Entry.StartsWith("Sent: poll")) >= 2, 30);
         }
         finally
         {
             lena.stop();
-            global.MaxLogMBCount = 10;
-            global.LogSentCommands = false;
+            (global.MinWaitTime, global.MaxWaitTime, global.LogSentCommands, global.MaxHistoryLogFileCount, global.MaxLogMBCount) = old;
         }
         Assert.True(File.Exists(log + ".log") && File.Exists(log + ".1.log") && File.Exists(log + ".2.log"));
         Assert.False(File.Exists(log + ".3.log"));
@@ -50,14 +37,14 @@ public class NotifyAndLogTests
     {
         using var api = TestHome.StartWebApi(out string url);
         var global = GlobalSettings.Settings;
+        var old = (global.ApiUrl, global.NotifyLevel, global.NotifyEmail, global.NotifyInterval);
         global.ApiUrl = url;
         global.NotifyType = NotifyType.MAIL;
         global.NotifyLevel = LogWeight.Warning;
         global.NotifyEmail = "me@example.org";
         global.NotifyInterval = TimeSpan.FromSeconds(1);
         global.SendProgress = true;
-        var nina = Added("Nina");
-        nina.Settings.Notify = true;
+        var nina = TaskTests.Started("Nina", s => s.Notify = true);
         Notifier.Start();
         try
         {
@@ -68,8 +55,11 @@ public class NotifyAndLogTests
         }
         finally
         {
+            Notifier.Stop();
+            nina.stop();
             global.NotifyType = NotifyType.NONE;
             global.SendProgress = false;
+            (global.ApiUrl, global.NotifyLevel, global.NotifyEmail, global.NotifyInterval) = old;
         }
         string output = api.StandardOutputText();
         Assert.Contains("\"To\":\"me@example.org\"", output);

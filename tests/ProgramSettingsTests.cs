@@ -9,17 +9,6 @@ namespace TorleLix.Tests;
 /// <summary>What the program-wide boxes of Global settings do: window, closing, shutdown, night pause, updates, mail count.</summary>
 public class ProgramSettingsTests
 {
-    private readonly GameServerStandIn _server = GameServerStandIn.Shared;
-
-    private Account Listed(string name, string password)
-    {
-        if (Bot.CurrentBot.findAccount(Account.getIdentifier(_server.Server, name)) is { } listed)
-            return listed;
-        var account = new Account(_server.Server, name, password);
-        Assert.True(Bot.CurrentBot.addAccount(account).Item1);
-        return account;
-    }
-
     /// <summary>Runs the action and returns the text of the message box shown meanwhile ("" if none in the time), closing the box.</summary>
     internal static string Told(Action action, double seconds = 20)
     {
@@ -102,7 +91,7 @@ public class ProgramSettingsTests
     [Fact]
     public void WithAutoShutdownTheNightPauseStopsTheAccountUntilItEnds()
     {
-        var una = Listed("Una", "una");
+        var una = AccountsTests.Listed("Una", "una");
         var now = DateTime.Now.TimeOfDay;
         GlobalSettings.Settings.SleepNightStart = now - TimeSpan.FromMinutes(1);
         GlobalSettings.Settings.SleepNightEnd = now + TimeSpan.FromMinutes(10);
@@ -167,7 +156,7 @@ public class ProgramSettingsTests
     [Fact]
     public void TheMailColumnCountsThePlayersUnreadMailsOrAllOfThem()
     {
-        var una = Listed("Una", "una");
+        var una = AccountsTests.Listed("Una", "una");
         GlobalSettings.Settings.CountAllUnreadMessages = false;
         try
         {

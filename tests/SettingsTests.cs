@@ -71,6 +71,7 @@ public class SettingsTests
         Assert.True(luckyTurn.Checked);
         Assert.NotEqual(Theme.DifferingBackground, luckyTurn.BackColor);
         Assert.Equal(Mount.Tiger, Find<ComboBox>(city, "cbx_buy_selected_mount").SelectedItem);
+        Assert.Equal("All but gems", Find<ComboBox>(city, "cbx_calendar_select").Items[3].ToString());
 
         Tick(townWatch, true);
         Find<ComboBox>(city, "cbx_buy_selected_mount").SelectedItem = Mount.Unicorn;

@@ -31,7 +31,7 @@ public partial class TaskTests
     }
 
     [Fact]
-    public void TheMannequinIsDressedAndWornForItsQuestRunes()
+    public void TheMannequinIsDressedAndWornForItsQuestRunesUntilNoQuestIsLeft()
     {
         var manny = Started("Manny", s => { s.EquipMannequin = true; s.UseManequin = true; });
         try
@@ -41,6 +41,8 @@ public partial class TaskTests
             Assert.Equal("Iron helm", manny.Equipment[ItemEquipPos.Helmet]?.Name);
             Assert.Equal("Iron sword", manny.Manequin?[ItemEquipPos.Weapon]?.Name);
             Assert.Null(manny.Bag[new BagPosition(0)]);
+            Pump(() => Logged(manny, "Swapped back") > 0, 20);  // its only quest done
+            Assert.Equal("Iron sword", manny.Equipment[ItemEquipPos.Weapon]?.Name);
         }
         finally { manny.stop(); }
     }

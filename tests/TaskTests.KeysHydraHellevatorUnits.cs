@@ -39,10 +39,10 @@ public partial class TaskTests
         var elvin = Started("Elvin", s => { s.HellevatorActive = true; s.HellevatorMinKeyCardsAmount = 4; s.HellevatorKeepKeyCardsAmount = 1; });
         try
         {
-            Pump(() => elvin.HellevatorFloor == 3, 20);
+            Pump(() => elvin.HellevatorKeyCards == 1, 20);
             Thread.Sleep(1000);
             Assert.Equal(1, elvin.HellevatorKeyCards);
-            Assert.Equal(3, elvin.HellevatorFloor);
+            Assert.Equal(3, Logged(elvin, "Hellevator: floor"));
         }
         finally { elvin.stop(); }
     }

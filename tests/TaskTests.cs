@@ -15,12 +15,13 @@ public partial class TaskTests
     }
 
     /// <summary>A new account (settings from scratch, then those given), added to the program and started.</summary>
-    private Account Started(string name, Action<Settings> settings)
+    internal static Account Started(string name, Action<Settings> settings)
     {
-        var account = Bot.CurrentBot.findAccount(Account.getIdentifier(_server.Server, name));
+        var server = GameServerStandIn.Shared.Server;
+        var account = Bot.CurrentBot.findAccount(Account.getIdentifier(server, name));
         if (account != null)
             Bot.CurrentBot.deleteAccount(account);
-        account = new Account(_server.Server, name, name.ToLowerInvariant());
+        account = new Account(server, name, name.ToLowerInvariant());
         settings(account.Settings);
         var (ok, response) = Bot.CurrentBot.addAccount(account);
         Assert.True(ok, response.Error);
@@ -85,6 +86,11 @@ public partial class TaskTests
         Assert.Same(rich, TavernTasker.Choose(offers, settings));  // XP first: equal, then gold (QuestXPSecondary)
         settings.QuestXPSecondary = QuestSelectionMode.Time;
         Assert.Same(fast, TavernTasker.Choose(offers, settings));
+        settings.PreferPriority = new List<QuestPreferMode> { QuestPreferMode.Gold };
+        Assert.Same(rich, TavernTasker.Choose(offers, settings));
+        GlobalSettings.Settings.SmartMod = 0.2;  // fast reaches 0.2 x the best gold: the secondary kind (time) chooses
+        try { Assert.Same(fast, TavernTasker.Choose(offers, settings)); }
+        finally { GlobalSettings.Settings.SmartMod = 1.0; }
         settings.PreferPriority = new List<QuestPreferMode> { QuestPreferMode.Items, QuestPreferMode.Time };
         Assert.Same(item, TavernTasker.Choose(offers, settings));
         settings.SkipItemQuest = true;

@@ -26,6 +26,8 @@ public partial class Account
             }
             if (guild.Portal.Monsters == 0)
                 guild.Portal = GuildPortal;
+            else
+                guild.Portal.CurrentMonster ??= GuildPortal.CurrentMonster;
             return guild;
         }
     }

@@ -5,6 +5,4 @@ public partial class Account
 {
     /// <summary>Key cards for the hellevator: each ride costs one.</summary>
     public int HellevatorKeyCards { get => Get(0); set => Set(value); }
-    /// <summary>The highest floor reached.</summary>
-    public int HellevatorFloor { get => Get(0); set => Set(value); }
 }

@@ -133,7 +133,7 @@ public partial class Account : GuildPlayer
     ];
     public string GuildNameComputed => GuildName;
     public string GuildRankComputed => string.IsNullOrEmpty(GuildName) ? "" : GuildRank.ToLocalizedString();
-    public string CurrentActionString => IsLoggedIn ? CurrentAction.ToString() : "";
+    public string CurrentActionString => IsLoggedIn ? CurrentAction.ToLocalizedString() : "";
     public string BusyUntilString => BusyUntil > DateTime.Now ? BusyUntil.ToString("g") : "";
     /// <summary>Gold left over after what the settings keep aside.</summary>
     public long EffectiveGold => Math.Max(0, Gold - Settings.KeepGold);

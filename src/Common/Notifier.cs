@@ -25,6 +25,19 @@ public static class Notifier
         _timer = new System.Threading.Timer(_ => Tick(), null, Interval, Timeout.InfiniteTimeSpan);
     }
 
+    /// <summary>Lets go of the logs, the interval and the popup's icon; called when the program ends.</summary>
+    public static void Stop()
+    {
+        Log.OnAnyNewEntry -= OnEntry;
+        lock (Gathered)
+        {
+            _timer?.Dispose();
+            _timer = null;
+        }
+        _icon?.Dispose();
+        _icon = null;
+    }
+
     private static TimeSpan Interval => TimeSpan.FromSeconds(Math.Max(1, GlobalSettings.Settings.NotifyInterval.TotalSeconds));
 
     private static void OnEntry(object? sender, GenericEventArgs<LogEntry> e)
@@ -43,7 +56,8 @@ public static class Notifier
                 SystemSounds.Exclamation.Play();
                 break;
             case NotifyType.POPUP:
-                BaseProgram.Instance.Invoker(() => Popup(e.Value));
+                // Posted to the UI thread without waiting: the account that wrote the entry may hold its send lock.
+                Trackable.UiContext?.Post(_ => Popup(e.Value), null);
                 break;
         }
     }
@@ -80,7 +94,8 @@ public static class Notifier
         {
             Log.GeneralLog.writeLog("Notification not sent: " + ex.Message, LogWeight.Warning, LogSource.CORE);
         }
-        _timer!.Change(Interval, Timeout.InfiniteTimeSpan);
+        lock (Gathered)
+            _timer?.Change(Interval, Timeout.InfiniteTimeSpan);
     }
 
     /// <summary>

@@ -43,7 +43,7 @@ public partial class World
         return new JObject { ["won"] = won };
     }
 
-    /// <summary>Fights the guild portal's current monster, once a day (PortalFought); a win advances the portal of every member.</summary>
+    /// <summary>Fights the guild portal's current monster, once a day (PortalFought); a win advances the portal of every member and the guild's.</summary>
     public JToken? Cmd_guildportal(JObject character, JObject request)
     {
         var state = State(character);
@@ -62,6 +62,8 @@ public partial class World
             portal["isCompleted"] = portal["CurrentMonster"]!.Type == JTokenType.Null;
             foreach (var member in Characters.OfType<JObject>().Where(c => c["server"]?.ToString() == character["server"]?.ToString() && (string?)State(c)["GuildName"] == guild))
                 State(member)["GuildPortal"] = portal.DeepClone();
+            if (FindGuild((string?)character["server"], guild)?["portal"] is JObject guildPortal)
+                guildPortal["monster"] = portal["Level"];
         }
         return new JObject { ["won"] = won };
     }

@@ -51,8 +51,7 @@ public class CharacterTasker
     /// <summary>
     /// With Skills on, spends the gold beyond KeepGold on attributes: with SkillType RATIO,
     /// UNIVERSAL_DUNGEON or SIMULATION one point at a time on the attribute whose bought points lag
-    /// most behind its ratio (RATIO: the settings' ratios; the others: RuleRatios, SIMULATION with at
-    /// most the global SmartMod's share of that gold per turn); otherwise through the SkillTrainer
+    /// most behind its ratio (RATIO: the settings' ratios; the others: RuleRatios); otherwise through the SkillTrainer
     /// (the cheapest attribute first).
     /// </summary>
     public void RaiseAttributes()
@@ -72,14 +71,12 @@ public class CharacterTasker
             [Skilltype.Intelligence] = settings.SkillRatioIntelligence, [Skilltype.Constitution] = settings.SkillRatioEndurance,
             [Skilltype.Luck] = settings.SkillRatioLuck
         };
-        double budget = settings.SkillType == "SIMULATION" ? _account.EffectiveGold * GlobalSettings.Settings.SmartMod : double.MaxValue;
         while (_account.IsStarted)
         {
             var skill = Attributes.Where(s => ratios[s] > 0 && _account.AttributePrices[s] > 0)
                 .OrderBy(s => _account.BaseAttributes[s] / ratios[s]).FirstOrDefault();
-            if (skill == Skilltype.None || _account.AttributePrices[skill] > Math.Min(_account.EffectiveGold, budget))
+            if (skill == Skilltype.None || _account.AttributePrices[skill] > _account.EffectiveGold)
                 return;
-            budget -= _account.AttributePrices[skill];
             _account.Defer();
             if (_account.skillUp(skill, 1).IsError)
                 return;

@@ -43,11 +43,17 @@ public class MannequinTasker
     private static int QuestRuneValue(Equipment equipment) =>
         equipment.Items.Sum(i => i.Rune is { } rune && QuestRunes.Contains(rune.RuneType) ? rune.Value : 0);
 
-    /// <summary>With UseManequin, before a quest the character swaps with the mannequin when the mannequin's items carry more of the quest runes (quest length, epics, item quality, quest XP).</summary>
+    /// <summary>
+    /// With UseManequin, before a quest the character swaps with the mannequin when the mannequin's items carry more of the quest runes
+    /// (quest length, epics, item quality, quest XP); when no quest is left it swaps back when the worn items carry more of them.
+    /// </summary>
     public void SwapRunes()
     {
-        if (_account.Settings.UseManequin && _account.QuestsLeft && _account.Manequin is { } mannequin
-            && QuestRuneValue(mannequin) > QuestRuneValue(_account.Equipment) && Swap())
-            _account.Log.writeLog("Swapped with the mannequin for its quest runes", LogWeight.Action, LogSource.CORE);
+        if (!_account.Settings.UseManequin || _account.Manequin is not { } mannequin)
+            return;
+        int worn = QuestRuneValue(_account.Equipment), kept = QuestRuneValue(mannequin);
+        if ((_account.QuestsLeft ? kept > worn : worn > kept) && Swap())
+            _account.Log.writeLog(_account.QuestsLeft ? "Swapped with the mannequin for its quest runes" : "Swapped back with the mannequin: no quest left",
+                LogWeight.Action, LogSource.CORE);
     }
 }

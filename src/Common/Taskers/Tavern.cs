@@ -9,16 +9,19 @@ public class TavernTasker
 
     /// <summary>
     /// Chooses a quest: item quests are left out with SkipItemQuest (while others are offered);
-    /// the first kind of PreferPriority that an offer has decides: XP, gold or time (the shortest),
-    /// with that kind's secondary choice between equal ones; Items takes a quest with an item, by
-    /// SmartPrimary, then SmartSecondary. An offer's gold counts its item's worth in gold with
-    /// CalcGoldWithItems and its item's gem value with CalcGemWithItems.
+    /// the first kind of PreferPriority that an offer has decides: XP, gold or time (the shortest):
+    /// the offers that reach at least the global SmartMod times the best offer's value of that kind
+    /// (of time: at most the shortest time divided by it) are left, and among them that kind's
+    /// secondary choice decides; Items takes a quest with an item, by SmartPrimary, then SmartSecondary.
+    /// An offer's gold counts its item's worth in gold with CalcGoldWithItems and its item's gem value
+    /// with CalcGemWithItems.
     /// </summary>
     public static Quest? Choose(IEnumerable<Quest> offers, Settings settings)
     {
         var quests = offers.ToList();
         if (settings.SkipItemQuest && quests.Any(q => !q.Item))
             quests = quests.Where(q => !q.Item).ToList();
+        double mod = GlobalSettings.Settings.SmartMod;
         foreach (var prefer in settings.PreferPriority)
         {
             var (primary, secondary) = prefer switch
@@ -29,8 +32,11 @@ public class TavernTasker
                 _ => (settings.SmartPrimary, settings.SmartSecondary)
             };
             var candidates = prefer == QuestPreferMode.Items ? quests.Where(q => q.Item).ToList() : quests;
-            if (candidates.Count > 0)
-                return candidates.OrderByDescending(q => Value(q, primary)).ThenByDescending(q => Value(q, secondary)).First();
+            if (candidates.Count == 0)
+                continue;
+            double best = candidates.Max(q => Value(q, primary));
+            return candidates.Where(q => primary == QuestSelectionMode.Time ? q.Duration * mod <= -best : Value(q, primary) >= best * mod)
+                .OrderByDescending(q => Value(q, secondary)).ThenByDescending(q => Value(q, primary)).First();
         }
         return null;
 

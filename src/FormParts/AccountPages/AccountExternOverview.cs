@@ -84,6 +84,7 @@ namespace TorleLix.GUI.FormParts.AccountPages
             lbl_main_class_value.DataBindings.Add("Text", ActiveCharacter, "Class", true);
             lbl_sa_value.DataBindings.Add("Text", ActiveCharacter, "AlbumString", true);
             lbl_main_guild_value.Enabled = ActiveCharacter.Guild != null;
+            btn_guild.Enabled = ActiveCharacter.Guild != null;
         }
 
         private void ActiveCharacter_PropertyChanged(object? sender, PropertyChangedEventArgs e)
