@@ -283,6 +283,8 @@ namespace TorleLix.GUI
                     Console.WriteLine("Got a test ping!");
                     break;
                 case "exit":
+                    // The popup's icon is let go on the UI thread: its finalizer fails once the process ends.
+                    Invoker(Notifier.Stop);
                     IniFile.Instance.Close();
                     ForceClose(0);
                     break;

@@ -155,6 +155,8 @@ namespace TorleLix.GUI.FormParts.AccountPages
         {
             if (ActiveCharacter.Guild != null)
             {
+                // Read as the hall of fame's guild tab does: a guild no account is in is never read otherwise.
+                ActiveCharacter.Guild.UpdateGuild(null);
                 FrmGuild.ShowWindow(ActiveCharacter.Guild);
             }
         }
@@ -171,6 +173,7 @@ namespace TorleLix.GUI.FormParts.AccountPages
 
         private void btn_guild_Click(object? sender, EventArgs e)
         {
+            ActiveCharacter.Guild?.UpdateGuild(null);
             FrmGuild.ShowWindow(ActiveCharacter.Guild);
         }
 
