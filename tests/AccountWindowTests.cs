@@ -166,7 +166,7 @@ public class AccountWindowTests
         Find<Button>(window, "btn_guild").PerformClick();
         var guild = Application.OpenForms.OfType<FrmGuild>().Single();
         Assert.Contains("Wrens", guild.Text);
-        Assert.Contains("Wren", ((ListView)guild.Controls.Find("lvMember", true)[0]).Items.Cast<ListViewItem>().Select(i => i.Text));
+        Assert.Contains("Wren", Find<ListView>(guild, "lvMember").Items.Cast<ListViewItem>().Select(i => i.Text));
         guild.Close();
         Raise(Find<Label>(window, "lbl_main_guild_value"), "OnClick", EventArgs.Empty);
         guild = Application.OpenForms.OfType<FrmGuild>().Single();
