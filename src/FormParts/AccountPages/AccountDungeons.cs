@@ -301,7 +301,7 @@ namespace TorleLix.GUI.FormParts.AccountPages
                     var simulationResult = new FightSimulator().SimulateDungeon(this.ActiveAccount, opponent, withCompanions, null);
 
                     this._lblDungeonChance.Text = (simulationResult.WinRatio * 100).Pretty() + "%";
-                    var setTT = new ToolTip();
+                    var setTT = this.chanceToolTip ?? (this.chanceToolTip = new ToolTip(this.components));
                     setTT.SetToolTip(this._lblDungeonChance, $"({simulationResult.WonFights}/{simulationResult.Iterations})");
 
                     this.lbl_dungeon_strength_val.Text = opponent.Strength.ToString();
@@ -448,6 +448,7 @@ namespace TorleLix.GUI.FormParts.AccountPages
         private Label lbl_dungeon_class;
         private Label _lblDungeonClassDesc;
         private System.Windows.Forms.Timer timer_refreshCooldowns;
+        private ToolTip chanceToolTip;
 
         private void InitializeComponent()
         {
