@@ -117,6 +117,7 @@ namespace TorleLix.GUI.Forms
             //If there are too many entries, only take the default number from the bottom and purge the old ones
             if (lv_log.Items.Count > MAX_DISPLAY_ENTRIES)
             {
+                lv_log.Sort(olvc_time, SortOrder.Ascending);
                 // Keeps the last MAX_DISPLAY_ENTRIES in list order, e.g. 2500 entries gives
                 // GetRange(500, 2000).
                 var objs = lv_log.Objects.Cast<LogEntry>().ToList();
@@ -170,28 +171,28 @@ namespace TorleLix.GUI.Forms
             if (lv_log.Disposing || lv_log.IsDisposed)
                 return;
 
-            // New entries can arrive from other threads. The add is marshalled to the UI thread,
+            // New entries can arrive from other threads. The work is marshalled to the UI thread,
             // and the lock serialises concurrent callers.
-            lock (lv_log)
+            lv_log.InvokeIfRequired(delegate
             {
-                //Add the new log entry to the datagrid
-                lv_log.InvokeIfRequired(delegate
+                lock (lv_log)
                 {
+                    //Add the new log entry to the datagrid
                     lv_log.AddObjects(e.Value.MultiLines);
-                });
 
-                //Remove the first entry if there are more entries than the allowed max display entries
-                while (lv_log.Items.Count > MAX_DISPLAY_ENTRIES)
-                {
-                    // Drops the front object one at a time until the count is back at
-                    // MAX_DISPLAY_ENTRIES.
-                    lv_log.RemoveObject((lv_log.Objects as System.Collections.ArrayList)[0]);
+                    //Remove the first entry if there are more entries than the allowed max display entries
+                    while (lv_log.Items.Count > MAX_DISPLAY_ENTRIES)
+                    {
+                        // Drops the front object one at a time until the count is back at
+                        // MAX_DISPLAY_ENTRIES.
+                        lv_log.RemoveObject((lv_log.Objects as System.Collections.ArrayList)[0]);
+                    }
+
+                    //Scroll to bottom
+                    if (cb_scroll.Checked && lv_log.Items.Count > 0)
+                        lv_log.BeginInvoke(new Action(() => lv_log.Items[lv_log.Items.Count - 1].EnsureVisible()));
                 }
-
-                //Scroll to bottom
-                if (cb_scroll.Checked && lv_log.Items.Count > 0)
-                    lv_log.BeginInvoke(new Action(() => lv_log.Items[lv_log.Items.Count - 1].EnsureVisible()));
-            }
+            });
         }
 
         private void bt_addlogentry_Click(object sender, EventArgs e)
