@@ -99,6 +99,16 @@ public class MailTests
     }
 
     [Fact]
+    public void AWindowOpenedForARecipientKeepsItOnceTheMailsAreRead()
+    {
+        FrmMessages.ShowWindow(Account("Mara").Mailbox, "Nils");
+        using var window = Application.OpenForms.OfType<FrmMessages>().Last();
+        TestHome.Pump(() => Find<RichTextBox>(window, "tbox_messagecontent").Text != "", 20);
+        Assert.Equal("Nils", Find<TextBox>(window, "tb_message_rcp").Text);
+        Assert.Equal("", Find<TextBox>(window, "tb_message_cc").Text);
+    }
+
+    [Fact]
     public void AMailReachesAnotherAccountAndOneToAnUnknownNameFails()
     {
         var nils = Account("Nils");

@@ -251,8 +251,11 @@ namespace TorleLix.GUI.Forms {
                     m.load();
                     this.InvokeIfRequired(() => {
                         tbox_messagecontent.Text = m.Message;
-                        tb_message_rcp.Text = m.Sender.Name;
-                        tb_message_cc.Text = "RE: " + m.Subject;
+                        // After a mailbox refresh the reply fields keep what the user entered.
+                        if(!(sender is BackgroundWorker)) {
+                            tb_message_rcp.Text = m.Sender.Name;
+                            tb_message_cc.Text = "RE: " + m.Subject;
+                        }
                     });
                     m.IsRead = true;
                 }, "m.load").Start();
@@ -266,7 +269,7 @@ namespace TorleLix.GUI.Forms {
         private void _mailtabs_SelectedIndexChanged(object sender, EventArgs e) {
             var d = ((MessageTab)_mailtabs.SelectedTab.Tag).DataGridView;
             d.Select();
-            _dgvMails_CellClick(new object(), new DataGridViewCellEventArgs(d.SelectedColumns.Count > 0 ? d.SelectedColumns[0].Index : -1, d.SelectedRows.Count > 0 ? d.SelectedRows[0].Index : -1));
+            _dgvMails_CellClick(sender is BackgroundWorker ? sender : new object(), new DataGridViewCellEventArgs(d.SelectedColumns.Count > 0 ? d.SelectedColumns[0].Index : -1, d.SelectedRows.Count > 0 ? d.SelectedRows[0].Index : -1));
         }
 
         private void tbox_messagecontent_KeyPress(object sender, KeyPressEventArgs e) {
