@@ -77,6 +77,12 @@ public class GuildTests
         lions.send(kai, "roar");
         AccountsTests.Pump(() => Shown().Contains("roar"));
         Assert.DoesNotContain("ready?", Shown());
+
+        // Hidden and shown again at once, the chat polls again: a message sent past it arrives.
+        chat.Hide();
+        chat.Show();
+        kai.Send(new Command("guildchat", new { message = "polled" }));
+        AccountsTests.Pump(() => Shown().Contains("polled"), 10);
     }
 
     [Fact]

@@ -311,15 +311,16 @@ public sealed partial class FrmGuildChat: BaseForm
     
         using Lock.Scope ls = _pollLock.EnterScope();
         
-        if (PollThread is { IsAlive: true })
+        if (PollThread is { IsAlive: true } && _cancelTasks is { IsCancellationRequested: false })
             return;
     
         // A fresh token per start. Hiding the window cancels it, and the loop then ends within one
         // sleep.
         _cancelTasks = new CancellationTokenSource();
+        CancellationToken pollToken = _cancelTasks.Token;
         PollThread = ThreadManager.NewThread(ct =>
         {
-            while (!_cancelTasks.IsCancellationRequested && !ct.IsCancellationRequested)
+            while (!pollToken.IsCancellationRequested && !ct.IsCancellationRequested)
             {
                 // Manual poll: grab fresh server messages into the local buffer.
                 _selectedGuild?.UpdateGuild(SelectedAccount);
