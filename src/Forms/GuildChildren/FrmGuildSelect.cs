@@ -75,7 +75,9 @@ namespace TorleLix.GUI.Forms.GuildChildren
             tlpGuildList.SuspendLayout();
             try
             {
+                Control[] oldControls = tlpGuildList.Controls.OfType<Control>().ToArray();
                 tlpGuildList.Controls.Clear();
+                foreach (Control oldControl in oldControls) oldControl.Dispose();
                 tlpGuildList.RowStyles.Clear();
                 tlpGuildList.RowCount = guilds.Count + 1;
                 // This leading row plus one row per guild matches RowCount of guilds.Count + 1.
