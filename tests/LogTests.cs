@@ -24,6 +24,29 @@ public class LogTests
     }
 
     [Fact]
+    public void TheLogsOfSeveralAccountsShowTheirNewestEntries()
+    {
+        // The legacy view's load lets the program's message loop run between its rows.
+        if (TorleLix.GUI.Program.ProgramInstance == null)
+            typeof(TorleLix.GUI.Program).GetProperty("ProgramInstance")!.SetValue(null, Activator.CreateInstance(typeof(TorleLix.GUI.Program), true));
+        var older = new Log("older entries");
+        for (int i = 0; i < 2000; i++)
+            older.writeLog("old " + i, LogWeight.Action, LogSource.CORE);
+        Thread.Sleep(20);
+        var newer = new Log("newer entries");
+        newer.writeLog("newest", LogWeight.Action, LogSource.CORE);
+
+        var form = new FrmLog().LoadLog(new ILogger[] { newer, older });
+        Assert.Contains(Shown((ObjectListView)form.Controls.Find("lv_log", true)[0]), e => e.Entry == "newest");
+        form.Show();
+        var legacy = TestHome.Pump(() => Application.OpenForms.OfType<FrmLogLegacy>().SingleOrDefault(), 20);
+        var grid = (DataGridView)legacy.Controls.Find("dgrw_log", true)[0];
+        TestHome.Pump(() => Shows(grid, "old 1999"), 20);
+        Assert.True(Shows(grid, "newest"));
+        legacy.Close();
+    }
+
+    [Fact]
     public void LegacyViewTakesAManualEntryForAnAccount()
     {
         var account = new Account("localhost", "scribe", "secret");

@@ -254,14 +254,14 @@ namespace TorleLix.GUI.Legacy
                     }
                 }
 
+                // Rows are sorted in ascending Time order. Equal times compare as 0, and List.Sort
+                // is not stable, so their order may vary.
+                list.Sort((x, y) => x.Time < y.Time ? -1 : x.Time > y.Time ? 1 : 0);
+
                 //Sense less to display more than 2000 entries.
                 //It also avoids serious lags during filter/search operations.
                 if (list.Count > MAX_DISPLAY_ENTRIES)
                     list = list.GetRange(list.Count - MAX_DISPLAY_ENTRIES, MAX_DISPLAY_ENTRIES);
-
-                // Rows are sorted in ascending Time order. Equal times compare as 0, and List.Sort
-                // is not stable, so their order may vary.
-                list.Sort((x, y) => x.Time < y.Time ? -1 : x.Time > y.Time ? 1 : 0);
 
                 //add all before we start display - Saves us a lot of if statements in callback
                 dgrw_log.SuspendLayout();
