@@ -137,6 +137,11 @@ namespace TorleLix.GUI.Misc
                     defaultButton.Text = $"{defaultButtonText} ({--timeLeft})";
                 };
                 timer.Start();
+                form.Disposed += (a, b) =>
+                {
+                    formCloseTimer.Dispose();
+                    timer.Dispose();
+                };
             }
 
             // Blocks until a button is pressed or the close timer closes the form.
@@ -147,6 +152,7 @@ namespace TorleLix.GUI.Misc
                 result = timeoutDefaultResponse;
             }
 
+            form.Dispose();
             return result;
         }
     }
