@@ -132,6 +132,11 @@ public sealed class IconSlots
             return;
         }
 
+        if (foreground)
+        {
+            box.Image = null;
+        }
+
         if (backdrop)
         {
             box.BackgroundImage = null;
