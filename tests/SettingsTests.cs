@@ -159,6 +159,12 @@ public class SettingsTests
 
         var tavern = Page<setting_tavernMore>(window);
         var priority = Find<ListBox>(tavern, "lb_quest_priority");
+        priority.SelectedIndex = -1;
+        Click(tavern, "bt_moveitem_priority_down");
+        Find<RadioButton>(tavern, "_smartSecondaryXP").Checked = true;
+        Find<RadioButton>(tavern, "_smartPrimaryXP").Checked = true;
+        Assert.True(Find<RadioButton>(tavern, "_smartPrimaryXP").Checked);
+        Assert.True(Find<RadioButton>(tavern, "_smartSecondaryGold").Checked);
         priority.SelectedIndex = 0;
         Click(tavern, "bt_moveitem_priority_down");
         object second = priority.Items[1];

@@ -263,7 +263,7 @@ namespace TorleLix.GUI.SettingsFormParts
 
 		private void bt_moveitem_priority_down_Click(object sender, EventArgs e)
 		{
-			if (lb_quest_priority.SelectedIndex < lb_quest_priority.Items.Count - 1)
+			if (lb_quest_priority.SelectedIndex >= 0 && lb_quest_priority.SelectedIndex < lb_quest_priority.Items.Count - 1)
 			{
 				PriorityWrapper.Move(lb_quest_priority.SelectedIndex, lb_quest_priority.SelectedIndex + 1);
 				lb_quest_priority.SelectedIndex++;
@@ -295,9 +295,8 @@ namespace TorleLix.GUI.SettingsFormParts
 			{
 				if (_smartPrimaryXP.Checked && _smartSecondaryXP.Checked)
 				{
-					// Primary XP together with secondary XP always ends with primary switched back
-					// to Gold.
-					_smartPrimaryGold.Checked = true;
+					// Primary XP together with secondary XP moves the secondary to Gold.
+					_smartSecondaryGold.Checked = true;
 				}
 			}
 			else if (sender == _smartSecondaryXP && _smartSecondaryXP.Checked && _smartPrimaryXP.Checked)
