@@ -3,7 +3,7 @@ using static TorleLix.Tests.AccountsTests;
 
 namespace TorleLix.Tests;
 
-/// <summary>The settings that change how a task the loop already does chooses or pays (issue 24).</summary>
+/// <summary>The settings that change how a task the loop already does chooses or pays.</summary>
 public partial class TaskTests
 {
     [Fact]
