@@ -301,8 +301,8 @@ namespace TorleLix.GUI.FormParts.AccountPages
                     var simulationResult = new FightSimulator().SimulateDungeon(this.ActiveAccount, opponent, withCompanions, null);
 
                     this._lblDungeonChance.Text = (simulationResult.WinRatio * 100).Pretty() + "%";
-                    var setTT = this.chanceToolTip ?? (this.chanceToolTip = new ToolTip(this.components));
-                    setTT.SetToolTip(this._lblDungeonChance, $"({simulationResult.WonFights}/{simulationResult.Iterations})");
+                    this.chanceToolTip ??= new ToolTip(this.components);
+                    this.chanceToolTip.SetToolTip(this._lblDungeonChance, $"({simulationResult.WonFights}/{simulationResult.Iterations})");
 
                     this.lbl_dungeon_strength_val.Text = opponent.Strength.ToString();
                     this.lbl_dungeon_dexterity_val.Text = opponent.Dexterity.ToString();
