@@ -154,12 +154,12 @@ namespace TorleLix.GUI.Forms
             // The layout setting is a bit mask, and each part whose flag is not set has its panel
             // collapsed. It is read again on every visibility change, which includes hiding, so
             // new settings apply the next time the window is shown.
-            var e1 = GlobalSettings.Settings.GuildWindowLayout;
-            splitCont_Main.Panel1Collapsed = (e1 & GuildWindowParts.PlayerSelect) != GuildWindowParts.PlayerSelect;
+            var layout = GlobalSettings.Settings.GuildWindowLayout;
+            splitCont_Main.Panel1Collapsed = (layout & GuildWindowParts.PlayerSelect) != GuildWindowParts.PlayerSelect;
             splitCont_Second.Panel2Collapsed =
-                (e1 & GuildWindowParts.MemberList) != GuildWindowParts.MemberList;
-            splitCont_Mid.Panel2Collapsed = (e1 & GuildWindowParts.Chat) != GuildWindowParts.Chat;
-            splitCont_Mid.Panel1Collapsed = (e1 & GuildWindowParts.Details) != GuildWindowParts.Details;
+                (layout & GuildWindowParts.MemberList) != GuildWindowParts.MemberList;
+            splitCont_Mid.Panel2Collapsed = (layout & GuildWindowParts.Chat) != GuildWindowParts.Chat;
+            splitCont_Mid.Panel1Collapsed = (layout & GuildWindowParts.Details) != GuildWindowParts.Details;
             chat.FrmGuildChat_VisibleChanged(sender, e);
             select.RefreshGuildList();
         }

@@ -184,23 +184,22 @@ public class SettingsBase : UserControl, ISettingComponent, INotifyPropertyChang
         }
         lock (lockControls)
         {
-            foreach (ControlData control2 in _controls)
+            foreach (ControlData control in _controls)
             {
                 // Only controls that were edited and whose property has a setter are written. A
                 // null value from the Getter is skipped rather than written.
-                if (control2.Property.SetMethod != null && control2.Changed)
+                if (control.Property.SetMethod != null && control.Changed)
                 {
-                    object obj = control2.Getter();
-                    if (obj == null)
+                    object value = control.Getter();
+                    if (value == null)
                     {
                         continue;
                     }
-                    SettingBase[] targetSettings = TargetSettings;
-                    foreach (SettingBase obj2 in targetSettings)
+                    foreach (SettingBase target in TargetSettings)
                     {
                         // The one value is written to every target profile, so a multi-profile
                         // edit makes that field equal in all of them.
-                        control2.Property.GetSetMethod().Invoke(obj2, new object[1] { obj });
+                        control.Property.GetSetMethod().Invoke(target, new object[1] { value });
                     }
                 }
             }
@@ -209,9 +208,9 @@ public class SettingsBase : UserControl, ISettingComponent, INotifyPropertyChang
             // Reset loop that follows then clears every Changed flag.
             LoadInput();
             {
-                foreach (ControlData control3 in _controls)
+                foreach (ControlData control in _controls)
                 {
-                    control3.Reset();
+                    control.Reset();
                 }
                 return;
             }
@@ -498,11 +497,11 @@ public class SettingsBase : UserControl, ISettingComponent, INotifyPropertyChang
             Getter = delegate
             {
                 List<string> list = new List<string>();
-                foreach (KeyValuePair<Enum, CheckBox> item2 in input)
+                foreach (KeyValuePair<Enum, CheckBox> entry in input)
                 {
-                    if (item2.Value.Checked)
+                    if (entry.Value.Checked)
                     {
-                        list.Add(item2.Key.ToString());
+                        list.Add(entry.Key.ToString());
                     }
                 }
                 // Checked flag names are joined as "A, B" and parsed into one combined flags

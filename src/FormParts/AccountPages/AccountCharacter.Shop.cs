@@ -77,11 +77,11 @@ public partial class AccountCharacter : AccountPageBase
         Shop? charmStore = null;
         Account? acc = null;
         // Without an account both stores stay null, so every slot is shown empty and disabled.
-        if (TryGetAccount(out Account acc2))
+        if (TryGetAccount(out Account account))
         {
-            acc = acc2;
-            weaponStore = acc2.WeaponStore;
-            charmStore = acc2.CharmStore;
+            acc = account;
+            weaponStore = account.WeaponStore;
+            charmStore = account.CharmStore;
         }
         ShowStoreOffers(_weaponStoreSlots, weaponStore, weapon: true, acc);
         ShowStoreOffers(_charmStoreSlots, charmStore, weapon: false, acc);

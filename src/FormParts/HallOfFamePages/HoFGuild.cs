@@ -74,12 +74,12 @@ namespace TorleLix.GUI.FormParts.HallOfFamePages
             }
 
             CurrentlySelectedServer.HallOfFame.loadGuildPage(searchText);
-            DataGridViewRow dataGridViewRow2 = (from row in DataGridView.Rows.Cast<DataGridViewRow>()
+            DataGridViewRow foundRow = (from row in DataGridView.Rows.Cast<DataGridViewRow>()
                 where ((string)row.Cells[1].Value).ToLower() == searchText.ToLower()
                 select row).FirstOrDefault();
-            if (dataGridViewRow2 != null)
+            if (foundRow != null)
             {
-                DataGridView.CurrentCell = DataGridView.Rows[dataGridViewRow2.Index].Cells[1];
+                DataGridView.CurrentCell = DataGridView.Rows[foundRow.Index].Cells[1];
             }
             else
             {
@@ -124,16 +124,16 @@ namespace TorleLix.GUI.FormParts.HallOfFamePages
                 return;
             }
 
-            int num = 0;
-            foreach (DataGridViewRow row in (IEnumerable)_dgvGuild.Rows)
+            int rowsHeight = 0;
+            foreach (DataGridViewRow row in _dgvGuild.Rows)
             {
-                num += row.Height;
+                rowsHeight += row.Height;
             }
 
-            // Stops unless the view is near either end. num minus the grid height is roughly the
-            // furthest scroll offset, so with rows totalling 2000 px in a 400 px grid, loading
+            // Stops unless the view is near either end. rowsHeight minus the grid height is roughly
+            // the furthest scroll offset, so with rows totalling 2000 px in a 400 px grid, loading
             // starts once the offset passes 1600 or drops below 20.
-            if (num - _dgvGuild.Height >= _dgvGuild.VerticalScrollingOffset && _dgvGuild.VerticalScrollingOffset >= 20)
+            if (rowsHeight - _dgvGuild.Height >= _dgvGuild.VerticalScrollingOffset && _dgvGuild.VerticalScrollingOffset >= 20)
             {
                 return;
             }
@@ -153,10 +153,10 @@ namespace TorleLix.GUI.FormParts.HallOfFamePages
                 }
                 else
                 {
-                    int rank2 = ((Guild)_dgvGuild.Rows[_dgvGuild.Rows.GetFirstRow(DataGridViewElementStates.Visible)].DataBoundItem).Rank;
-                    if (rank2 > 1)
+                    int firstRank = ((Guild)_dgvGuild.Rows[_dgvGuild.Rows.GetFirstRow(DataGridViewElementStates.Visible)].DataBoundItem).Rank;
+                    if (firstRank > 1)
                     {
-                        CurrentlySelectedServer.HallOfFame.loadGuildBefore(rank2);
+                        CurrentlySelectedServer.HallOfFame.loadGuildBefore(firstRank);
                     }
                 }
 

@@ -322,13 +322,13 @@ namespace TorleLix.GUI.Forms.GuildChildren
 
             if (SelectedGuild == null || lvMember.SelectedItems.Count <= 0 || SelectedAccount == null) return;
 
-            var sender1 = SelectedAccount;
+            var account = SelectedAccount;
             foreach (ListViewItem o in lvMember.SelectedItems)
             {
                 var player = o.Tag as GuildPlayer;
                 // One background thread per selected member. The account is copied to a local so
                 // each call uses the account from click time.
-                if (player != null) ThreadManager.NewThread(() => Guild.Kick(player, sender1), "Guild.Kick").Start();
+                if (player != null) ThreadManager.NewThread(() => Guild.Kick(player, account), "Guild.Kick").Start();
             }
         }
 
@@ -353,8 +353,8 @@ namespace TorleLix.GUI.Forms.GuildChildren
                 // Copies so the background call uses the member and account selected at click
                 // time, even if the selection changes.
                 var member = SelectedMember;
-                var sender1 = SelectedAccount;
-                ThreadManager.NewThread(() => Guild.Promote(member, sender1), "Guild.promote").Start();
+                var account = SelectedAccount;
+                ThreadManager.NewThread(() => Guild.Promote(member, account), "Guild.promote").Start();
             }
         }
 
@@ -453,12 +453,12 @@ namespace TorleLix.GUI.Forms.GuildChildren
         {
             if (SelectedAccount == null) return;
 
-            var sender1 = SelectedAccount;
+            var account = SelectedAccount;
             // Fight start and result handling run off the UI thread, so errors are shown through
             // Invoke.
             ThreadManager.NewThread(() =>
             {
-                var result = Guild.StartGuildFight(targetGuild, sender1);
+                var result = Guild.StartGuildFight(targetGuild, account);
                 HandleFightResult(result, targetGuild);
             }, "Guild.startGuildFight").Start();
         }
@@ -502,17 +502,17 @@ namespace TorleLix.GUI.Forms.GuildChildren
 
             if (SelectedGuild == null || SelectedAccount == null) return;
 
-            var sender1 = SelectedAccount;
+            var account = SelectedAccount;
             // The try covers only creating and starting the thread. Exceptions thrown inside the
             // thread body are not caught here.
             try
             {
                 ThreadManager.NewThread(() =>
                 {
-                    sender1.Taskers.Guild.RegisterForGuildFights(false);
+                    account.Taskers.Guild.RegisterForGuildFights(false);
                     // The button state is worked out again on the UI thread once registration
                     // returns.
-                    Invoke(() => refreshMemberButtons(sender1));
+                    Invoke(() => refreshMemberButtons(account));
                 }, "Guilddefense_register").Start();
             }
             catch (InvalidOperationException exception)
@@ -531,10 +531,10 @@ namespace TorleLix.GUI.Forms.GuildChildren
 
             if (SelectedAccount == null) return;
 
-            var sender1 = SelectedAccount;
+            var account = SelectedAccount;
             ThreadManager.NewThread(() =>
             {
-                var result = Guild.StartRaid(sender1);
+                var result = Guild.StartRaid(account);
 
                 // Only Expensive is reported; every other result is silent.
                 if (result == StartFightResult.Expensive)
