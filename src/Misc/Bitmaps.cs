@@ -47,7 +47,7 @@ internal static class Bitmaps
                 for (int x = 0; x < bounds.Width; x++)
                 {
                     // Byte 3 of each BGRA pixel is alpha.
-                    if (pixels[row + x * 4 + 3] <= 8)
+                    if (pixels[row + x * 4 + 3] <= Threshold)
                     {
                         continue;
                     }
