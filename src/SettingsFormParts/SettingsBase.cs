@@ -531,21 +531,21 @@ public class SettingsBase : UserControl, ISettingComponent, INotifyPropertyChang
                 // A typed List of the property's element type is built first so that
                 // Array.CreateInstance can yield an array of that exact element type for the
                 // setter.
-                IList list2 = (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(property.PropertyType.GetElementType()));
-                foreach (KeyValuePair<Enum, CheckBox> item2 in input)
+                IList checkedKeys = (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(property.PropertyType.GetElementType()));
+                foreach (KeyValuePair<Enum, CheckBox> entry in input)
                 {
-                    if (item2.Value.Checked)
+                    if (entry.Value.Checked)
                     {
-                        list2.Add(item2.Key);
+                        checkedKeys.Add(entry.Key);
                     }
                 }
                 if (ArraySetting)
                 {
-                    Array array = Array.CreateInstance(property.PropertyType.GetElementType(), list2.Count);
-                    list2.CopyTo(array, 0);
+                    Array array = Array.CreateInstance(property.PropertyType.GetElementType(), checkedKeys.Count);
+                    checkedKeys.CopyTo(array, 0);
                     return array;
                 }
-                return (list2.Count > 0) ? string.Join(", ", list2) : ((object)0);
+                return (checkedKeys.Count > 0) ? string.Join(", ", checkedKeys) : ((object)0);
             }
         };
         _controls.Add(item);
@@ -562,11 +562,11 @@ public class SettingsBase : UserControl, ISettingComponent, INotifyPropertyChang
                 // before Control_Changed.
                 if (s is RadioButton radioButton && radioButton.Checked)
                 {
-                    foreach (RadioButton value2 in input.Values)
+                    foreach (RadioButton button in input.Values)
                     {
-                        if (value2 != radioButton && value2.Checked)
+                        if (button != radioButton && button.Checked)
                         {
-                            value2.Checked = false;
+                            button.Checked = false;
                         }
                     }
                 }
@@ -577,11 +577,11 @@ public class SettingsBase : UserControl, ISettingComponent, INotifyPropertyChang
         {
             Getter = delegate
             {
-                foreach (KeyValuePair<object, RadioButton> item2 in input)
+                foreach (KeyValuePair<object, RadioButton> entry in input)
                 {
-                    if (item2.Value.Checked)
+                    if (entry.Value.Checked)
                     {
-                        return item2.Key;
+                        return entry.Key;
                     }
                 }
                 // When no button is checked, the Getter returns defaultValue, which may be null.
@@ -665,7 +665,7 @@ public class SettingsBase : UserControl, ISettingComponent, INotifyPropertyChang
 
     private void LoadRadioButtonData(ObjectControlData<RadioButton> c)
     {
-        var enumerable = from s in TargetSettings
+        var distinctValues = from s in TargetSettings
             select c.Property.GetGetMethod().Invoke(s, null) into s
             group s by s;
         foreach (RadioButton value in c.Mapping.Values)
@@ -674,9 +674,9 @@ public class SettingsBase : UserControl, ISettingComponent, INotifyPropertyChang
             value.ResetBackColor();
             value.ResetForeColor();
         }
-        if (enumerable.Count() == 1)
+        if (distinctValues.Count() == 1)
         {
-            object objA = enumerable.First().First();
+            object objA = distinctValues.First().First();
             _originalValues[c] = objA;
             {
                 foreach (KeyValuePair<object, RadioButton> item in c.Mapping)
@@ -689,16 +689,16 @@ public class SettingsBase : UserControl, ISettingComponent, INotifyPropertyChang
                 return;
             }
         }
-        foreach (RadioButton value2 in c.Mapping.Values)
+        foreach (RadioButton button in c.Mapping.Values)
         {
-            value2.BackColor = Theme.DifferingBackground;
-            value2.ForeColor = Theme.DifferingText;
+            button.BackColor = Theme.DifferingBackground;
+            button.ForeColor = Theme.DifferingText;
         }
     }
 
     private void LoadCheckboxButtonData(EnumControlData<CheckBox> c)
     {
-        var enumerable = from s in TargetSettings
+        var distinctValues = from s in TargetSettings
             select c.Property.GetGetMethod().Invoke(s, null) into s
             group s by s;
         foreach (CheckBox value in c.Mapping.Values)
@@ -707,9 +707,9 @@ public class SettingsBase : UserControl, ISettingComponent, INotifyPropertyChang
             value.ResetBackColor();
             value.ResetForeColor();
         }
-        if (enumerable.Count() == 1)
+        if (distinctValues.Count() == 1)
         {
-            Enum @enum = (Enum)enumerable.First().First();
+            Enum @enum = (Enum)distinctValues.First().First();
             _originalValues[c] = @enum;
             {
                 foreach (KeyValuePair<Enum, CheckBox> item in c.Mapping)
@@ -722,10 +722,10 @@ public class SettingsBase : UserControl, ISettingComponent, INotifyPropertyChang
                 return;
             }
         }
-        foreach (CheckBox value2 in c.Mapping.Values)
+        foreach (CheckBox box in c.Mapping.Values)
         {
-            value2.BackColor = Theme.DifferingBackground;
-            value2.ForeColor = Theme.DifferingText;
+            box.BackColor = Theme.DifferingBackground;
+            box.ForeColor = Theme.DifferingText;
         }
     }
 
@@ -733,29 +733,29 @@ public class SettingsBase : UserControl, ISettingComponent, INotifyPropertyChang
     {
         // ArrayComparer compares the arrays by content, so profiles holding equal arrays count as
         // one value.
-        IEnumerable<int[]> enumerable = TargetSettings.Select((SettingBase s) => (int[])c.Property.GetGetMethod().Invoke(s, null)).Distinct(new ArrayComparer<int>());
+        IEnumerable<int[]> distinctValues = TargetSettings.Select((SettingBase s) => (int[])c.Property.GetGetMethod().Invoke(s, null)).Distinct(new ArrayComparer<int>());
         foreach (CheckBox value in c.Mapping.Values)
         {
             value.Checked = false;
             value.ResetBackColor();
             value.ResetForeColor();
         }
-        if (enumerable.Count() != 1)
+        if (distinctValues.Count() != 1)
         {
-            foreach (CheckBox value2 in c.Mapping.Values)
+            foreach (CheckBox box in c.Mapping.Values)
             {
-                value2.BackColor = Theme.DifferingBackground;
-                value2.ForeColor = Theme.DifferingText;
+                box.BackColor = Theme.DifferingBackground;
+                box.ForeColor = Theme.DifferingText;
             }
         }
         else
         {
-            int[] array = enumerable.First();
+            int[] array = distinctValues.First();
             _originalValues[c] = array;
             {
                 foreach (KeyValuePair<Enum, CheckBox> item in c.Mapping)
                 {
-                    if (Array.IndexOf((Array)array, item.Key) != -1)
+                    if (Array.IndexOf(array, item.Key) != -1)
                     {
                         item.Value.Checked = true;
                     }
