@@ -151,10 +151,10 @@ namespace TorleLix.GUI.Utilities
 
         public static Int32 CompareValues(Object? x, Object? y)
         {
-            String? str1 = x as String;
+            String? text = x as String;
 
-            if (str1 != null)
-                return String.Compare(str1, (String?)y, StringComparison.CurrentCultureIgnoreCase);
+            if (text != null)
+                return String.Compare(text, (String?)y, StringComparison.CurrentCultureIgnoreCase);
 
             var c = x as IComparable;
             if (c != null)
