@@ -23,6 +23,12 @@ public class DialogTests
         var answer = new CustomMessageBox().ShowDialog("Go on?", null, MessageBoxButtons.YesNo, 300, DialogResult.No);
         Assert.Equal(DialogResult.No, answer);
         Assert.True(open.Enabled);
+
+        // The third button of Abort, Retry and Ignore answers Ignore.
+        using var press = new System.Windows.Forms.Timer { Interval = 100 };
+        press.Tick += (_, _) => Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal)?.Controls.OfType<Button>().Last().PerformClick();
+        press.Start();
+        Assert.Equal(DialogResult.Ignore, new CustomMessageBox().ShowDialog("Go on?", null, MessageBoxButtons.AbortRetryIgnore));
     }
 
     [Fact]

@@ -134,7 +134,10 @@ public class Bot
 
     private void SaveAccountList()
     {
-        IniFile.Instance.SetKeyValue("Bot", "Accounts", JsonConvert.SerializeObject(ThreadSafeAccounts.Select(a => a.Settings.Block)));
+        // Under the list's lock: accounts added at once (an import) must not write an older list
+        // over a newer one.
+        lock (_accounts)
+            IniFile.Instance.SetKeyValue("Bot", "Accounts", JsonConvert.SerializeObject(ThreadSafeAccounts.Select(a => a.Settings.Block)));
     }
 
     public void startAllAccounts()

@@ -316,8 +316,12 @@ namespace TorleLix.GUI.Forms
                         Resources.ImportSsoAccount_ImportSuccess);
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                UseWaitCursor = false;
+                MessageBox.Show(
+                    string.Format(Resources.AccounthinzufügenUnknownError, ex.Message),
+                    Resources.FehlerCapt, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

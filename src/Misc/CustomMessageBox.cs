@@ -45,7 +45,7 @@ namespace TorleLix.GUI.Misc
                 case MessageBoxButtons.AbortRetryIgnore:
                     buttonList.Add(createButton(Resources.Abort, DialogResult.Abort, label.Bounds.X));
                     buttonList.Add(createButton(Resources.Retry, DialogResult.Retry, label.Bounds.X + 80));
-                    buttonList.Add(createButton(Resources.Cancel2, DialogResult.Cancel, label.Bounds.X + 160));
+                    buttonList.Add(createButton(Resources.Ignore, DialogResult.Ignore, label.Bounds.X + 160));
                     break;
                 case MessageBoxButtons.OK:
                     buttonList.Add(createButton(Resources.Ok, DialogResult.OK, label.Bounds.X));

@@ -236,8 +236,12 @@ namespace TorleLix.GUI.FormParts.HallOfFamePages
                 IEnumerable<Player> result = asc ? plList.OrderBy(sorting) : plList.OrderByDescending(sorting);
                 list.Clear();
                 result.ToList().ForEach(list.Add);
-                // A negative position means no row is displayed: use 0 if there are rows, else -1.
-                _dgvPlayer.FirstDisplayedScrollingRowIndex = scrollpos < 0 ? result.Any() ? 0 : -1 : scrollpos;
+                // A negative position means no row is displayed: use 0 if there are rows; with none
+                // there is no row to show, and the grid refuses -1.
+                if (result.Any())
+                {
+                    _dgvPlayer.FirstDisplayedScrollingRowIndex = scrollpos < 0 ? 0 : scrollpos;
+                }
             }
         }
 
